@@ -59,7 +59,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// lookup must match it exactly.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=764")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 764)]
     public struct ValueTypeNPrivateSealed0
     {
         /// <summary>
@@ -73,7 +73,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=778")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 778)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
