@@ -5,6 +5,9 @@ using System;
 using GameProcess;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
+using Unity.Burst.Intrinsics;
+using Unity.VisualScripting;
+using UnityEngine.Audio;
 using UnityEngine.Tilemaps;
 using UnityEngine.U2D.Common.UTess;
 
@@ -18,4 +21,27 @@ unsafe
     var read = _PrivateImplementationDetails_._08D3A694AF11DD92BAB03BA6846ACA5201BFFAC728BA2C4B8A80D8E3F60A81E9;
     Console.WriteLine($"static block: first byte {((byte*)&read)[0]}, last byte {((byte*)&read)[763]}");
     Console.WriteLine($"GridInformationType.Color = {(int)GridInformationType.Color}, UEventType.EVENT_START = {(int)UEventType.EVENT_START}");
+
+    // SSE loads: the game's native loadu_ps reads the four floats at the pointer it is given.
+    NativeRuntime.Install(Il2CppClassPointerStore<X86.Sse>.NativeClassPtr, 100666514, (self, args) => NativeRuntime.Box(*(v128*)args[0]));
+    float* floats = stackalloc float[] { 1f, 2f, 3f, 4f };
+    var vector = X86.Sse.loadu_ps(floats);
+    Console.WriteLine($"loadu_ps: {vector.Float0} {vector.Float1} {vector.Float2} {vector.Float3}");
+
+    // Audio: the engine's snapshot belongs to a mixer, and the transition reaches that mixer.
+    var mixer = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioMixer>.NativeClassPtr);
+    NativeRuntime.InstallInternalCall("UnityEngine.Audio.AudioMixerSnapshot::get_audioMixer", new Func<IntPtr, IntPtr>(self => mixer));
+    NativeRuntime.InstallInternalCall("UnityEngine.Audio.AudioMixer::TransitionToSnapshot",
+        new Action<IntPtr, IntPtr, float>((self, snapshot, time) => Console.WriteLine($"mixer {(self == mixer ? "of the snapshot" : "?")} transitions in {time}s")));
+    new AudioMixerSnapshot(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioMixerSnapshot>.NativeClassPtr)).TransitionTo(0.5f);
+
+    // Visual scripting: the native constructor caches its shared instance.
+    var holder = Il2CppClassPointerStore<SubtractionHandler.__c>.NativeClassPtr;
+    NativeRuntime.Install(Il2CppClassPointerStore<SubtractionHandler>.NativeClassPtr, 100666571, (self, args) =>
+    {
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(holder, "<>9"), (void*)IL2CPP.il2cpp_object_new(holder));
+        return IntPtr.Zero;
+    });
+    var subtraction = new SubtractionHandler();
+    Console.WriteLine($"SubtractionHandler made; shared instance cached: {SubtractionHandler.__c.__9 != null}");
 }

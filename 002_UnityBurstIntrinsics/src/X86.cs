@@ -6,6 +6,16 @@ namespace Unity.Burst.Intrinsics
 {
     public abstract partial class X86 : global::Il2CppSystem.Object
     {
+        static X86()
+        {
+            // The nested classes are looked up under this pointer, so it is set before theirs.
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<X86>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "X86");
+        }
+
+        public X86(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public abstract partial class Sse : global::Il2CppSystem.Object
         {
             /// <summary>
@@ -39,7 +49,7 @@ namespace Unity.Burst.Intrinsics
                 // The method handle is passed with a zero instance pointer because the target is
                 // static; the handle field must already be filled in by the static setup before
                 // any call, or the invoke receives a null method.
-                IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, ptrLocal0, ref exc);
+                IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, ptrLocal0, out exc);
                 // This check must run before the returned handle is touched: when the native
                 // method throws, exc is set and the returned handle is not a usable boxed result,
                 // so unboxing it first would read through an invalid object.
@@ -59,7 +69,7 @@ namespace Unity.Burst.Intrinsics
                 void** ptrLocal0 = default;
                 // Same static invoke pattern as the loads, with a zero instance pointer and the
                 // result returned boxed.
-                IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, ptrLocal0, ref exc);
+                IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, ptrLocal0, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The zeroed vector comes back boxed like every other v128 result and is copied
                 // out by value.
@@ -73,7 +83,7 @@ namespace Unity.Burst.Intrinsics
                 // One slot for the single pointer argument, filled with the pointer value itself.
                 void** ptrLocal0 = stackalloc void*[1];
                 ptrLocal0[0] = mem_addr;
-                IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, ptrLocal0, ref exc);
+                IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, ptrLocal0, out exc);
                 // Raise any native error before unboxing, for the same reason as in loadu_ps.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(global::Unity.Burst.Intrinsics.v128*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
@@ -86,7 +96,7 @@ namespace Unity.Burst.Intrinsics
                 // One slot for the single pointer argument, filled with the pointer value itself.
                 void** ptrLocal0 = stackalloc void*[1];
                 ptrLocal0[0] = mem_addr;
-                IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, ptrLocal0, ref exc);
+                IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, ptrLocal0, out exc);
                 // Raise any native error before unboxing, for the same reason as in loadu_ps.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(global::Unity.Burst.Intrinsics.v128*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
@@ -328,6 +338,10 @@ namespace Unity.Burst.Intrinsics
             /// no unboxing after the error check.
             /// </summary>
             private static readonly IntPtr NativeMethodInfoPtr_clflush_Public_Static_Void_ptr_Void_0;
+
+            public Sse2(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

@@ -15,6 +15,14 @@ public partial class AudioMixerSnapshot : Object
 		// Binds the native getter once per type, before any instance access.
 		AudioMixerSnapshot.get_audioMixerDelegateField = IL2CPP.ResolveICall<AudioMixerSnapshot.get_audioMixerDelegate>("UnityEngine.Audio.AudioMixerSnapshot::get_audioMixer");
 	}
+
+	public AudioMixerSnapshot(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	private delegate IntPtr get_audioMixerDelegate(IntPtr _unity_self);
+
+	private static readonly get_audioMixerDelegate get_audioMixerDelegateField;
 	
 	public AudioMixer audioMixer
 	{

@@ -96,6 +96,23 @@ namespace Il2CppSystem
         {
         }
     }
+
+    public class Func<T1, T2, TResult> : Object
+    {
+        public Func(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>mscorlib's decimal, with its four 32-bit parts.</summary>
+    public struct Decimal
+    {
+        public int flags;
+        public int hi;
+        public int lo;
+        public int mid;
+    }
 }
 
 namespace Il2CppSystem.Reflection

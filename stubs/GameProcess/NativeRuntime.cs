@@ -370,7 +370,6 @@ public static unsafe class NativeRuntime
         if (klass.NamesRead || klass.Wrapper == null)
             return;
         RuntimeHelpers.RunClassConstructor(klass.Wrapper.TypeHandle);
-        klass.NamesRead = true;
         foreach (var handleField in klass.Wrapper.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)
                      .Where(f => f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeMethodInfoPtr_")))
         {
@@ -383,6 +382,7 @@ public static unsafe class NativeRuntime
                     method.Name ??= name[..access];
             }
         }
+        klass.NamesRead = true;
     }
 
     private static NativeMethod MethodAt(IntPtr method)
