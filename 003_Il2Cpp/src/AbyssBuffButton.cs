@@ -13,6 +13,15 @@ namespace Il2Cpp;
 
 public partial class AbyssBuffButton : UIButton
 {
+    private static readonly IntPtr NativeFieldInfoPtr_theBuffType;
+    private static readonly IntPtr NativeFieldInfoPtr_cost;
+    private static readonly IntPtr NativeFieldInfoPtr_description;
+    private static readonly IntPtr NativeFieldInfoPtr_sold;
+    private static readonly IntPtr NativeFieldInfoPtr_index;
+    private static readonly IntPtr NativeMethodInfoPtr_SetType_Public_Void_AbyssBuff_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetSold_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its members once per process. Every property and method below
     /// uses these pointers, so a lookup that finds nothing here breaks the whole type.

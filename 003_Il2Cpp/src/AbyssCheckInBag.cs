@@ -13,6 +13,11 @@ namespace Il2Cpp;
 
 public partial class AbyssCheckInBag : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_icon;
+    private static readonly IntPtr NativeMethodInfoPtr_SellIcon_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveFromBag_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once. icon is looked up by name, while SellIcon, MoveFromBag and
     /// the constructor are looked up by token, and those tokens must match the loaded assembly.

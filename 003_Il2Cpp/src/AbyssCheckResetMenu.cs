@@ -13,6 +13,9 @@ namespace Il2Cpp;
 
 public partial class AbyssCheckResetMenu : BaseMenu
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once, then finds Check and the constructor by metadata token,
     /// which must match the loaded assembly.

@@ -13,6 +13,11 @@ namespace Il2Cpp;
 
 public partial class AbyssCheckSellMenu : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_icon;
+    private static readonly IntPtr NativeMethodInfoPtr_SellIcon_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveInBag_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once. icon is found by name, while SellIcon, MoveInBag and the
     /// constructor are found by token, which must match the loaded assembly.

@@ -199,6 +199,22 @@ public partial class AbyssDevelopMenu : BaseMenu
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_pageHead;
+	private static readonly IntPtr NativeFieldInfoPtr_cardPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_selectedType;
+	private static readonly IntPtr NativeFieldInfoPtr_showPlant;
+	private static readonly IntPtr NativeFieldInfoPtr_upgradeTextInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_currentMoney;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateInfo_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpgradePlant_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetUpgradeCost_Private_Boolean_PlantType_byref_Int32_byref_Int32_byref_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetType_Public_Void_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitCards_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LastPage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_NextPage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static AbyssDevelopMenu()
 	{
 		// The class pointer has to be resolved first, because every field and method lookup below

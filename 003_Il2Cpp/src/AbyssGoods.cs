@@ -11,6 +11,17 @@ namespace Il2Cpp;
 
 public partial class AbyssGoods : UIButton
 {
+	private static readonly IntPtr NativeFieldInfoPtr_goodsName;
+	private static readonly IntPtr NativeFieldInfoPtr_costText;
+	private static readonly IntPtr NativeFieldInfoPtr_costText_shadow;
+	private static readonly IntPtr NativeFieldInfoPtr_hasText;
+	private static readonly IntPtr NativeFieldInfoPtr_hasText_shadow;
+	private static readonly IntPtr NativeFieldInfoPtr_cost;
+	private static readonly IntPtr NativeFieldInfoPtr_has;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class once per process. Every field and method handle below is looked up
 	/// against this pointer, so it must be set first.

@@ -13,6 +13,15 @@ namespace Il2Cpp;
 
 public partial class AbyssLevelEnter : UIButton
 {
+	private static readonly IntPtr NativeFieldInfoPtr_abyssMenu;
+	private static readonly IntPtr NativeFieldInfoPtr_levelName;
+	private static readonly IntPtr NativeFieldInfoPtr_level;
+	private static readonly IntPtr NativeFieldInfoPtr_available;
+	private static readonly IntPtr NativeFieldInfoPtr_background;
+	private static readonly IntPtr NativeFieldInfoPtr_arrow;
+	private static readonly IntPtr NativeMethodInfoPtr_SetLevel_Public_Void_Int32_AbyssMenu_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Uses the same setup order as AbyssGoods: class pointer, then native static init, then field
 	/// and method handles.

@@ -8,6 +8,10 @@ namespace Il2Cpp
 {
     public class AbyssManager : MonoBehaviour
     {
+        public AbyssManager(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Read-only accessor, but _instance is itself a public static field, so any code can still
         /// assign it and this returns the last value written.

@@ -169,6 +169,26 @@ public partial class AbyssMenu : BaseMenu
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_entrances;
+	private static readonly IntPtr NativeFieldInfoPtr_levelInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_backgroundSprites;
+	private static readonly IntPtr NativeFieldInfoPtr_backgroundImage;
+	private static readonly IntPtr NativeFieldInfoPtr_currentSelectLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_SceneName;
+	private static readonly IntPtr NativeFieldInfoPtr_BgDic;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ResetProgress_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetLevel_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateLevelInfo_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnterMenu_Public_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectLevel_Public_Void_AbyssLevelEnter_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MovePre_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMaxLevel_Private_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMinLevel_Private_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BackToMainMenu_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static AbyssMenu()
 	{
 		// The class pointer must be resolved and its runtime class initialized before any field or

@@ -175,6 +175,27 @@ public partial class AbyssMenu2 : BaseMenu
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeFieldInfoPtr_level;
+	private static readonly IntPtr NativeFieldInfoPtr_buffButtons;
+	private static readonly IntPtr NativeFieldInfoPtr_refreshText;
+	private static readonly IntPtr NativeFieldInfoPtr_money;
+	private static readonly IntPtr NativeFieldInfoPtr_statistics;
+	private static readonly IntPtr NativeFieldInfoPtr_buffCountText;
+	private static readonly IntPtr NativeFieldInfoPtr_buffIconHead;
+	private static readonly IntPtr NativeFieldInfoPtr_buffIconPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_abyssManager;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateIcons_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BuyBuff_Public_Void_AbyssBuffButton_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateBuff_Public_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UniqueCheck_Private_Void_byref_List_1_AbyssBuff_AbyssBuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnterGame_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowHelp_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowBag_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Order matters here. The class pointer must be resolved and the native class initialised
 	/// before any field or method can be looked up from it, and every accessor below depends on

@@ -1,14 +1,14 @@
-using CommonJunk;
 using Il2Cpp;
-using Il2CppCore.GameScripts.Data.ScriptableObject;
-using Il2CppCore.GameScripts.Lib;
-using Il2CppCore.GameScripts.Modules.UIFrame.Pages;
 using UnityEngine;
 
 namespace Il2Cpp
 {
     public class AchievementBtn : UIBtn
     {
+        public AchievementBtn(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public GameObject pageToOpten;
 
         /// <summary>

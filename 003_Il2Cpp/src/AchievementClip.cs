@@ -1,11 +1,4 @@
-using CommonJunk;
-using GLib;
 using Il2Cpp;
-using Il2CppCore.GameScripts.Abilities.Player.Sword;
-using Il2CppCore.GameScripts.Data.ScriptableObject;
-using Il2CppCore.GameScripts.Lib;
-using Il2CppCore.GameScripts.Lib.AssetsLib;
-using Il2CppCore.GameScripts.Modules.UIFrame.Pages;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -18,6 +11,10 @@ namespace Il2Cpp
 {
     public class AchievementClip : MonoBehaviour
     {
+        public AchievementClip(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public GameObject trophy;
         public GameObject introduce;
         public Image image;

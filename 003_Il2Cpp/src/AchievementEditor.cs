@@ -12,6 +12,10 @@ namespace Il2Cpp
 {
     public partial class AchievementEditor : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_head;
+        private static readonly IntPtr NativeMethodInfoPtr_GetChilds_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once, before the wrapper type is first used. It binds the wrapper to the native
         /// class and resolves the handles that every member below relies on.

@@ -13,6 +13,16 @@ namespace Il2Cpp
 {
     public partial class AchievementLine : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_left;
+        private static readonly IntPtr NativeFieldInfoPtr_right;
+        private static readonly IntPtr NativeFieldInfoPtr_column;
+        private static readonly IntPtr NativeFieldInfoPtr_moveable;
+        private static readonly IntPtr NativeFieldInfoPtr_rectTransforms;
+        private static readonly IntPtr NativeFieldInfoPtr_rectTransform;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once, before the wrapper type is first used. The class pointer is set before
         /// anything else because the class init and all lookups below take it as input.

@@ -13,6 +13,11 @@ namespace Il2Cpp
 {
     public partial class AchievementManager : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_achievements;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckAchievement_Public_Static_Boolean_Achievement_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UnlockAchievement_Public_Static_Void_Achievement_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static AchievementManager()
         {
             // The class pointer must be stored before the class init and the lookups below,

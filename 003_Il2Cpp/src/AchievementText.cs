@@ -37,6 +37,15 @@ public partial class AchievementText : MonoBehaviour
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
+  private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+  private static readonly global::System.IntPtr NativeFieldInfoPtr_t1;
+  private static readonly global::System.IntPtr NativeFieldInfoPtr_t2;
+  private static readonly global::System.IntPtr NativeFieldInfoPtr_timer;
+  private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+  private static readonly global::System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+  private static readonly global::System.IntPtr NativeMethodInfoPtr_ShowText_Public_Void_String_Single_0;
+  private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// The class pointer must be found and the class initialized first, because every field and
   /// method lookup below takes that pointer.

@@ -68,6 +68,16 @@ public partial class AlmanacCardZombie : MonoBehaviour
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_theZombieType;
+	private static readonly IntPtr NativeFieldInfoPtr_r;
+	private static readonly IntPtr NativeFieldInfoPtr__r;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseDown_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseEnter_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseExit_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static AlmanacCardZombie()
 	{
 		// The class must be resolved and initialised first, because every field and method lookup

@@ -1,9 +1,14 @@
 using System;
-using TMPro;
+using Il2Cpp;
+using Il2CppTMPro;
 using UnityEngine;
 
 public class AlmanacMgrZombie : MonoBehaviour
 {
+    public AlmanacMgrZombie(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public ZombieType theZombieType;
     public GameObject zombieName;
     public GameObject info;

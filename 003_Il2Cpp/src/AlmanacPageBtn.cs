@@ -99,6 +99,13 @@ namespace Il2Cpp
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_btnType;
+		private static readonly IntPtr NativeFieldInfoPtr_almanacZombieCtrl;
+		private static readonly IntPtr NativeFieldInfoPtr_groupToOpen;
+		private static readonly IntPtr NativeFieldInfoPtr_turnPage;
+		private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static AlmanacPageBtn()
 		{
 			Il2CppClassPointerStore<AlmanacPageBtn>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AlmanacPageBtn");

@@ -10,6 +10,23 @@ namespace Il2Cpp;
 
 public partial class AlmanacZombieCtrl : MonoBehaviour
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_zombieSelected;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_localShowZombie;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_localCardBank;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_v;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_currentShowGroup;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_groups;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_zombieCardPrefab;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_pageHead;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetZombieType_Public_Void_ZombieType_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_InitZombieCard_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetZombieIcon_Private_IEnumerator_List_1_AlmanacCardZombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_NextPage_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_LastPage_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this type to the native AlmanacZombieCtrl class in Assembly-CSharp.dll. Every field
     /// and method handle is resolved here, once. A native rename therefore fails when this type is
@@ -49,6 +66,11 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
     [System.Serializable]
     public sealed partial class __c : Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9__11_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__InitZombieCard_b__11_0_Internal_Boolean_ZombieType_0;
+
         /// <summary>
         /// The nested native type "&lt;&gt;c" is looked up through the outer class pointer, so this
         /// depends on the outer pointer already being set.
@@ -144,6 +166,17 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
     [ObfuscatedName("AlmanacZombieCtrl+<SetZombieIcon>d__12")]
     public sealed partial class _SetZombieIcon_d__12 : Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_zombies;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr__i_5__2;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         static _SetZombieIcon_d__12()
         {
             Il2CppClassPointerStore<_SetZombieIcon_d__12>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AlmanacZombieCtrl>.NativeClassPtr, "<SetZombieIcon>d__12");

@@ -11,6 +11,19 @@ namespace Il2Cpp;
 
 public partial class AutoPlant : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+	private static readonly IntPtr NativeFieldInfoPtr_tasks;
+	private static readonly IntPtr NativeFieldInfoPtr_head;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveTasks_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateTask_Public_Void_Int32_Int32_PlantType_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateAdvancedTask_Public_Void_Int32_Int32_Plant_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TaskUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ClickPlant_Public_Void_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class first; every field and method lookup below depends on this
 	/// pointer, so it has to stay first.
@@ -177,6 +190,19 @@ public partial class AutoPlant : MonoBehaviour
 
 	public partial class Task : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_taskOver;
+		private static readonly IntPtr NativeFieldInfoPtr_index;
+		private static readonly IntPtr NativeFieldInfoPtr_theRow;
+		private static readonly IntPtr NativeFieldInfoPtr_theColumn;
+		private static readonly IntPtr NativeFieldInfoPtr_preview;
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeFieldInfoPtr_cards;
+		private static readonly IntPtr NativeFieldInfoPtr_extra;
+		private static readonly IntPtr NativeFieldInfoPtr_uses;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_PlantType_Int32_Int32_PlantType_Board_List_1_CardUI_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PlantEffect_Protected_Void_Plant_CardUI_0;
+
 		static Task()
 		{
 			// Task is nested, so it is resolved through AutoPlant's class pointer, which must

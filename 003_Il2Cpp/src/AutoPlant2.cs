@@ -10,6 +10,8 @@ namespace Il2Cpp
 {
     public partial class AutoPlant2 : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once before first use of the type, so NativeClassPtr and the constructor pointer
         /// are set before any instance is made.

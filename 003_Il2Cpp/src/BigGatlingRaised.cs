@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class BigGatlingRaised : StateMachineBehaviour
 {
+  private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+  private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Binds the native class first, then the state exit handler and the constructor by token. The
   /// method lookups take the class pointer, so this order is required.

@@ -9,6 +9,15 @@ namespace Il2Cpp;
 
 public partial class BigSunShroom : Producer
 {
+	private static readonly IntPtr NativeFieldInfoPtr_energyText;
+	private static readonly IntPtr NativeFieldInfoPtr_energyTextShadow;
+	private static readonly IntPtr NativeMethodInfoPtr_ChargeBySun_Public_Void_CoinSun_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SunAction_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BigSunShroom()
 	{
 		Il2CppClassPointerStore<BigSunShroom>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigSunShroom");

@@ -27,6 +27,18 @@ namespace Il2Cpp
             god_ball,
             chaotic_ball
         }
+        private static readonly IntPtr NativeFieldInfoPtr_rb;
+        private static readonly IntPtr NativeFieldInfoPtr_v;
+        private static readonly IntPtr NativeFieldInfoPtr_axis;
+        private static readonly IntPtr NativeFieldInfoPtr_r;
+        private static readonly IntPtr NativeFieldInfoPtr_theBallType;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Hit_Public_Void_Vector2_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnCollisionEnter2D_Private_Void_Collision2D_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Every pointer must be resolved once before any accessor or method runs. The class must
         /// be looked up and initialised first, because each field and method lookup below takes

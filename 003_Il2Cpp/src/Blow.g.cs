@@ -3,6 +3,10 @@ namespace Il2Cpp;
 public unsafe partial class Blow : global::UnityEngine.MonoBehaviour
 {
     public Blow(nint pointer) : base(pointer) { }
+
+    public enum BlowType
+    {
+    }
     
     static Blow()
     {

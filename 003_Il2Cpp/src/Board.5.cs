@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 using Il2CppSystem.Text;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

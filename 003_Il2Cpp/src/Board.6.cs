@@ -12,6 +12,83 @@ public partial class Board : MonoBehaviour
     [StructLayout(LayoutKind.Explicit)]
     public partial struct BoardTag
     {
+        private static readonly IntPtr NativeFieldInfoPtr_zombieDropSun;
+        private static readonly IntPtr NativeFieldInfoPtr_disableNormalSun;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieRevive;
+        private static readonly IntPtr NativeFieldInfoPtr_isScaredyDream;
+        private static readonly IntPtr NativeFieldInfoPtr_isTowerDefence;
+        private static readonly IntPtr NativeFieldInfoPtr_isShooting;
+        private static readonly IntPtr NativeFieldInfoPtr_rogueShooting;
+        private static readonly IntPtr NativeFieldInfoPtr_newShooting;
+        private static readonly IntPtr NativeFieldInfoPtr_isSeedRain;
+        private static readonly IntPtr NativeFieldInfoPtr_isIndestructible;
+        private static readonly IntPtr NativeFieldInfoPtr_isColumn;
+        private static readonly IntPtr NativeFieldInfoPtr_isSuperRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_isDrawCards;
+        private static readonly IntPtr NativeFieldInfoPtr_isUltimateSuperRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_isNight;
+        private static readonly IntPtr NativeFieldInfoPtr_isBigMap;
+        private static readonly IntPtr NativeFieldInfoPtr_freeCamera;
+        private static readonly IntPtr NativeFieldInfoPtr_isEndless;
+        private static readonly IntPtr NativeFieldInfoPtr_isTravel;
+        private static readonly IntPtr NativeFieldInfoPtr_randomTravel;
+        private static readonly IntPtr NativeFieldInfoPtr_quickTravel;
+        private static readonly IntPtr NativeFieldInfoPtr_isCustom;
+        private static readonly IntPtr NativeFieldInfoPtr_isEditor;
+        private static readonly IntPtr NativeFieldInfoPtr_enableTravelPlant;
+        private static readonly IntPtr NativeFieldInfoPtr_enableAllTravelPlant;
+        private static readonly IntPtr NativeFieldInfoPtr_enableTravelBuff;
+        private static readonly IntPtr NativeFieldInfoPtr_isRoof;
+        private static readonly IntPtr NativeFieldInfoPtr_isGarden;
+        private static readonly IntPtr NativeFieldInfoPtr_isMirror;
+        private static readonly IntPtr NativeFieldInfoPtr_isConvey;
+        private static readonly IntPtr NativeFieldInfoPtr_isExchange;
+        private static readonly IntPtr NativeFieldInfoPtr_shooting_loon;
+        private static readonly IntPtr NativeFieldInfoPtr_isBoss;
+        private static readonly IntPtr NativeFieldInfoPtr_isBoss2;
+        private static readonly IntPtr NativeFieldInfoPtr_isFreeCardSelect;
+        private static readonly IntPtr NativeFieldInfoPtr_isTutor;
+        private static readonly IntPtr NativeFieldInfoPtr_isObsidianImp;
+        private static readonly IntPtr NativeFieldInfoPtr_isDixMix;
+        private static readonly IntPtr NativeFieldInfoPtr_isSingle;
+        private static readonly IntPtr NativeFieldInfoPtr_bungiBattle;
+        private static readonly IntPtr NativeFieldInfoPtr_isBejeweled;
+        private static readonly IntPtr NativeFieldInfoPtr_isScaryPot;
+        private static readonly IntPtr NativeFieldInfoPtr_isMidMap;
+        private static readonly IntPtr NativeFieldInfoPtr_isChess;
+        private static readonly IntPtr NativeFieldInfoPtr_isMidMap2;
+        private static readonly IntPtr NativeFieldInfoPtr_isLookStar;
+        private static readonly IntPtr NativeFieldInfoPtr_isGardenBattle;
+        private static readonly IntPtr NativeFieldInfoPtr_isRandomMix;
+        private static readonly IntPtr NativeFieldInfoPtr_isRandomMix2;
+        private static readonly IntPtr NativeFieldInfoPtr_freeGloveZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_disableMower;
+        private static readonly IntPtr NativeFieldInfoPtr_isHappyRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_oppsiteBuff;
+        private static readonly IntPtr NativeFieldInfoPtr_pvpScaryPot;
+        private static readonly IntPtr NativeFieldInfoPtr_ultimateEndless;
+        private static readonly IntPtr NativeFieldInfoPtr_isHammerZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_fastZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_isHugeGravity;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieSplit;
+        private static readonly IntPtr NativeFieldInfoPtr_fullStrike;
+        private static readonly IntPtr NativeFieldInfoPtr_billiardBall;
+        private static readonly IntPtr NativeFieldInfoPtr_isSnake;
+        private static readonly IntPtr NativeFieldInfoPtr_sandBox;
+        private static readonly IntPtr NativeFieldInfoPtr_isSquash;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieBattle;
+        private static readonly IntPtr NativeFieldInfoPtr_is2048;
+        private static readonly IntPtr NativeFieldInfoPtr_newTower;
+        private static readonly IntPtr NativeFieldInfoPtr_isRogue;
+        private static readonly IntPtr NativeFieldInfoPtr_isFruitNinjia;
+        private static readonly IntPtr NativeFieldInfoPtr_isFruitNinjia2;
+        private static readonly IntPtr NativeFieldInfoPtr_lightShadow;
+        private static readonly IntPtr NativeFieldInfoPtr_isLoonGame;
+        private static readonly IntPtr NativeFieldInfoPtr_snowBoss;
+        private static readonly IntPtr NativeFieldInfoPtr_playerShooting;
+        private static readonly IntPtr NativeFieldInfoPtr_smallZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_isFlagGame;
+
         /// <summary>
         /// Runs once, before the first use of any static member of BoardTag, so every field pointer
         /// below is bound before a caller can read it.
@@ -116,6 +193,15 @@ public partial class Board : MonoBehaviour
     [ObfuscatedName("Board+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__139_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__195_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__216_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetSun_b__139_0_Internal_Boolean_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__SetSmallDoom_b__195_0_Internal_Boolean_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__CreateSolar_b__216_0_Internal_Boolean_Plant_0;
+
         /// <summary>
         /// Runs once, before the first use of a static member of __c. It binds the nested
         /// "&lt;&gt;c" class, its fields and its methods.
@@ -163,6 +249,10 @@ public partial class Board : MonoBehaviour
             // Turns a native exception from the constructor into a managed one, so a failed
             // construction does not go unnoticed and leave a half-built object in use.
             Il2CppException.RaiseExceptionIfNecessary(__err);
+        }
+
+        public __c(System.IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

@@ -7,6 +7,8 @@ namespace Il2Cpp
 {
     public partial class BossStatusManager : MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BossStatusManager()
         {
             // Runs the native static initializer once, before any instance of this type is

@@ -12,6 +12,16 @@ namespace Il2Cpp;
 
 public partial class BotaniaManager : global::Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr__instance;
+    private static readonly IntPtr NativeFieldInfoPtr_dirt;
+    private static readonly IntPtr NativeFieldInfoPtr_grass;
+    private static readonly IntPtr NativeFieldInfoPtr_background;
+    private static readonly IntPtr NativeFieldInfoPtr_stage;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BotaniaManager_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterGame_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitBackground_Private_Void_0;
+
     static BotaniaManager()
     {
         // The class pointer must be resolved and its static constructor run before any field or

@@ -5,6 +5,13 @@ namespace Il2Cpp
 {
     public partial class BrainManager : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_brains;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_winRoad;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Board_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_SetBrain_Public_Void_Int32_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Win_Public_Void_0;
+
         static BrainManager()
         {
             Il2CppClassPointerStore<Il2Cpp.BrainManager>.NativeClassPtr = (global::System.IntPtr) IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BrainManager");
@@ -73,7 +80,7 @@ namespace Il2Cpp
                 // Reference fields are stored through the write barrier so the garbage collector
                 // sees the new reference; writing the pointer directly could let it miss the
                 // object. A null value stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((byte*) __this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brains), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr)(((byte*) __this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brains)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -89,7 +96,7 @@ namespace Il2Cpp
             set
             {
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((byte*) __this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr)(((byte*) __this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -8,6 +8,10 @@ namespace Il2Cpp
 {
 	public partial class Bullet_butter : Bullet_cabbage
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Runs once before the type is first used. The class pointer is stored and initialised
 		/// first because the token lookups below search inside that class.

@@ -8,6 +8,10 @@ namespace Il2Cpp
 {
 	public partial class Bullet_butterMelon : Bullet_melon
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Resolves the native class and its method handles once. The class must be stored and
 		/// initialised before the token lookups, which are scoped to it.

@@ -10,6 +10,11 @@ namespace Il2Cpp
 {
 	public partial class Bullet_butter_portal : Bullet_butter
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_holePrefab;
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static Bullet_butter_portal()
 		{
 			// The field and method handles are looked up inside this class, so its pointer is

@@ -74,6 +74,11 @@ public partial class Bullet_doomCactus : Bullet_pierce
         }
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Bullet_doomCactus()
     {
         // The class pointer must be stored first, because every lookup below resolves against it.

@@ -8,6 +8,11 @@ namespace Il2Cpp;
 
 public partial class Bullet_garlicCabbage : Bullet_sunCabbage
 {
+    private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once, then each method by its metadata token against that class;
     /// the class pointer must be set before any lookup.

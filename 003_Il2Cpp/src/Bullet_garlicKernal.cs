@@ -8,6 +8,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_garlicKernal : Bullet_kernal
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Class pointer first, then the two method pointers by token; both lookups depend on it.
     /// </summary>

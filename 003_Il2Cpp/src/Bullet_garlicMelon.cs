@@ -8,6 +8,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_garlicMelon : Bullet_melon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds HitLand, HitZombie and the constructor by metadata token; each lookup needs the class
     /// pointer set and initialised first.

@@ -8,6 +8,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_goldSquashKelp : Bullet_squashKelp
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Class pointer is set and initialised before the AttackZombie and constructor tokens are
     /// resolved against it.

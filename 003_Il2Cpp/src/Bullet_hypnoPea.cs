@@ -8,6 +8,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_hypnoPea : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Derives directly from Bullet; HitZombie, HitPlant and the constructor are bound by token
     /// against the class pointer set and initialised just before.

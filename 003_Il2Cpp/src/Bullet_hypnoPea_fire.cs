@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_hypnoPea_fire : Bullet_firePea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class pointer must come first, because class init and both method lookups need it.
 	/// </summary>

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_iceBlock_big : Bullet_iceBlock
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// HitLand is not looked up here. Calls go through the Bullet_iceBlock proxy, which still
 	/// dispatches to this object's native override.

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_iceBlock_recover : Bullet_cabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Only HitLand and the constructor are looked up, because this proxy does not override
 	/// HitZombie.

@@ -9,6 +9,11 @@ namespace Il2Cpp;
 
 public partial class Bullet_iceSpark : Bullet_pierce
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Bullet_iceSpark()
     {
     // Every method lookup below reads this class pointer, so it must be resolved first.

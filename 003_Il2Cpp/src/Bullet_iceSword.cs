@@ -9,6 +9,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_iceSword : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Bullet_iceSword()
     {
     // The method lookups below need this class pointer, so it is set first.

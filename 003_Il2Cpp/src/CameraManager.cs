@@ -4,6 +4,10 @@ namespace Il2Cpp;
 
 public partial class CameraManager : Il2CppSystem.Object
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_camera;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Transform_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
+
     static CameraManager()
     {
         // Resolves the native class by assembly, empty namespace and name; every other pointer

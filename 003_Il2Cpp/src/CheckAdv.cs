@@ -18,6 +18,11 @@ namespace Il2Cpp
         /// </summary>
         public unsafe CheckAdv(IntPtr pointer) : base(pointer) { }
         
+        private static readonly IntPtr NativeFieldInfoPtr_theLevel;
+        private static readonly IntPtr NativeFieldInfoPtr_travel;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static CheckAdv()
         {
             Il2CppClassPointerStore<CheckAdv>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CheckAdv");

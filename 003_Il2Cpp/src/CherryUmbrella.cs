@@ -13,6 +13,14 @@ namespace Il2Cpp
 {
     public partial class CherryUmbrella : CornUmbrella
     {
+        private static readonly IntPtr NativeFieldInfoPtr_energyText;
+        private static readonly IntPtr NativeFieldInfoPtr_energyTextShadow;
+        private static readonly IntPtr NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static CherryUmbrella()
         {
             Il2CppClassPointerStore<CherryUmbrella>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CherryUmbrella");

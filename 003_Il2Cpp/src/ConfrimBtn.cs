@@ -32,6 +32,13 @@ public partial class ConfrimBtn : global::Il2Cpp.UIBtn
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_plant;
+    private static readonly IntPtr NativeFieldInfoPtr_gardenTool;
+    private static readonly IntPtr NativeFieldInfoPtr_yes;
+    private static readonly IntPtr NativeFieldInfoPtr_buy;
+    private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before any member is used. It looks the class up by its exact native spelling in
     /// Assembly-CSharp.dll with an empty namespace.

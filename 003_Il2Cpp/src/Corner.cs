@@ -238,6 +238,22 @@ public unsafe partial class Corner : MonoBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_theColumn;
+	private static readonly IntPtr NativeFieldInfoPtr_subColumn;
+	private static readonly IntPtr NativeFieldInfoPtr_addColumn;
+	private static readonly IntPtr NativeFieldInfoPtr_theRow;
+	private static readonly IntPtr NativeFieldInfoPtr_subRow;
+	private static readonly IntPtr NativeFieldInfoPtr_addRow;
+	private static readonly IntPtr NativeFieldInfoPtr_next;
+	private static readonly IntPtr NativeFieldInfoPtr_pre;
+	private static readonly IntPtr NativeFieldInfoPtr_opp;
+	private static readonly IntPtr NativeFieldInfoPtr_jump;
+	private static readonly IntPtr NativeFieldInfoPtr_turn;
+	private static readonly IntPtr NativeFieldInfoPtr_road;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Public_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Corner()
 	{
 		// The class pointer must be set before anything below, because every field and method

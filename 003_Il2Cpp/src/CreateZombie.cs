@@ -15,6 +15,12 @@ public partial class CreateZombie : MonoBehaviour
 	[ObfuscatedName("CreateZombie+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+		private static readonly IntPtr NativeMethodInfoPtr__CreateZombiePreview_b__4_0_Internal_Int32_SpriteRenderer_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			// The nested type is found through the outer class pointer, so CreateZombie's static
@@ -95,6 +101,21 @@ public partial class CreateZombie : MonoBehaviour
 			}
 		}
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+	private static readonly IntPtr NativeFieldInfoPtr_DuckZombies;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetZombieInAlmanac_Public_Static_GameObject_Vector3_ZombieType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateZombiePreview_Public_Static_GameObject_ZombieType_Color_Transform_Vector2_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetZombie_Public_GameObject_Int32_ZombieType_Single_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetZombieWithMindControl_Public_GameObject_Int32_ZombieType_Single_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetLayer_Public_Void_Int32_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetTransform_Private_Void_GameObject_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddToList_Private_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetZombieData_Private_Void_Zombie_ZombieType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDuckZombie_Public_Static_ZombieType_ZombieType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static CreateZombie()
 	{

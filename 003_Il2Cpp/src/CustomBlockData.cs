@@ -45,6 +45,27 @@ public partial class CustomBlockData : Il2CppSystem.Object
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_isSaved;
+	private static readonly IntPtr NativeFieldInfoPtr_blockType;
+	private static readonly IntPtr NativeFieldInfoPtr_disabledPlantType;
+	private static readonly IntPtr NativeFieldInfoPtr_appearedZombieType;
+	private static readonly IntPtr NativeFieldInfoPtr_theMaxWave;
+	private static readonly IntPtr NativeFieldInfoPtr_startSun;
+	private static readonly IntPtr NativeFieldInfoPtr_isScaredyDream;
+	private static readonly IntPtr NativeFieldInfoPtr_isSeedRain;
+	private static readonly IntPtr NativeFieldInfoPtr_isIndestructible;
+	private static readonly IntPtr NativeFieldInfoPtr_isColumn;
+	private static readonly IntPtr NativeFieldInfoPtr_enableTravelPlant;
+	private static readonly IntPtr NativeFieldInfoPtr_enableTravelBuff;
+	private static readonly IntPtr NativeFieldInfoPtr_isSuperRandom;
+	private static readonly IntPtr NativeFieldInfoPtr_zombieHealth;
+	private static readonly IntPtr NativeFieldInfoPtr_sceneType;
+	private static readonly IntPtr NativeFieldInfoPtr_isConvey;
+	private static readonly IntPtr NativeFieldInfoPtr_advBuffs;
+	private static readonly IntPtr NativeFieldInfoPtr_ultiBuffs;
+	private static readonly IntPtr NativeFieldInfoPtr_debuffs;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class first and runs its static initializer, because every field and
 	/// method lookup below needs that class pointer. A lookup that finds nothing leaves its handle

@@ -407,6 +407,34 @@ public partial class CustomBlockMgr : MonoBehaviour
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_path, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly IntPtr NativeFieldInfoPtr_block;
+    private static readonly IntPtr NativeFieldInfoPtr_darkBlock;
+    private static readonly IntPtr NativeFieldInfoPtr_cornerLeftInner;
+    private static readonly IntPtr NativeFieldInfoPtr_cornerRightInnner;
+    private static readonly IntPtr NativeFieldInfoPtr_cornerLeftOutter;
+    private static readonly IntPtr NativeFieldInfoPtr_cornerRightOutter;
+    private static readonly IntPtr NativeFieldInfoPtr_cornersLeft;
+    private static readonly IntPtr NativeFieldInfoPtr_cornersRight;
+    private static readonly IntPtr NativeFieldInfoPtr_full;
+    private static readonly IntPtr NativeFieldInfoPtr_half_x;
+    private static readonly IntPtr NativeFieldInfoPtr_half_y;
+    private static readonly IntPtr NativeFieldInfoPtr_nothing;
+    private static readonly IntPtr NativeFieldInfoPtr_blocks;
+    private static readonly IntPtr NativeFieldInfoPtr_shadows;
+    private static readonly IntPtr NativeFieldInfoPtr_path;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoxTypeChange_Private_Void_Int32_Int32_BoxType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBlockContainBox_Private_List_1_CustomBlock_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadBlockData_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBlockData_Public_Static_CustomBlockData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadResources_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitBlocks_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBoxType_Public_GridType_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SaveBlockData_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before the type is first used. The class pointer is resolved first because every
     /// field and method lookup below is made against it; looked up any later, those lookups would

@@ -5,6 +5,10 @@ namespace Il2Cpp
 {
     public partial class CustomSettings : UIBtn
     {
+        public CustomSettings(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public override void Awake()
         {
             // Keep the base call so UIBtn's own Awake setup still runs before anything added here.

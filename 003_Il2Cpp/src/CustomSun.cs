@@ -6,6 +6,10 @@ namespace Il2Cpp
 {
     public class CustomSun : MonoBehaviour
     {
+        public CustomSun(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public void Awake()
         {
             

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class DefaultStatus : StateMachineBehaviour
 {
+  private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+  private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// The class must be bound and initialized before its state exit handler and constructor are
   /// looked up by token, because both lookups take its pointer.

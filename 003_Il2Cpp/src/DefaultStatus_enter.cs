@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class DefaultStatus_enter : StateMachineBehaviour
 {
+  private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+  private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Unlike the exit handlers, this class binds a state enter handler. The class pointer is set and
   /// initialized first because the token lookups need it.

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class DoomSunflower : SunFlower
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static DoomSunflower()
 	{
 		Il2CppClassPointerStore<DoomSunflower>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DoomSunflower");

@@ -62,6 +62,18 @@ public partial class Entitia : Entity
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_stage;
+    private static readonly IntPtr NativeFieldInfoPtr_theHealth;
+    private static readonly IntPtr NativeFieldInfoPtr_theMaxHealth;
+    private static readonly IntPtr NativeFieldInfoPtr_flashTimer;
+    private static readonly IntPtr NativeFieldInfoPtr_lumen;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_EntitiaDmgType_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_New_Void_EntitiaDieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FlashUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetLumen_Public_Virtual_New_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once and caches the field and method handles that every member
     /// here relies on.

@@ -128,6 +128,24 @@ namespace Il2Cpp
         {
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+        private static readonly IntPtr NativeFieldInfoPtr_SceneOrder;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StartEveMode_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StartEveGame_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SaveThePlant_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LoadPlants_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetPlant_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AutoGame_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShowPlantCards_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Balanced_Public_Void_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SaveCustomIZ_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ChangeMap_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNextSceneType_Private_SceneType_SceneType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlantType_Public_Static_PlantType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static EveManager()
         {
             

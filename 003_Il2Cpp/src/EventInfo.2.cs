@@ -45,6 +45,9 @@ namespace Il2Cpp
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_actions;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UnityAction_0;
+
         static EventInfo()
         {
             // Builds the closed generic class by applying T's native class to the open EventInfo`1

@@ -52,6 +52,9 @@ namespace Il2Cpp
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_actions;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UnityAction_0;
+
         static EventInfo()
         {
             // The class must be resolved before the field and method lookups below, which all take

@@ -11,6 +11,8 @@ namespace Il2Cpp;
 
 public partial class FloatPlants : MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static FloatPlants()
     {
         // This must come before the init and the lookup, which both read this pointer.

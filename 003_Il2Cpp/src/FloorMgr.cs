@@ -11,6 +11,10 @@ namespace Il2Cpp;
 
 public partial class FloorMgr : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_theFloorRow;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static FloorMgr()
     {
         // Set first, because every lookup below reads the class pointer.

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class FootballDrownShoot : StateMachineBehaviour
 {
+  private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+  private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Binds the native class, then the state exit handler and the constructor by token. The class is
   /// initialized before the lookups that take its pointer.

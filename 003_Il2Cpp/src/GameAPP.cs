@@ -14,6 +14,120 @@ namespace Il2Cpp
 {
 	public partial class GameAPP : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_gameAPP;
+		private static readonly IntPtr NativeFieldInfoPtr_Instance;
+		private static readonly IntPtr NativeFieldInfoPtr_canvas;
+		private static readonly IntPtr NativeFieldInfoPtr_canvasUp;
+		private static readonly IntPtr NativeFieldInfoPtr_miniCanvas;
+		private static readonly IntPtr NativeFieldInfoPtr_mainMenuCanvas;
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeFieldInfoPtr_boardTransform;
+		private static readonly IntPtr NativeFieldInfoPtr_miniCamera;
+		private static readonly IntPtr NativeFieldInfoPtr_audioPrefab;
+		private static readonly IntPtr NativeFieldInfoPtr_particlePrefab;
+		private static readonly IntPtr NativeFieldInfoPtr_itemPrefab;
+		private static readonly IntPtr NativeFieldInfoPtr_spritePrefab;
+		private static readonly IntPtr NativeFieldInfoPtr_lastCards;
+		private static readonly IntPtr NativeFieldInfoPtr_materials;
+		private static readonly IntPtr NativeFieldInfoPtr_flashMaterial;
+		private static readonly IntPtr NativeFieldInfoPtr_defaultMaterial;
+		private static readonly IntPtr NativeFieldInfoPtr_grayMaterial;
+		private static readonly IntPtr NativeFieldInfoPtr_wheatMaterial;
+		private static readonly IntPtr NativeFieldInfoPtr_gameMusicVolume;
+		private static readonly IntPtr NativeFieldInfoPtr_currentMusicVolume;
+		private static readonly IntPtr NativeFieldInfoPtr_currentDrumVolume;
+		private static readonly IntPtr NativeFieldInfoPtr_gameSoundVolume;
+		private static readonly IntPtr NativeFieldInfoPtr_difficulty;
+		private static readonly IntPtr NativeFieldInfoPtr_theMoneyCount;
+		private static readonly IntPtr NativeFieldInfoPtr_advLevelCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_clgLevelCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_gameLevelCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_survivalLevelCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_exploreLevelCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_travelLevelCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_skinLevelCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_abyssArrivedLevel;
+		private static readonly IntPtr NativeFieldInfoPtr_newAdvArrivedLevel;
+		private static readonly IntPtr NativeFieldInfoPtr_nameLevelCompleted;
+		private static readonly IntPtr NativeFieldInfoPtr_gameSpeed;
+		private static readonly IntPtr NativeFieldInfoPtr_cameraSize;
+		private static readonly IntPtr NativeFieldInfoPtr_canvasMatch;
+		private static readonly IntPtr NativeFieldInfoPtr_snapassqutch;
+		private static readonly IntPtr NativeFieldInfoPtr_shootingWithoutGlove;
+		private static readonly IntPtr NativeFieldInfoPtr_disablelevelTutor;
+		private static readonly IntPtr NativeFieldInfoPtr_wheatColor;
+		private static readonly IntPtr NativeFieldInfoPtr_disablePreSelectInAdv;
+		private static readonly IntPtr NativeFieldInfoPtr_distablexplodeFlash;
+		private static readonly IntPtr NativeFieldInfoPtr_disableSolarStarEffect;
+		private static readonly IntPtr NativeFieldInfoPtr_enableLevelZombie;
+		private static readonly IntPtr NativeFieldInfoPtr_theBoardLevel;
+		private static readonly IntPtr NativeFieldInfoPtr_theBoardType;
+		private static readonly IntPtr NativeFieldInfoPtr_theIZLevelName;
+		private static readonly IntPtr NativeFieldInfoPtr_theGameStatus;
+		private static readonly IntPtr NativeFieldInfoPtr_developerMode;
+		private static readonly IntPtr NativeFieldInfoPtr_sound;
+		private static readonly IntPtr NativeFieldInfoPtr_plantEVE;
+		private static readonly IntPtr NativeFieldInfoPtr_ra2Sound;
+		private static readonly IntPtr NativeFieldInfoPtr_mouseFlip;
+		private static readonly IntPtr NativeFieldInfoPtr_isFullScreen;
+		private static readonly IntPtr NativeFieldInfoPtr_playerName;
+		private static readonly IntPtr NativeFieldInfoPtr_advantureLevel;
+		private static readonly IntPtr NativeFieldInfoPtr_advantureZhouMu;
+		private static readonly IntPtr NativeFieldInfoPtr_towerLevel;
+		private static readonly IntPtr NativeFieldInfoPtr_randomPlantInZhouMu;
+		private static readonly IntPtr NativeFieldInfoPtr_bannedInPVPScaryPot;
+		private static readonly IntPtr NativeFieldInfoPtr_TravelMenu;
+		private static readonly IntPtr NativeFieldInfoPtr_resourcesManager;
+		private static readonly IntPtr NativeFieldInfoPtr_customIZManager;
+		private static readonly IntPtr NativeFieldInfoPtr_soundManager;
+		private static readonly IntPtr NativeFieldInfoPtr_itemManager;
+		private static readonly IntPtr NativeFieldInfoPtr_UIManager;
+		private static readonly IntPtr NativeFieldInfoPtr_const_x;
+		private static readonly IntPtr NativeFieldInfoPtr_const_y;
+		private static readonly IntPtr NativeFieldInfoPtr_const_y2;
+		private static readonly IntPtr NativeFieldInfoPtr_mower_x;
+		private static readonly IntPtr NativeFieldInfoPtr_MaxDamage;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Single_0;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Single_1;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Int32_0;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Int32_1;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Single_2;
+		private static readonly IntPtr NativeFieldInfoPtr_ultimatePlantStartID;
+		private static readonly IntPtr NativeFieldInfoPtr_music;
+		private static readonly IntPtr NativeFieldInfoPtr_musicDrum;
+		private static readonly IntPtr NativeFieldInfoPtr_prelude;
+		private static readonly IntPtr NativeFieldInfoPtr_delayAction;
+		private static readonly IntPtr NativeFieldInfoPtr_font;
+		private static readonly IntPtr NativeFieldInfoPtr_font_col;
+		private static readonly IntPtr NativeFieldInfoPtr_fertizeCount;
+		private static readonly IntPtr NativeFieldInfoPtr_bugSprayCount;
+		private static readonly IntPtr NativeFieldInfoPtr_silverCoinCount;
+		private static readonly IntPtr NativeFieldInfoPtr_goldCoinCount;
+		private static readonly IntPtr NativeFieldInfoPtr_diamondCount;
+		private static readonly IntPtr NativeFieldInfoPtr_CameraLastPoint;
+		private static readonly IntPtr NativeFieldInfoPtr_gameAppLastStatus;
+		private static readonly IntPtr NativeFieldInfoPtr_isDrumPlaying;
+		private static readonly IntPtr NativeFieldInfoPtr_hardZombie;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Error_Value_Public_Static_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetTime_Public_Static_Int64_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PlaySoundNotPause_Public_Static_Void_Int32_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PlaySound_Public_Static_Void_Int32_Single_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PlayMusic_Public_Void_MusicType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LoadResources_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LoadTheResources_Public_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LoadSound_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LoadParticle_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LoadSprite_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LoadItem_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MusicUpdate_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DayMusicUpdate_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_NightMusicUpdate_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SearchEnumBug_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static GameAPP()
 		{
 			// The class pointer has to be stored first, because every field and method lookup
@@ -2088,6 +2202,10 @@ namespace Il2Cpp
 		[StructLayout(LayoutKind.Explicit)]
 		public partial struct EVEPlant
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_row;
+			private static readonly IntPtr NativeFieldInfoPtr_column;
+			private static readonly IntPtr NativeFieldInfoPtr_type;
+
 			/// <summary>
 			/// The nested type is resolved through GameAPP's class pointer, so that pointer must
 			/// already be set when this runs.
@@ -2106,6 +2224,9 @@ namespace Il2Cpp
 		[StructLayout(LayoutKind.Explicit)]
 		public partial struct LastCards
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_theSeedType;
+			private static readonly IntPtr NativeFieldInfoPtr_isExtra;
+
 			/// <summary>
 			/// Like EVEPlant, this depends on GameAPP's class pointer being available. The lists of
 			/// LastCards rely on these field pointers.

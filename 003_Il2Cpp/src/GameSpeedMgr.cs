@@ -43,6 +43,11 @@ public partial class GameSpeedMgr : global::UnityEngine.MonoBehaviour
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_slider;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before any member is used. It resolves the native class by its exact name in
     /// Assembly-CSharp.dll with an empty namespace, so renaming that class breaks every lookup

@@ -14,6 +14,15 @@ namespace Il2Cpp;
 
 public partial class GardenBattleManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+	private static readonly IntPtr NativeFieldInfoPtr_progress;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAvaliablePlants_Private_Queue_1_GardenPlantData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BattleUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Supply_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static GardenBattleManager()
 	{
 		// Every field and method lookup below uses this class pointer, so it must be resolved

@@ -13,6 +13,10 @@ namespace Il2Cpp;
 
 public partial class GardenBox : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_column;
+	private static readonly IntPtr NativeFieldInfoPtr_row;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static GardenBox()
 	{
 		// The class pointer must be set before class init and before the field and method lookups

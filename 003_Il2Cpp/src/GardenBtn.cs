@@ -12,6 +12,11 @@ namespace Il2Cpp;
 
 public partial class GardenBtn : UIBtn
 {
+	private static readonly IntPtr NativeFieldInfoPtr_type;
+	private static readonly IntPtr NativeFieldInfoPtr_active;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static GardenBtn()
 	{
 		// Every lookup below depends on this class pointer, so it is resolved first.

@@ -27,7 +27,7 @@ public partial class GardenUI : MonoBehaviour
 		// A native exception is written into exc instead of unwinding through managed frames, so
 		// it has to be checked right after the call.
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, obj, null, out exc);
 		// Rethrows a native exception as a managed one. A zero exc means the call completed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -42,7 +42,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -52,7 +52,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -70,7 +70,7 @@ public partial class GardenUI : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoxes_Private_Void_GameObject_0, obj2, (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoxes_Private_Void_GameObject_0, obj2, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -80,7 +80,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -90,7 +90,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -104,7 +104,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightPlant_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightPlant_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -114,7 +114,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithSomething_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithSomething_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -124,7 +124,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentBox_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentBox_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -138,7 +138,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseToolUpdate_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseToolUpdate_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -148,7 +148,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -158,7 +158,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithNothing_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithNothing_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -168,7 +168,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RightClick_Private_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RightClick_Private_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -181,7 +181,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterStore_Public_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterStore_Public_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -194,7 +194,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStorePlant_Private_PlantType_0, obj, null, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStorePlant_Private_PlantType_0, obj, null, out exc);
 		// Has to run before unboxing, because when the native method throws, val is not a result
 		// that can be read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -212,7 +212,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitStore_Public_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitStore_Public_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -225,7 +225,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextPage_Public_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextPage_Public_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -238,7 +238,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLastPage_Public_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLastPage_Public_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -253,7 +253,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -264,6 +264,45 @@ public partial class GardenUI : MonoBehaviour
 		: base(pointer)
 	{
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeFieldInfoPtr_currentPage;
+	private static readonly IntPtr NativeFieldInfoPtr_inStore;
+	private static readonly IntPtr NativeFieldInfoPtr_inWorld;
+	private static readonly IntPtr NativeFieldInfoPtr_gardenObject;
+	private static readonly IntPtr NativeFieldInfoPtr_toolOnMouse;
+	private static readonly IntPtr NativeFieldInfoPtr_plantOnGlove;
+	private static readonly IntPtr NativeFieldInfoPtr_plantOnWheel;
+	private static readonly IntPtr NativeFieldInfoPtr_plantFollowMouse;
+	private static readonly IntPtr NativeFieldInfoPtr_plantPreview;
+	private static readonly IntPtr NativeFieldInfoPtr_gardenPlants;
+	private static readonly IntPtr NativeFieldInfoPtr_gardenBoxes;
+	private static readonly IntPtr NativeFieldInfoPtr_currentBox;
+	private static readonly IntPtr NativeFieldInfoPtr_QuitStore;
+	private static readonly IntPtr NativeFieldInfoPtr_gardenMaxPage;
+	private static readonly IntPtr NativeFieldInfoPtr_currentPageText;
+	private static readonly IntPtr NativeFieldInfoPtr_currentPageText2;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetBoxes_Private_Void_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LightPlant_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LeftClickWithSomething_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetCurrentBox_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MouseToolUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MouseUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MovePlant_Private_Void_GardenPlant_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryMixPlant_Private_Void_GardenPlant_GardenPlant_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LeftClickWithNothing_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RightClick_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnterStore_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetStorePlant_Private_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ExitStore_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnterNextPage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnterLastPage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
 	/// Runs once, before GardenUI is first used. Every accessor and method below relies on the

@@ -175,6 +175,22 @@ public partial class Gargantuar : Zombie
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr__LayerMask;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimThrow_Protected_Virtual_New_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCrash_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CrashPlant_Protected_Virtual_New_Void_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlayFallSound_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlayDieSound_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetLadder_Protected_Virtual_Boolean_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetCols_Protected_Virtual_New_Il2CppReferenceArray_1_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Gargantuar()
 	{
 		// The class has to be found and initialized first, because every field and method lookup

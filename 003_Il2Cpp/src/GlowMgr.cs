@@ -10,6 +10,8 @@ namespace Il2Cpp;
 
 public partial class GlowMgr : MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static GlowMgr()
     {
         Il2CppClassPointerStore<GlowMgr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GlowMgr");

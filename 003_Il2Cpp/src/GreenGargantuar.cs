@@ -33,6 +33,9 @@ public partial class GreenGargantuar : Gargantuar
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_CrashPlant_Protected_Virtual_Void_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static GreenGargantuar()
 	{
 		// The class must be initialized before the token lookups below. Those tokens, like the

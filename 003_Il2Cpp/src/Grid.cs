@@ -31,6 +31,11 @@ public partial class Grid : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_boxType;
+    private static readonly IntPtr NativeFieldInfoPtr_transform;
+    private static readonly IntPtr NativeFieldInfoPtr_botanias;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and field handles once. The constructor is found by metadata
     /// token, which must match the loaded assembly.

@@ -11,6 +11,31 @@ namespace Il2Cpp;
 
 public partial class HammerMgr : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeFieldInfoPtr_theHammerEffect;
+	private static readonly IntPtr NativeFieldInfoPtr_isPickUp;
+	private static readonly IntPtr NativeFieldInfoPtr_defaultParent;
+	private static readonly IntPtr NativeFieldInfoPtr_fullCD;
+	private static readonly IntPtr NativeFieldInfoPtr_CD;
+	private static readonly IntPtr NativeFieldInfoPtr_avaliable;
+	private static readonly IntPtr NativeFieldInfoPtr_r;
+	private static readonly IntPtr NativeFieldInfoPtr_m;
+	private static readonly IntPtr NativeFieldInfoPtr_anim;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchType_Public_Boolean_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EffectZombie_Public_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PickUp_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PutDown_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseEnter_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseExit_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CDUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CrushZombie_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCrush_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static HammerMgr()
 	{
 		// The class pointer is resolved first because every field and method lookup below takes it

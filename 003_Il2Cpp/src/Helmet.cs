@@ -10,6 +10,9 @@ namespace Il2Cpp;
 
 public partial class Helmet : Bucket
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Use_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Helmet()
     {
         // The class pointer must be set first, because the init and the method lookups below all

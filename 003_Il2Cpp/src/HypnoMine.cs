@@ -5,6 +5,9 @@ namespace Il2Cpp;
 
 public partial class HypnoMine : PotatoMine
 {
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_BombEffect_Protected_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static HypnoMine()
 	{
 		// The class pointer has to be set and initialized before the method lookups below, which

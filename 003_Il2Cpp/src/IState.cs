@@ -10,6 +10,10 @@ namespace Il2Cpp;
 
 public partial class IState : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnter_Public_Abstract_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Abstract_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnExit_Public_Abstract_Virtual_New_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and its three method handles once, before any member runs. The
 	/// tokens identify OnEnter, OnUpdate and OnExit in Assembly-CSharp.dll, so the handles stay

@@ -37,6 +37,14 @@ public partial class IZECard : CardUI
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_z_sortingGroup;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSprite_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IZSettings_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once before any member is used. The class pointer must be resolved and initialised
 	/// first, because every field and method lookup below takes it.

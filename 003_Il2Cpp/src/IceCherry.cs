@@ -64,6 +64,12 @@ public partial class IceCherry : Plant
 			}
 		}
 
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__DieEvent_b__2_0_Internal_Void_Zombie_0;
+
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			// This is looked up as a nested type of IceCherry, so IceCherry's class pointer must
@@ -157,6 +163,14 @@ public partial class IceCherry : Plant
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_energyText;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_energyTextShadow;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static IceCherry()
 	{

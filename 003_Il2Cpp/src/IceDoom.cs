@@ -5,6 +5,9 @@ namespace Il2Cpp;
 
 public partial class IceDoom : DoomShroom
 {
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static IceDoom()
 	{
 		// The class is resolved and initialized before the token lookups, which need this class

@@ -100,6 +100,14 @@ public partial class IceDoomGloom : IceGloom
     }
   }
 
+  private static readonly IntPtr NativeFieldInfoPtr_power;
+  private static readonly IntPtr NativeMethodInfoPtr_FirstMeet_Protected_Virtual_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+  private static readonly IntPtr NativeMethodInfoPtr_AttackZombie2_Private_IEnumerator_Il2CppStructArray_1_Vector2_0;
+  private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+  private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// This runs once before first use and resolves every native class, field and method pointer that
   /// the members above depend on.
@@ -123,6 +131,18 @@ public partial class IceDoomGloom : IceGloom
   [ObfuscatedName("IceDoomGloom+<AttackZombie2>d__3")]
   public sealed partial class _AttackZombie2_d__3 : Il2CppSystem.Object
   {
+    private static readonly IntPtr NativeFieldInfoPtr___1__state;
+    private static readonly IntPtr NativeFieldInfoPtr___2__current;
+    private static readonly IntPtr NativeFieldInfoPtr_vectors;
+    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+    private static readonly IntPtr NativeFieldInfoPtr__time_5__2;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
     static _AttackZombie2_d__3()
     {
       // The lookup goes through the outer class's pointer, so IceDoomGloom's class must already be

@@ -6,6 +6,8 @@ namespace Il2Cpp
 {
     public partial class IdleState : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static IdleState()
         {
             // Resolved once per type, and every constructor below uses this class pointer.

@@ -66,6 +66,9 @@ public partial class GardenWorldData : Il2CppSystem.Object
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_plantData;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Order matters: the class pointer must be resolved and the class initialised before the field
 	/// and method handles are looked up, and every accessor relies on those handles.
@@ -324,6 +327,21 @@ public partial class GardenWorld : MonoBehaviour
     public GardenWorld(nint pointer) : base(pointer)
     {
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly IntPtr NativeFieldInfoPtr_plants;
+    private static readonly IntPtr NativeFieldInfoPtr_mousePosition;
+    private static readonly IntPtr NativeFieldInfoPtr_mouseType;
+    private static readonly IntPtr NativeFieldInfoPtr_toolOnMouse;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InputUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPath_Private_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetGardenData_Private_GardenWorldData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadGardenData_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SaveGardenData_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     static GardenWorld()
 	{

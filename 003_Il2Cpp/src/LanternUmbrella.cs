@@ -200,6 +200,27 @@ public partial class LanternUmbrella : CornUmbrella
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_recoverEnergyTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_maxEnergy;
+	private static readonly IntPtr NativeFieldInfoPtr_energyText;
+	private static readonly IntPtr NativeFieldInfoPtr_energyTextShadow;
+	private static readonly IntPtr NativeFieldInfoPtr_lanternLight;
+	private static readonly IntPtr NativeFieldInfoPtr_lightPos;
+	private static readonly IntPtr NativeFieldInfoPtr_par;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AdjustEnergy_Public_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RecoverEnergyUpdate_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateEnergyText_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static LanternUmbrella()
 	{
 		// The class pointer must be stored first, because every field and method lookup below uses

@@ -260,6 +260,39 @@ public partial class LaserUmbrella : LanternUmbrella
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_targetZombies;
+	private static readonly IntPtr NativeFieldInfoPtr_targetPlants;
+	private static readonly IntPtr NativeFieldInfoPtr_theLight;
+	private static readonly IntPtr NativeFieldInfoPtr_particleSystems;
+	private static readonly IntPtr NativeFieldInfoPtr_sortingGroups;
+	private static readonly IntPtr NativeFieldInfoPtr_theLightPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_ballPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_lightBall;
+	private static readonly IntPtr NativeFieldInfoPtr_main;
+	private static readonly IntPtr NativeFieldInfoPtr_explodeTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_healTimer;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HealUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_Vector2_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SearchPlant_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombieUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckAir_Private_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckLand_Private_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateLight_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckPlant_Private_Boolean_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddZombie_Private_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddPlant_Private_Boolean_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Connected_Public_Virtual_Void_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DisConnected_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static LaserUmbrella()
 	{
 		// Runs once before any member is used. The class pointer must be resolved and the class

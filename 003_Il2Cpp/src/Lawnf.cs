@@ -12,6 +12,107 @@ namespace Il2Cpp
 {
     public partial class Lawnf : MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_CalculateProjectileParameters_Public_Static_Il2CppStructArray_1_Single_Vector2_Single_Vector2_Single_Vector2_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CalculateProjectileWithSpeed_Public_Static_Il2CppStructArray_1_Single_Vector2_Vector2_Vector2_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CalculateProjectileWithGravity_Public_Static_Vector2_Vector2_Vector2_Vector2_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetBulletTarget_Public_Static_Void_Bullet_Vector2_Vector2_Vector2_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ValueBetween_Public_Static_Boolean_Single_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRandomGrid_Public_Static_Vector2_Int32_Int32_byref_Int32_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlantCount_Public_Static_Int32_PlantType_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCertainPlant_Public_Static_Plant_Int32_Int32_PlantType_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllZombies_Public_Static_List_1_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ZombieExplode_Public_Static_Void_Vector2_Board_Boolean_Int32_DamageType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelUnlockedPlant_Public_Static_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelAdvanced_Public_Static_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelAdvanced_Public_Static_Boolean_AdvBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelUltimate_Public_Static_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelUltimateLevel_Public_Static_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelDebuff_Public_Static_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelCurse_Public_Static_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EveBalaced_Public_Static_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRangePlants_Public_Static_List_1_Plant_Int32_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Get3x3Plants_Public_Static_List_1_Plant_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Get1x1Plants_Public_Static_List_1_Plant_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetDroppedCard_Public_Static_DroppedCard_Vector2_PlantType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsTravelLevel_Public_Static_Boolean_LevelType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithTravelBuff_Public_Static_Boolean_LevelType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FastBuffs_Public_Static_Void_TravelMgr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetWaterSplat_Public_Static_Void_Vector2_Vector2_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSprites_Public_Static_List_1_SpriteRenderer_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetChilds_Public_Static_List_1_GameObject_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetZombieHealth_Public_Static_Void_Zombie_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsCurrentAnimationComplete_Public_Static_Boolean_Animator_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ZombieWithIron_Public_Static_Boolean_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateCard_Public_Static_CardUI_PlantType_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateZombieCardCard_Public_Static_IZECard_ZombieType_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ChangeCardSprite_Private_Static_Void_PlantType_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetMusic_Public_Static_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetMagnetValue_Public_Static_Int32_BucketType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetGloveCD_Public_Static_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectPlant_Public_Static_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearPlant_Public_Static_Void_PlantType_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRandomBox_Public_Static_Vector2_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRandomUltimateZombie_Public_Static_ZombieType_List_1_ZombieType_List_1_ZombieType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRandomBungiType_Public_Static_ZombieType_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlantPosition_Public_Static_Vector2_Board_Int32_Int32_PlantType_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBejeweledConnect_Public_Static_List_1_Plant_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlant_Public_Static_Plant_Int32_Int32_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ExchangePlant_Public_Static_Void_Plant_Plant_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetAward_Public_Static_Void_Board_Vector2_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetScaryPotNum_Public_Static_Int32_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRandomPlant_Public_Static_List_1_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHappyRandomPlantType_Public_Static_PlantType_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PresentLim_Public_Static_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRandomPlantLevel_Public_Static_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckPlantClass_Public_Static_Int32_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsSuperPlant_Public_Static_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsBasicPlant_Public_Static_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsUltiPlant_Public_Static_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BannedInAbyss_Public_Static_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAbyssStatistic_Public_Static_AbyssStatistic_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSuperPlantCount_Public_Static_Int32_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlantCount_Public_Static_Int32_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUltiPlantCount_Public_Static_Int32_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlantUpgradeCost_Public_Static_Int32_PlantType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUpgradedPlantCost_Public_Static_Int32_PlantType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckIfPlantUnlock_Public_Static_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRotateFromSpeed_Public_Static_Quaternion_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetVectorFromQuaternion_Public_Static_Vector2_Quaternion_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelHell_Public_Static_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TravelEndless_Public_Static_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RogueLevel_Public_Static_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUltimatePlants_Public_Static_List_1_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllPlantTypes_Public_Static_List_1_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InDodgeStatus_Public_Static_Boolean_ZombieStatus_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetType_Public_Static_Boolean_Int32_byref_EnumType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LessThan_Public_Static_Void_Int32_byref_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoreThan_Public_Static_Void_Int32_byref_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LessThan_Public_Static_Void_Single_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDict_Public_Static_Dictionary_2_TKey_Tvalue_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TowerPlant_Public_Static_Boolean_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetMowerCount_Public_Static_Int32_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetStrikeDamage_Public_Static_Int32_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCrackStatus_Public_Static_CrackStatus_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ChangeSprite_Public_Static_Void_Single_Single_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetKeyDown_Public_Static_Boolean_KeyCode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetKey_Public_Static_Boolean_KeyCode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBoxXFromColumn_Public_Static_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBoxYFromRow_Public_Static_Single_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRowFromY_Public_Static_Int32_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetColumnFromX_Public_Static_Int32_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBounds_Public_Static_Bounds_Vector2Int_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InLandStatus_Public_Static_Boolean_ZombieStatus_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetMultiply_Public_Static_Int32_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UnlockRandomTravelBuff_Public_Static_Boolean_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NearPlant3x3_Public_Static_Boolean_Plant_Vector2Int_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAirProjectile_Public_Static_AirProjectile_Vector2_Single_LayerMask_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAirProjectiles_Public_Static_List_1_AirProjectile_Vector2_Single_LayerMask_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNearestZombie_Public_Static_Zombie_Board_Vector2_Func_2_Zombie_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetZombieY_Public_Static_Single_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InRange_Public_Static_Boolean_Single_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Lawnf wraps a class of the game's native runtime. Every static wrapper below calls
         /// through the method pointers set here. C# runs this static constructor before any static
@@ -656,6 +757,12 @@ namespace Il2Cpp
         [ObfuscatedName("Lawnf+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9__50_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetHappyRandomPlantType_b__50_0_Internal_Boolean_PlantType_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             /// <summary>
             /// The nested type is found by name under Lawnf's native class, so it depends on the
             /// Lawnf class pointer already being set.
@@ -746,6 +853,10 @@ namespace Il2Cpp
         [ObfuscatedName("Lawnf+<>c__DisplayClass41_0")]
         public sealed partial class __c__DisplayClass41_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_excludeTypes;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetRandomUltimateZombie_b__0_Internal_Boolean_ZombieType_0;
+
             /// <summary>
             /// This nested type carries an excludeTypes field and one method taking a ZombieType.
             /// Its pointers are resolved under Lawnf's native class.
@@ -812,6 +923,10 @@ namespace Il2Cpp
         [ObfuscatedName("Lawnf+<>c__DisplayClass6_0")]
         public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_theSeedType;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetPlantCount_b__0_Internal_Boolean_Plant_0;
+
             /// <summary>
             /// This nested type carries a theSeedType field and one method taking a Plant.
             /// </summary>
@@ -890,6 +1005,11 @@ namespace Il2Cpp
         [ObfuscatedName("Lawnf+<>c__DisplayClass93_0")]
         public sealed partial class __c__DisplayClass93_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_centerPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_plantType;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__NearPlant3x3_b__0_Internal_Boolean_Plant_0;
+
             /// <summary>
             /// This nested type carries centerPlant and plantType fields and one method taking a
             /// Plant.

@@ -1,9 +1,5 @@
-using PvZR;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using com.lanronix.rr;
-using Mesh = PvZR.Mesh;
-using Plant = PvZR.Plant;
 using Random = System.Random;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -15,6 +11,8 @@ namespace Il2Cpp;
 
 public abstract partial class Leader_SnowGatlingPuff : Il2CppSystem.Object
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+
     /// <summary>
     /// Resolves the native class and its UpdateLeaderBonus handle on first use of the type, before
     /// any call can need them.

@@ -1,15 +1,13 @@
-using PvZR;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using com.lanronix.rr;
-using Mesh = PvZR.Mesh;
-using Plant = PvZR.Plant;
 using Random = System.Random;
 
 namespace Il2Cpp;
 
 public abstract partial class Leader_UlitmateChomper : Il2CppSystem.Object
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+
     /// <summary>
     /// Runs once, before first use of the type, so the native class and method handles exist before
     /// any UpdateLeaderBonus call goes through them.

@@ -1,9 +1,5 @@
-using PvZR;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using com.lanronix.rr;
-using Mesh = PvZR.Mesh;
-using Plant = PvZR.Plant;
 using Random = System.Random;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -15,6 +11,9 @@ namespace Il2Cpp;
 
 public abstract partial class Leader_UltimateCabbage : Il2CppSystem.Object
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateSingleBox_Private_Static_Void_Int32_Int32_0;
+
     /// <summary>
     /// Resolves the class and both method handles on first use of the type, so a call to either
     /// method finds its pointer filled.

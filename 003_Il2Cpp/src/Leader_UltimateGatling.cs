@@ -16,6 +16,12 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 	[ObfuscatedName("Leader_UltimateGatling+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+		private static readonly IntPtr NativeMethodInfoPtr__CountNearbyGatlings_b__1_0_Internal_Boolean_Plant_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			// The nested class "<>c" is looked up under the outer class pointer, so the outer
@@ -120,6 +126,9 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 		{
 		}
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CountNearbyGatlings_Private_Static_Int32_Int32_Int32_0;
 
 	static Leader_UltimateGatling()
 	{

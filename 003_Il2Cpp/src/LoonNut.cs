@@ -10,6 +10,10 @@ namespace Il2Cpp
 {
 	public partial class LoonNut : MonoBehaviour
 	{
+		public enum LoonDirection
+		{
+		}
+
 		[CallerCount(1)]
 		[CachedScanResults(XrefRangeStart = 21815, XrefRangeEnd = 21826, RefRangeStart = 21826, RefRangeEnd = 21827, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void HitEffect(Zombie zombie)

@@ -4,6 +4,15 @@ namespace Il2Cpp
 {
     public unsafe partial class LotusAloes : Plant
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_energyText;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_energyTextShadow;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static LotusAloes()
         {
             Il2CppClassPointerStore<LotusAloes>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LotusAloes");

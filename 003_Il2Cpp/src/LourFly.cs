@@ -8,6 +8,18 @@ namespace Il2Cpp;
 
 public partial class LourFly : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_targetPosition;
+    private static readonly IntPtr NativeFieldInfoPtr_shootPos;
+    private static readonly IntPtr NativeFieldInfoPtr_theRow;
+    private static readonly IntPtr NativeFieldInfoPtr_lour;
+    private static readonly IntPtr NativeFieldInfoPtr_arrived;
+    private static readonly IntPtr NativeFieldInfoPtr_timer;
+    private static readonly IntPtr NativeFieldInfoPtr_shootCount;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShootUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once per process. Every field and method handle below is looked up
     /// from this pointer, so it must be set first.

@@ -7,6 +7,8 @@ namespace Il2Cpp
 {
 	public abstract partial class MapDataReader : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_GetMapData_Public_Static_MapData_LevelType_Int32_0;
+
 		static MapDataReader()
 		{
 			// Resolves the native class by assembly, empty namespace and name before it can be

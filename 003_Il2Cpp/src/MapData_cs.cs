@@ -25,6 +25,15 @@ namespace Il2Cpp
             return *(SceneType*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_MapPath;
+        private static readonly IntPtr NativeMethodInfoPtr_GetMapPath_Public_Static_String_SceneType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetTravelSceneType_Public_Static_SceneType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetQuickTravelSceneType_Public_Static_SceneType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRogueSceneType_Public_Static_SceneType_CampType_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SceneSettings_Public_Static_Void_Board_SceneType_0;
+
         static MapData_cs()
         {
             Il2CppClassPointerStore<MapData_cs>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MapData_cs");

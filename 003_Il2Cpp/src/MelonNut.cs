@@ -12,6 +12,18 @@ public partial class MelonNut : WallNut
 	[ObfuscatedName("MelonNut+<GetTempShield>d__4")]
 	public sealed partial class _GetTempShield_d__4 : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_value;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr__max_5__2;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Binding for the native iterator that GetTempShield returns. The properties below map one
 		/// to one onto that iterator's native fields.
@@ -222,6 +234,21 @@ public partial class MelonNut : WallNut
 			}
 		}
 	}
+
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_energyText;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_energyTextShadow;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SaveDamage_Protected_Virtual_New_Void_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SearchUpdate_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetTempShield_Private_IEnumerator_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetTargetZombie_Private_Zombie_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
 	/// Resolves MelonNut's native class, its two text fields and its methods once, before any

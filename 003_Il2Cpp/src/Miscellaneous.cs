@@ -3,6 +3,9 @@ namespace Il2Cpp;
 public partial class Spider_raising : global::UnityEngine.StateMachineBehaviour
 {
     
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, on first use of the type, and fills the class and method handles that every later
     /// constructor call and hook call depends on.
@@ -52,6 +55,9 @@ public partial class Spider_raising : global::UnityEngine.StateMachineBehaviour
 public partial class Boss_headAttackOver : global::UnityEngine.StateMachineBehaviour
 {
     
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Same binding as Spider_raising: the state exit hook plus the constructor, with no enter
     /// hook.
@@ -86,6 +92,9 @@ public partial class Boss_headAttackOver : global::UnityEngine.StateMachineBehav
 public partial class Boss_headEnter : global::UnityEngine.StateMachineBehaviour
 {
     
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds only the state exit hook and the constructor, like Boss_headAttackOver.
     /// </summary>
@@ -119,6 +128,10 @@ public partial class Boss_headEnter : global::UnityEngine.StateMachineBehaviour
 public partial class Boss_headLeave : global::UnityEngine.StateMachineBehaviour
 {
     
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Unlike the exit-only handlers above, this class binds both the state enter and the state
     /// exit hooks.
@@ -154,6 +167,9 @@ public partial class Boss_headLeave : global::UnityEngine.StateMachineBehaviour
 public partial class Boss_idle : global::UnityEngine.StateMachineBehaviour
 {
     
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds only the state enter hook and the constructor, with no exit hook.
     /// </summary>
@@ -187,6 +203,10 @@ public partial class Boss_idle : global::UnityEngine.StateMachineBehaviour
 public partial class Boss_rv : global::UnityEngine.StateMachineBehaviour
 {
     
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds both the state enter and the state exit hooks, as Boss_headLeave does.
     /// </summary>

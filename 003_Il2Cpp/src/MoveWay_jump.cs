@@ -8,6 +8,8 @@ namespace Il2Cpp;
 
 public partial class MoveWay_jump : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static MoveWay_jump()
 	{
 		Il2CppClassPointerStore<MoveWay_jump>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MoveWay_jump");
@@ -24,7 +26,7 @@ public partial class MoveWay_jump : MonoBehaviour
 		// The object from il2cpp_object_new stays uninitialised until this native constructor
 		// runs. A native failure is rethrown as a managed exception.
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -8,6 +8,13 @@ namespace Il2Cpp;
 
 public partial class OpenUrl : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_url;
+    private static readonly IntPtr NativeFieldInfoPtr_url2;
+    private static readonly IntPtr NativeFieldInfoPtr_type;
+    private static readonly IntPtr NativeMethodInfoPtr_OnMouseUp_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OpenURLCoroutine_Private_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, fields and methods once, before any member of the wrapper is
     /// used.
@@ -267,6 +274,16 @@ public partial class OpenUrl : MonoBehaviour
                 return result;
             }
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
         static _OpenURLCoroutine_d__4()
         {

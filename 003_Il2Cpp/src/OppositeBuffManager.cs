@@ -91,6 +91,24 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_advancedPool;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_ultimatePool;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_debuffPool;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_buffA;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_buffB;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_textA_good;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_textA_bad;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_textB_good;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_textB_bad;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SelectA_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SelectB_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Select_Private_Void_OppositeBuff_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetText_Private_Void_TextMeshProUGUI_BuffType_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SelectBuff_Private_OppositeBuff_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_InitBuffPool_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     unsafe static OppositeBuffManager()
     {
         // The native class is found by name in Assembly-CSharp.dll with an empty namespace. Its
@@ -374,6 +392,10 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
 
         [FieldOffset(8)]
         public int theDebuffID;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_theOptionType;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_theOptionID;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_theDebuffID;
 
         /// <summary>
         /// The nested type is resolved by name under the outer class's native pointer, so it relies

@@ -7,6 +7,10 @@ namespace Il2Cpp;
 
 public partial class OppsiteBuffGroup : MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static OppsiteBuffGroup()
     {
         // The native class must be resolved and initialized first, because every method lookup

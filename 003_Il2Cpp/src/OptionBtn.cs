@@ -107,6 +107,19 @@ public partial class OptionBtn : UIBtn
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_optionType;
+	private static readonly IntPtr NativeFieldInfoPtr_realReset;
+	private static readonly IntPtr NativeFieldInfoPtr_resetTime;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PassAdvantureLevel_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PassAllLevel_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ResetAllLevel_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AdjustCameraSize_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AdjustCanvasSize_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Order matters here. The class pointer must exist before any field or method is looked up on
 	/// it, and class_init runs the native static initializer before any member is used.

@@ -9,6 +9,15 @@ namespace Il2Cpp;
 
 public partial class PVPPotBtn : NormalBtn
 {
+    private static readonly IntPtr NativeFieldInfoPtr_id;
+    private static readonly IntPtr NativeFieldInfoPtr_text1;
+    private static readonly IntPtr NativeFieldInfoPtr_text2;
+    private static readonly IntPtr NativeFieldInfoPtr_col;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native button class once per process. All members depend on the
     /// handles set here.

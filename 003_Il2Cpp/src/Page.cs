@@ -48,6 +48,11 @@ public partial class Page : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_ChangePage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_NextPage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LastPage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class is resolved and initialized first because every method lookup below depends on
 	/// that pointer.

@@ -36,6 +36,9 @@ public partial class Paper_beAngry : StateMachineBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Paper_beAngry()
 	{
 		// The class is resolved before the method tokens below, since each lookup reads this

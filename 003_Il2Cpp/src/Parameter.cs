@@ -8,6 +8,9 @@ namespace Il2Cpp
     [Serializable]
     public partial class Parameter : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_boss;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class once per type. The field and constructor lookups below use
         /// this pointer, so this step must come first.

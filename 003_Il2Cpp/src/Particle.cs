@@ -55,6 +55,16 @@ public unsafe partial class Particle : UnityEngine.MonoBehaviour
         }
     }
 
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_theParticleType;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_existTimer;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_maxTimer;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnParticleSystemStopped_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_InitParticle_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Die_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Particle()
     {
         // The class pointer must be stored first, because the class init and every field and

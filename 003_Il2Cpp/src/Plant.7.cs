@@ -6,6 +6,25 @@ public partial class Plant : Entity
 	[global::System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
 	public partial struct PlantTag
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_flyingPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_hardLandPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_waterPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_pumpkinPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_lanternPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_smallLanternPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_puffPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_nutPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_tallNutPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_potatoPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_caltropPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_tanglekelpPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_magnetPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_potPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_doubleBoxPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_spickRockPlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_icePlant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_firePlant;
+
 		/// <summary>
 		/// Runs once, before PlantTag is first used, and caches the native class and the field
 		/// handles that tag lookups read from.
@@ -40,6 +59,10 @@ public partial class Plant : Entity
 			Il2Cpp.Plant.PlantTag.NativeFieldInfoPtr_icePlant = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.Plant.PlantTag>.NativeClassPtr, "icePlant");
 			Il2Cpp.Plant.PlantTag.NativeFieldInfoPtr_firePlant = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.Plant.PlantTag>.NativeClassPtr, "firePlant");
 		}
+	}
+
+	public enum DamageType
+	{
 	}
 
 	/// <summary>

@@ -38,6 +38,15 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_PlantType_0;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_1;
+		private static readonly IntPtr NativeFieldInfoPtr_attackDamage;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_2;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_1;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Resolves the native class and each field and method handle once. Every accessor below
 		/// depends on these handles.
@@ -204,6 +213,11 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_plantDatas, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_plantData;
+	private static readonly IntPtr NativeFieldInfoPtr_plantDatas;
+	private static readonly IntPtr NativeMethodInfoPtr_LoadPlantData_Public_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static PlantDataLoader()
 	{

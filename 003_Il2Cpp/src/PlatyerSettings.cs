@@ -708,6 +708,48 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_isSaved;
+	private static readonly IntPtr NativeFieldInfoPtr_advLevelCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_clgLevelCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_gameLevelCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_difficulty;
+	private static readonly IntPtr NativeFieldInfoPtr_gameMusicVolume;
+	private static readonly IntPtr NativeFieldInfoPtr_gameSoundVolume;
+	private static readonly IntPtr NativeFieldInfoPtr_gameSpeed;
+	private static readonly IntPtr NativeFieldInfoPtr_survivalLevelCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_cameraSize;
+	private static readonly IntPtr NativeFieldInfoPtr_canvasMatch;
+	private static readonly IntPtr NativeFieldInfoPtr_shootingWithoutGlove;
+	private static readonly IntPtr NativeFieldInfoPtr_levelTutor;
+	private static readonly IntPtr NativeFieldInfoPtr_disableSolarStarEffect;
+	private static readonly IntPtr NativeFieldInfoPtr_tutorLevelCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_travelLevelCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_skinLevelCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_nameLevelCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr_wheatColor;
+	private static readonly IntPtr NativeFieldInfoPtr_achievements;
+	private static readonly IntPtr NativeFieldInfoPtr_advLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_advZhouMu;
+	private static readonly IntPtr NativeFieldInfoPtr_randomPlantInZhouMu;
+	private static readonly IntPtr NativeFieldInfoPtr_disablePreSelectInAdv;
+	private static readonly IntPtr NativeFieldInfoPtr_distablexplodeFlash;
+	private static readonly IntPtr NativeFieldInfoPtr_theMoneyCount;
+	private static readonly IntPtr NativeFieldInfoPtr_enableLevelZombie;
+	private static readonly IntPtr NativeFieldInfoPtr_plantSkinData;
+	private static readonly IntPtr NativeFieldInfoPtr_bannedInPVPScaryPot;
+	private static readonly IntPtr NativeFieldInfoPtr_newAdvArrivedLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_playerShootingArrivedLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_towerLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_abyssDatas;
+	private static readonly IntPtr NativeFieldInfoPtr_abyssBagDatas;
+	private static readonly IntPtr NativeFieldInfoPtr_abyssPlantLevels;
+	private static readonly IntPtr NativeFieldInfoPtr_sbyssBuffs;
+	private static readonly IntPtr NativeFieldInfoPtr_buffsSold;
+	private static readonly IntPtr NativeFieldInfoPtr_abyssLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_abyssRefreshCount;
+	private static readonly IntPtr NativeFieldInfoPtr_abyssMoney;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Order matters: the class pointer must be resolved before any field or method lookup, because
 	/// every lookup below is made against it. All field info pointers are set here once, and every

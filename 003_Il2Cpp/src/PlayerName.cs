@@ -56,6 +56,10 @@ public partial class PlayerName : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_textMesh;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the class before the field and methods that are looked up on it.
 	/// </summary>

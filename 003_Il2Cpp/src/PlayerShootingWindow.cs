@@ -9,6 +9,14 @@ namespace Il2Cpp;
 
 public partial class PlayerShootingWindow : BaseWindow
 {
+    private static readonly IntPtr NativeFieldInfoPtr_buffType;
+    private static readonly IntPtr NativeFieldInfoPtr_weaponType;
+    private static readonly IntPtr NativeFieldInfoPtr_set;
+    private static readonly IntPtr NativeFieldInfoPtr_plantType;
+    private static readonly IntPtr NativeMethodInfoPtr_SetType_Public_Void_PlayerWeaponBuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native class once per process. Every member below relies on the
     /// pointers stored here.
@@ -36,6 +44,10 @@ public partial class PlayerShootingWindow : BaseWindow
     [ObfuscatedName("PlayerShootingWindow+<>c__DisplayClass4_0")]
     public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr__result;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__SetType_b__0_Internal_Boolean_PlayerWeapon_0;
+
         static __c__DisplayClass4_0()
         {
             // This type is resolved through the outer class pointer, so that pointer must already

@@ -36,6 +36,10 @@ public partial class PotatoMine_rise : StateMachineBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_endStatus;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static PotatoMine_rise()
 	{
 		// This pointer must be set before the field and method lookups, which all depend on it.

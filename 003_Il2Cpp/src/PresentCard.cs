@@ -10,6 +10,9 @@ namespace Il2Cpp;
 
 public partial class PresentCard : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The native class is resolved and initialised before either method handle, since both lookups
 	/// take that class pointer.

@@ -11,6 +11,8 @@ namespace Il2Cpp;
 
 public partial class QuickTravel : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class pointer is stored and initialized first because the constructor handle is looked
 	/// up against it.

@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class RandomVectorGenerator : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GenerateRandomVectors_Public_Static_Il2CppStructArray_1_Vector2_Int32_Single_Single_Single_Single_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class pointer is set first because both handle lookups below depend on it. This caches
 	/// the handles for the static vector method and the constructor.

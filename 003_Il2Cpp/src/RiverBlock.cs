@@ -79,7 +79,7 @@ public unsafe class RiverBlock : UnityEngine.MonoBehaviour
         var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Native invoke takes an array of argument pointers, one slot per parameter.
         var __params = stackalloc void*[1];
-        __params[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
+        __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
         System.IntPtr __exception;
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, __pointer, (void**)__params, out __exception);
         // A native exception comes back through __exception and is rethrown here as a managed one.

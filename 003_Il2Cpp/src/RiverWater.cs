@@ -55,7 +55,7 @@ public unsafe class RiverWater : UnityEngine.MonoBehaviour
     {
         var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __params = stackalloc void*[1];
-        __params[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
+        __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
         System.IntPtr __exception;
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, __pointer, (void**)__params, out __exception);
         // The native call completes before any exception it raised is rethrown as a managed one.

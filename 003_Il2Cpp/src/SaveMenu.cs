@@ -159,7 +159,7 @@ public partial class SaveMenu : BaseMenu
         IntPtr** param = null;
         // Resolving through the object's runtime class makes a native override of Awake run rather
         // than this class's own version.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -171,7 +171,7 @@ public partial class SaveMenu : BaseMenu
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -186,7 +186,7 @@ public partial class SaveMenu : BaseMenu
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitLevels_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitLevels_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -201,7 +201,7 @@ public partial class SaveMenu : BaseMenu
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -209,6 +209,19 @@ public partial class SaveMenu : BaseMenu
         : base(pointer)
     {
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly IntPtr NativeFieldInfoPtr_levels;
+    private static readonly IntPtr NativeFieldInfoPtr_inGame;
+    private static readonly IntPtr NativeFieldInfoPtr_title;
+    private static readonly IntPtr NativeFieldInfoPtr_title_shadow;
+    private static readonly IntPtr NativeFieldInfoPtr_close;
+    private static readonly IntPtr NativeFieldInfoPtr_theLevel;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitLevels_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitSaveMenu_Public_Static_Void_SurvivalLevel_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     static SaveMenu()
     {

@@ -17,6 +17,12 @@ public partial class ScaryPotManager : MonoBehaviour
 	[ObfuscatedName("ScaryPotManager+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__GetRandomZombieType_b__2_0_Internal_Boolean_ZombieType_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// The nested type is found through the outer class pointer, so it only resolves once
 		/// ScaryPotManager's static constructor has stored that pointer.
@@ -104,6 +110,16 @@ public partial class ScaryPotManager : MonoBehaviour
 			}
 		}
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetPots_Public_Static_Void_LevelType_ChallengeLevel_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetPVPPots_Private_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetRandomZombieType_Public_Static_ZombieType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetPots_Private_Static_Void_Queue_1_PlantType_Queue_1_ZombieType_Int32_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlantTypes_Private_Static_Queue_1_PlantType_ChallengeLevel_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetZombieTypes_Private_Static_Queue_1_ZombieType_ChallengeLevel_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlantPool_Private_Static_List_1_PlantType_ChallengeLevel_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetZombiePool_Private_Static_List_1_ZombieType_ChallengeLevel_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
 	/// The outer class pointer is set and initialized here before any method handle is fetched. The

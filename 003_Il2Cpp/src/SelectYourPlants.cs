@@ -5,6 +5,11 @@ namespace Il2Cpp;
 
 public partial class SelectYourPlants : global::UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_TextMeshProUGUI;
+    private static readonly IntPtr NativeFieldInfoPtr_TextMeshProUGUI2;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The two label handles are found by field name, so the native fields must keep the names
     /// TextMeshProUGUI and TextMeshProUGUI2. Every lookup needs the class pointer, so it is set

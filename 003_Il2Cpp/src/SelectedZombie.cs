@@ -5,6 +5,10 @@ namespace Il2Cpp;
 
 public partial class SelectedZombie : global::UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The class pointer is stored first because class_init and all three method lookups take it.
     /// Moving a lookup above it would pass a zero class pointer. The methods are then looked up by

@@ -5,6 +5,9 @@ namespace Il2Cpp;
 
 public partial class SetCustomZombie : UIBtn
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// A UIBtn subclass whose click and constructor calls go to native methods looked up by token.
     /// The class pointer is set before class_init and both lookups, which depend on it.

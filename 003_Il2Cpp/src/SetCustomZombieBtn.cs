@@ -5,6 +5,11 @@ namespace Il2Cpp;
 
 public partial class SetCustomZombieBtn : NormalBtn
 {
+    private static readonly IntPtr NativeFieldInfoPtr_isRemove;
+    private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Field and method handles all need the class pointer, so it is stored and the class
     /// initialised before any lookup.

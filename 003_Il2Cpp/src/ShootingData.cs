@@ -13,6 +13,18 @@ namespace Il2Cpp
 {
     public unsafe abstract partial class ShootingData : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_UpgradeRoute_6;
+        private static readonly IntPtr NativeFieldInfoPtr_UpgradeCost_6;
+        private static readonly IntPtr NativeFieldInfoPtr_UpgradeRoute_Chess;
+        private static readonly IntPtr NativeFieldInfoPtr_UpgradeCost_Chess;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlants_Public_Static_List_1_PlantType_ChallengeLevel_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Chess_Public_Static_Boolean_CardUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Shooting6_Public_Static_Boolean_CardUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TurnPlantsToNewPlants_Private_Static_List_1_Plant_CardUI_PlantType_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ChangeCost_Public_Static_Void_PlantType_CardUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResurrectionPlant_Private_Static_Void_CardUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ChangeCardSprite_Private_Static_Void_PlantType_CardUI_0;
+
         static ShootingData()
         {
             // Resolves the native class once per process; every field and method pointer below is
@@ -167,6 +179,12 @@ namespace Il2Cpp
         [ObfuscatedName("ShootingData+<>c__DisplayClass6_0")]
         public sealed unsafe partial class __c__DisplayClass6_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0;
+            private static readonly IntPtr NativeMethodInfoPtr__Shooting6_b__0_Internal_Boolean_Plant_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             static __c__DisplayClass6_0()
             {
                 // A nested type is resolved through its parent's class pointer, so the

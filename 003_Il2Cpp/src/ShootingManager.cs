@@ -254,6 +254,29 @@ public partial class ShootingManager : MonoBehaviour
         }
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly IntPtr NativeFieldInfoPtr_board;
+    private static readonly IntPtr NativeFieldInfoPtr_refreshCount;
+    private static readonly IntPtr NativeFieldInfoPtr_lastWave;
+    private static readonly IntPtr NativeFieldInfoPtr_YourPlants;
+    private static readonly IntPtr NativeFieldInfoPtr_RestPlants;
+    private static readonly IntPtr NativeFieldInfoPtr_AllPlants;
+    private static readonly IntPtr NativeFieldInfoPtr_UpgradeRoute;
+    private static readonly IntPtr NativeFieldInfoPtr_UpgradeRoute2;
+    private static readonly IntPtr NativeFieldInfoPtr_UpgradeDamage;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FindPlant_Public_Plant_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClickCard_Public_Boolean_CardUI_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Reinforce_Public_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LosePlant_Public_Void_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetRandomUpgrades_Public_List_1_ShootingBuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetZombieType_Public_Static_ZombieType_Int32_ZombieType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShowBuff_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ContinueGame_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPlantTypeByBuff_Public_Static_PlantType_ShootingBuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before any member is used. The class pointer is stored first because every field
     /// and method lookup below takes it.
@@ -302,6 +325,11 @@ public partial class ShootingManager : MonoBehaviour
     [ObfuscatedName("ShootingManager+<>c__DisplayClass5_0")]
     public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__FindPlant_b__0_Internal_Boolean_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__FindPlant_b__1_Internal_Boolean_Plant_0;
+
         /// <summary>
         /// Holds the captured thePlantType that the two Plant predicates below read. It is resolved
         /// the same way as the outer class.

@@ -7,6 +7,18 @@ namespace Il2Cpp
 {
 	public partial class ShootingMenu : BaseMenu
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_shootingSelectWindows;
+		private static readonly IntPtr NativeFieldInfoPtr_refreshCount;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InitBuff_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Cancel_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SelectOption_Public_Void_ShootingSelectWindow_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TryUpgradePlant_Private_Boolean_PlantType_PlantType_byref_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static ShootingMenu()
 		{
 			// Every lookup below needs this class pointer, so it has to be resolved and the class
@@ -198,6 +210,16 @@ namespace Il2Cpp
 		[ObfuscatedName("ShootingMenu+<Start>d__3")]
 		public sealed partial class _Start_d__3 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 			static _Start_d__3()
 			{
 				// The coroutine class is found as a nested type of the menu class, so it depends

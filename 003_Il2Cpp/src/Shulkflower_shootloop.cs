@@ -36,6 +36,10 @@ public partial class Shulkflower_shootloop : StateMachineBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Shulkflower_shootloop()
 	{
 		// Resolved before the hook lookups, which all read this class pointer.

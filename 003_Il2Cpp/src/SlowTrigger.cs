@@ -58,6 +58,10 @@ public partial class SlowTrigger : UnityEngine.MonoBehaviour
             IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SlowTrigger()
     {
         // The class pointer must be resolved and initialised first. Every field and method pointer

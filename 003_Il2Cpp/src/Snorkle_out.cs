@@ -36,6 +36,9 @@ public partial class Snorkle_out : StateMachineBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Snorkle_out()
 	{
 		// Must be resolved before the token lookups below, since they read this pointer.

@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-public partial class SnowMap : MonoBehaviour
+public unsafe partial class SnowMap : MonoBehaviour
 {
 	[ObfuscatedName("SnowMap+<BigSnow>d__10")]
 	public sealed partial class _BigSnow_d__10 : Il2CppSystem.Object
@@ -158,6 +158,18 @@ public partial class SnowMap : MonoBehaviour
 		public _BigSnow_d__10(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__timer_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__baseTime_5__3;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
 		static _BigSnow_d__10()
 		{
@@ -338,6 +350,14 @@ public partial class SnowMap : MonoBehaviour
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Remove_b__11_0_Internal_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Freeze_b__12_0_Internal_Boolean_Plant_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__11_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SnowMap>.NativeClassPtr, "<>c");
@@ -479,6 +499,21 @@ public partial class SnowMap : MonoBehaviour
 		: base(pointer)
 	{
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeFieldInfoPtr_particle;
+	private static readonly IntPtr NativeFieldInfoPtr_bigSnow;
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+	private static readonly IntPtr NativeFieldInfoPtr_emission;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HugeWave_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BigSnow_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Remove_Private_Void_byref_HashSet_1_Vector2Int_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Freeze_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static SnowMap()
 	{

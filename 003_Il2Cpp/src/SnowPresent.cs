@@ -91,6 +91,14 @@ public partial class SnowPresent : Present
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__0_1;
+		private static readonly IntPtr NativeMethodInfoPtr__AnimEvent_b__0_0_Internal_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AnimEvent_b__0_1_Internal_Boolean_PlantType_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			// Depends on SnowPresent's native class pointer already being set; the nested class is
@@ -130,6 +138,9 @@ public partial class SnowPresent : Present
 		{
 		}
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_AnimEvent_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static SnowPresent()
 	{

@@ -67,6 +67,16 @@ public partial class SpecialCard : CardUI
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_theCardType;
+	private static readonly IntPtr NativeFieldInfoPtr_d;
+	private static readonly IntPtr NativeFieldInfoPtr_CardPath;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CDUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ClickedEvent_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetExtract_card_Public_Static_SpecialCard_FunctionCardType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Class lookup and initialisation come first, since every field and method handle below is
 	/// resolved from that class pointer.

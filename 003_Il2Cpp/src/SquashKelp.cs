@@ -13,6 +13,12 @@ namespace Il2Cpp;
 
 public partial class SquashKelp : Tanglekelp
 {
+	private static readonly IntPtr NativeMethodInfoPtr_FirstMeet_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GrabPrepare_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSquash_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Moving_Protected_Virtual_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SquashKelp()
 	{
 		// The class pointer must be resolved and the class initialised before any method is looked
@@ -95,6 +101,12 @@ public partial class SquashKelp : Tanglekelp
 	[ObfuscatedName("SquashKelp+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__GrabPrepare_b__1_0_Internal_Boolean_AnimatorControllerParameter_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			// The nested type is found through SquashKelp's class pointer, so that pointer must
@@ -175,6 +187,17 @@ public partial class SquashKelp : Tanglekelp
 	[ObfuscatedName("SquashKelp+<Moving>d__3")]
 	public sealed partial class _Moving_d__3 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__timer_5__2;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _Moving_d__3()
 		{
 			// Resolves the movement routine's state class through SquashKelp's class pointer

@@ -36,6 +36,10 @@ public partial class State_scaredyPotato : StateMachineBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static State_scaredyPotato()
 	{
 		// The class must be resolved first, because both hook tokens and the constructor token are

@@ -30,6 +30,8 @@ public partial class Statistics : UnityEngine.MonoBehaviour
     /// Constructor for Il2CppInterop to utilize when managing pointers to Il2Cpp objects.
     /// </summary>
     public Statistics(System.IntPtr pointer) : base(pointer) {}
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Statistics()
     {
         // Resolves the class by assembly, an empty namespace and its name. This must run before

@@ -40,6 +40,9 @@ public partial class Touch : UnityEngine.MonoBehaviour
     /// Constructor for Il2CppInterop to utilize when managing pointers to Il2Cpp objects.
     /// </summary>
     public Touch(System.IntPtr pointer) : base(pointer) {}
+    private static readonly IntPtr NativeMethodInfoPtr_CheckTouchUp_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static Touch()
     {
         // The class must be resolved and initialised before either method token can be looked up

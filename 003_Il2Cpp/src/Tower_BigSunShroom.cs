@@ -4,6 +4,18 @@ namespace Il2Cpp
 {
 	public partial class Tower_BigSunShroom : global::Il2Cpp.TowerProducer
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_amplifier;
+		private static readonly IntPtr NativeFieldInfoPtr_energyText;
+		private static readonly IntPtr NativeFieldInfoPtr_energyTextShadow;
+		private static readonly IntPtr NativeMethodInfoPtr_GetUniqueText_Public_Virtual_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ChargeBySun_Public_Void_CoinSun_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SunAction_Private_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Resolves the native class once and caches the field and method handles that every member
 		/// below reads. The C# static constructor rule makes this run before any member is first

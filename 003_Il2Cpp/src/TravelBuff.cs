@@ -81,6 +81,22 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_theBuffType;
+		private static readonly IntPtr NativeFieldInfoPtr_theBuffNumber;
+		private static readonly IntPtr NativeFieldInfoPtr_max;
+		private static readonly IntPtr NativeFieldInfoPtr_cost;
+		private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+		private static readonly IntPtr NativeFieldInfoPtr_brightMaterial;
+		private static readonly IntPtr NativeFieldInfoPtr_originalMaterial;
+		private static readonly IntPtr NativeFieldInfoPtr_image;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnMouseEnter_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnMouseExit_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeSprite_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Runs once before any member is used. Every field offset and method handle used below is
 		/// resolved here. If a lookup fails, each later access that depends on it fails too.
@@ -379,6 +395,16 @@ namespace Il2Cpp
 					IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __fieldPtr, __value);
 				}
 			}
+
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
 			/// <summary>
 			/// The nested type is found by its native name under TravelBuff's class pointer, so

@@ -16,6 +16,9 @@ public partial class TravelCurseMenu : BaseMenu
 		: base(pointer)
 	{
 	}
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Confirm_Public_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static TravelCurseMenu()
 	{
 		Il2CppClassPointerStore<TravelCurseMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TravelCurseMenu");

@@ -25,6 +25,8 @@ public abstract partial class TravelDictionary : Il2CppSystem.Object
         }
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_AdvBuffPlantPairs;
+
     static TravelDictionary()
     {
         Il2CppClassPointerStore<TravelDictionary>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TravelDictionary");

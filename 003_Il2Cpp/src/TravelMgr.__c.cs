@@ -76,6 +76,12 @@ public partial class TravelMgr
         {
         }
 
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9__15_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__DebuffData_b__15_0_Internal_Boolean_Plant_0;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static __c()
         {
             // Found as a nested type through TravelMgr's class pointer, so that pointer must

@@ -107,6 +107,48 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
     {
     }
 
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_unlockPlant;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_advancedUpgrades;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_advancedUnlockRound;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_ultimateUpgrades;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_debuff;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_curseMode;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_ulockTemp;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_weakUltimates;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_normalUltimatePlant;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_allWeakUltimatePlants;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_allStrongUltimtePlant;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_CurseBuffs;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_RogueBuffs;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_advancedBuffs;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_ultimateBuffs;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_unlocks;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_debuffs;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_debuffIconPairs;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_DebuffCount_Public_get_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UnlockPlantData_Public_Void_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UpgradeUltimatePlantData_Public_Void_Int32_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_DebuffData_Public_Void_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UpgradeAdvancedPlantData_Public_Void_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetAdvancedBuffPool_Public_List_1_Int32_Boolean_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_CheckProgressiveProbability_Private_Boolean_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetAllNormalUltimatePlantBuffID_Private_HashSet_1_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetUnlockedNormalUltimatePlantBuffID_Private_HashSet_1_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPlantTypeByAdvBuff_Public_Static_PlantType_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_StrongUltiPlantBuffUnlock_Public_Boolean_PlantType_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_IsCurseBuff_Public_Static_Boolean_AdvBuff_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_IsRogueBuff_Public_Static_Boolean_AdvBuff_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetStringUltimtePlantIndex_Public_Static_Int32_PlantType_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetUnlockText_Public_Static_String_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetUltimateText_Public_Static_String_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetAdvancedText_Public_Static_String_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetDebuffText_Public_Static_String_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetText_Public_String_Int32_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves every native handle once, before any member above is used. The class pointer has to
     /// be set first, because every field and method lookup below reads it.

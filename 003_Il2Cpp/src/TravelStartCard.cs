@@ -18,6 +18,10 @@ namespace Il2Cpp
         /// </summary>
         public unsafe TravelStartCard(IntPtr pointer) : base(pointer) { }
         
+        private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static TravelStartCard()
         {
             Il2CppClassPointerStore<TravelStartCard>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TravelStartCard");

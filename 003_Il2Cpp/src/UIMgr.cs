@@ -278,6 +278,37 @@ public partial class UIMgr : MonoBehaviour
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_EnterGame_Public_Static_Void_LevelType_Int32_Int32_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_LevelType_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetSceneType_Public_Static_SceneType_LevelType_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterIZGame_Public_Static_Void_Int32_String_SceneType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterMainMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BackToMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterChallengeMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterClassicTravel_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterTravelAdv_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterTravelChallenge_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterAbyssMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterTowerMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterIZEMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterSurvivalEMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MenuNormalSettings_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterPauseMenu_Public_Static_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EVEAuto_Public_Static_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BackToGame_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterLoseMenu_Public_Static_Void_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterHelpMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterOtherMenu_Public_Static_OtherMenu_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterOptionMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterExploreMenu_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterAchievement_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterAlmanac_Public_Static_Void_Boolean_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMapName_Private_Static_String_LevelType_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterZuma_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and every method pointer once, before any wrapper in this class
     /// can run. Each wrapper depends on these fields being set.

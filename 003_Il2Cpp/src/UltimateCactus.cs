@@ -14,6 +14,23 @@ public partial class UltimateCactus : Cactus
     /// Wraps a native object that already exists, so no native constructor runs here.
     /// </summary>
     public UltimateCactus(System.IntPtr pointer) : base(pointer) { }
+    private static readonly IntPtr NativeFieldInfoPtr_shootTimer;
+    private static readonly IntPtr NativeFieldInfoPtr_shootTimer2;
+    private static readonly IntPtr NativeFieldInfoPtr_energyText;
+    private static readonly IntPtr NativeFieldInfoPtr_energyTextShadow;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_KillZombie_Public_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartShooting_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopShooting_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before first use. It finds the native class, forces its static setup, then caches
     /// field handles by name and method handles by token. Every accessor and call below depends on

@@ -15,6 +15,24 @@ namespace Il2Cpp;
 
 public partial class UltimateChomper : SuperChomper
 {
+	private static readonly IntPtr NativeFieldInfoPtr_undead;
+	private static readonly IntPtr NativeFieldInfoPtr_undeadTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_undeadCD;
+	private static readonly IntPtr NativeFieldInfoPtr_killingText;
+	private static readonly IntPtr NativeFieldInfoPtr_killingTextShadow;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Legendary_Private_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DecreaseHealth_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Recover_Public_Virtual_Void_Single_DamageType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LimHealth_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FirstMeet_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Bite_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static UltimateChomper()
 	{
 		// The class pointer must be set and the class initialised before any field or method
@@ -237,6 +255,12 @@ public partial class UltimateChomper : SuperChomper
 	[ObfuscatedName("UltimateChomper+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__get_Legendary_b__4_0_Internal_Boolean_Plant_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			// The nested type is looked up under the outer class's pointer, so that pointer must

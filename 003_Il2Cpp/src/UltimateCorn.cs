@@ -11,6 +11,10 @@ public partial class UltimateCorn : Cornpult
     /// Wraps an existing native object without running any native constructor.
     /// </summary>
     public UltimateCorn(System.IntPtr pointer) : base(pointer) { }
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Finds the class, runs its static setup, then caches method handles by token. Each token must
     /// match the loaded game assembly, or the calls below cannot resolve.

@@ -71,6 +71,15 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_zombie;
+	private static readonly IntPtr NativeFieldInfoPtr_anim;
+	private static readonly IntPtr NativeFieldInfoPtr_active;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Turn_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSummon_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonZombie_Private_Void_Single_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static UltimateJacksonTurn()
 	{
 		// The class pointer must be set first, because every field and method lookup below reads

@@ -109,6 +109,15 @@ namespace Il2Cpp
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetLightLevel1_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetLightLevel2_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Every wrapper member depends on these pointers, so they are filled once, before first
         /// use of the type.

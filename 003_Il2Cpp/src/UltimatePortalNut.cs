@@ -105,6 +105,15 @@ namespace Il2Cpp
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_recoverTimer;
+		private static readonly IntPtr NativeFieldInfoPtr_restoreTimer;
+		private static readonly IntPtr NativeFieldInfoPtr_restoreCount;
+		private static readonly IntPtr NativeMethodInfoPtr_Revive_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DecreaseHealth_Protected_Virtual_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Field handles must be resolved after the class pointer is set, because each lookup is
 		/// made on that class.

@@ -146,6 +146,12 @@ namespace Il2Cpp
                 }
             }
 
+            private static readonly IntPtr NativeMethodInfoPtr__Samer_b__1_0_Internal_Boolean_Plant_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             static __c()
             {
                 // The nested type is found through the outer class pointer, so UltimatePumpkin's
@@ -160,6 +166,15 @@ namespace Il2Cpp
                 __c.NativeMethodInfoPtr__Samer_b__1_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100666463);
             }
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_FirstMeet_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Samer_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateFly_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Supplement_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetFly_Protected_Virtual_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         static UltimatePumpkin()
         {

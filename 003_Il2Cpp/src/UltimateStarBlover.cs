@@ -44,6 +44,11 @@ namespace Il2Cpp
 
         public UltimateStarBlover(IntPtr pointer) : base(pointer) { }
 
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetAccelerateTime_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StarsUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static UltimateStarBlover()
         {
             // The class pointer must be resolved and the class initialised before the token

@@ -148,6 +148,16 @@ public partial class UltimateTallNut : TallNutFootball
         {
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr___9__4_1;
+        private static readonly IntPtr NativeMethodInfoPtr__TakeDamage_b__2_0_Internal_Boolean_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetUltimateTallNuts_b__4_0_Internal_Boolean_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetUltimateTallNuts_b__4_1_Internal_Boolean_Plant_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static __c()
         {
             // The nested type is found through the outer class pointer. Every field and method
@@ -225,6 +235,13 @@ public partial class UltimateTallNut : TallNutFootball
         : base(pointer)
     {
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetUltimateTallNuts_Private_List_1_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     static UltimateTallNut()
     {

@@ -15,6 +15,10 @@ namespace Il2Cpp;
 
 public abstract partial class UseablePlantTypeInPvP : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_plantTypes;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlantTypes_Public_Static_List_1_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdatePlantTypes_Public_Static_Void_0;
+
 	static UseablePlantTypeInPvP()
 	{
 		// The class pointer must be resolved before any field or method lookup below, since each
@@ -97,6 +101,12 @@ public abstract partial class UseablePlantTypeInPvP : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_invoke(UseablePlantTypeInPvP.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
+
+		private static readonly IntPtr NativeMethodInfoPtr__UpdatePlantTypes_b__2_0_Internal_Boolean_PlantType_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		static __c()
 		{

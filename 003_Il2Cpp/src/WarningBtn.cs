@@ -58,6 +58,10 @@ public partial class WarningBtn : UIBtn
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_confirm;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static WarningBtn()
 	{
 		// The class pointer must be resolved first, because every field and method lookup below

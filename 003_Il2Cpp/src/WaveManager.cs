@@ -9,6 +9,15 @@ namespace Il2Cpp;
 
 public abstract partial class WaveManager : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetMaxWave_Public_Static_Int32_LevelType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetNewAdvantureMaxWave_Private_Static_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitAdvWave_Private_Static_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitChallengeWave_Private_Static_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitSurvivalWave_Private_Static_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitExplorWave_Private_Static_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitTravelAdvWave_Private_Static_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitAbyssWave_Public_Static_Int32_Int32_0;
+
 	static WaveManager()
 	{
 		// Resolves the native class by assembly, an empty namespace and a type name. Everything

@@ -12,6 +12,9 @@ namespace Il2Cpp;
 
 public partial class ZombieCardInstantiater : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_example;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static ZombieCardInstantiater()
 	{
 		Il2CppClassPointerStore<ZombieCardInstantiater>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ZombieCardInstantiater");

@@ -14,6 +14,11 @@ public partial class ZombieData : Il2CppSystem.Object
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct ZombieData_
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_theAttackDamage;
+		private static readonly IntPtr NativeFieldInfoPtr_theMaxHealth;
+		private static readonly IntPtr NativeFieldInfoPtr_theFirstArmorMaxHealth;
+		private static readonly IntPtr NativeFieldInfoPtr_theSecondArmorMaxHealth;
+
 		/// <summary>
 		/// Resolves the struct's native class and field handles. The outer ZombieData class pointer
 		/// must be set before this runs.
@@ -83,6 +88,13 @@ public partial class ZombieData : Il2CppSystem.Object
 			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_zombieData, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_zombieData;
+	private static readonly IntPtr NativeMethodInfoPtr_InitZombieData_Public_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LevelZombieData_Public_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TravelZombie_Private_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlantZombie_Private_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
 	/// The class is looked up in the game assembly under an empty namespace. ZombieData_ depends on

@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public unsafe partial class Bullet_fireTrack : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its method handles once per type. Every wrapper call below
     /// reads these cached pointers.
@@ -78,6 +82,11 @@ public unsafe partial class Bullet_fireTrack : Bullet
 }
 public unsafe partial class Bullet_garlicBomb : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Same setup as Bullet_fireTrack, plus the handle for the area attack.
     /// </summary>
@@ -140,6 +149,10 @@ public unsafe partial class Bullet_garlicBomb : Bullet
 }
 public unsafe partial class Bullet_garlicButter : Bullet_butter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Bullet_garlicButter has its own class pointer and tokens, separate from those of
     /// Bullet_butter, its base.

@@ -54,6 +54,7 @@ public static unsafe class NativeRuntime
         public IntPtr Pointer;
         public NativeClass Owner;
         public string Name;
+        public string Signature;
         public uint Token;
         public NativeBody Body;
     }
@@ -350,7 +351,7 @@ public static unsafe class NativeRuntime
         }
     }
 
-    /// <summary>A method by name: the same class and name give the same method.</summary>
+    /// <summary>A method by name, the first of its overloads.</summary>
     public static IntPtr Method(IntPtr klass, string name)
     {
         var owner = ClassAt(klass);
@@ -358,6 +359,23 @@ public static unsafe class NativeRuntime
         lock (Gate)
         {
             return (owner.Methods.FirstOrDefault(m => m.Name == name) ?? AddMethod(owner, name, 0)).Pointer;
+        }
+    }
+
+    /// <summary>A method by name and parameter types: the same ones give the same method.</summary>
+    public static IntPtr Method(IntPtr klass, string name, string[] parameterTypes)
+    {
+        var owner = ClassAt(klass);
+        var signature = string.Join(",", parameterTypes);
+        lock (Gate)
+        {
+            var method = owner.Methods.FirstOrDefault(m => m.Name == name && m.Signature == signature);
+            if (method == null)
+            {
+                method = AddMethod(owner, name, 0);
+                method.Signature = signature;
+            }
+            return method.Pointer;
         }
     }
 

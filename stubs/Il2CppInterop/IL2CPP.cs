@@ -19,9 +19,9 @@ public static unsafe class IL2CPP
 
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => NativeRuntime.MethodByToken(clazz, token);
 
-    /// <summary>Finds a method by name; the types only tell overloads apart in the real runtime.</summary>
+    /// <summary>Finds a method by name; the parameter types tell overloads apart.</summary>
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
-        NativeRuntime.Method(clazz, methodName);
+        NativeRuntime.Method(clazz, methodName, argTypes);
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
     {
