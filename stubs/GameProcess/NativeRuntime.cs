@@ -381,7 +381,8 @@ public static unsafe class NativeRuntime
 
     /// <summary>
     /// Names the methods a wrapper found by token after its handle fields, whose names start with
-    /// the method's name and go on with its access (NativeMethodInfoPtr_Awake_Private_Void_0).
+    /// the method's name and go on with its access (NativeMethodInfoPtr_Awake_Private_Void_0);
+    /// the constructors' handles spell .ctor as _ctor.
     /// </summary>
     private static void ReadMethodNames(NativeClass klass)
     {
@@ -397,7 +398,7 @@ public static unsafe class NativeRuntime
             lock (Gate)
             {
                 if (Methods.TryGetValue((IntPtr)handleField.GetValue(null)!, out var method) && method.Owner == klass)
-                    method.Name ??= name[..access];
+                    method.Name ??= name[..access] == "_ctor" ? ".ctor" : name[..access];
             }
         }
         klass.NamesRead = true;
