@@ -5,8 +5,11 @@ using System;
 using GameProcess;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 using Unity.Burst.Intrinsics;
 using Unity.VisualScripting;
+using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Tilemaps;
 using UnityEngine.U2D.Common.UTess;
@@ -44,4 +47,22 @@ unsafe
     });
     var subtraction = new SubtractionHandler();
     Console.WriteLine($"SubtractionHandler made; shared instance cached: {SubtractionHandler.__c.__9 != null}");
+
+    // Game state: the game's constructor and settings, read and changed through GameAPP.
+    NativeRuntime.Install(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, ".ctor", (self, args) => IntPtr.Zero);
+    NativeRuntime.Install(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "GetTime", (self, args) => NativeRuntime.Box(DateTimeOffset.UtcNow.ToUnixTimeSeconds()));
+    var app = new GameAPP();
+    GameAPP.Instance = app;
+    var difficulty = 2;
+    IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "difficulty"), &difficulty);
+    Console.WriteLine($"GameAPP.Instance is the new app: {GameAPP.Instance.Pointer == app.Pointer}; difficulty {GameAPP.difficulty}; game time {GameAPP.GetTime()}");
+
+    // The board: a native Board, its sun and ice road changed, and a level helper called on it.
+    var board = Il2CppObjectPool.Get<Board>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Board>.NativeClassPtr));
+    board.theSun = 50;
+    board.theSun += 25;
+    board.iceRoadX = new Il2CppStructArray<float>(new[] { 0.5f, 1.5f });
+    NativeRuntime.Install(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, "GetRandomBox", (self, args) => NativeRuntime.Box(new Vector2 { x = 4, y = 2 }));
+    var randomBox = Lawnf.GetRandomBox(board);
+    Console.WriteLine($"board sun {board.theSun}, ice road {board.iceRoadX[0]}..{board.iceRoadX[1]}, random box ({randomBox.x}, {randomBox.y})");
 }
