@@ -25,6 +25,43 @@ public partial class Plant : Entity
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_icePlant;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_firePlant;
 
+		[global::System.Runtime.InteropServices.FieldOffset(0)]
+		public bool flyingPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(1)]
+		public bool hardLandPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(2)]
+		public bool waterPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(3)]
+		public bool pumpkinPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(4)]
+		public bool lanternPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(5)]
+		public bool smallLanternPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(6)]
+		public bool puffPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(7)]
+		public bool nutPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(8)]
+		public bool tallNutPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(9)]
+		public bool potatoPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(10)]
+		public bool caltropPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(11)]
+		public bool tanglekelpPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(12)]
+		public bool magnetPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(13)]
+		public bool potPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(14)]
+		public bool doubleBoxPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(15)]
+		public bool spickRockPlant;
+		[global::System.Runtime.InteropServices.FieldOffset(16)]
+		public bool icePlant;
+		[global::System.Runtime.InteropServices.FieldOffset(17)]
+		public bool firePlant;
+
 		/// <summary>
 		/// Runs once, before PlantTag is first used, and caches the native class and the field
 		/// handles that tag lookups read from.
