@@ -65,4 +65,34 @@ unsafe
     NativeRuntime.Install(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, "GetRandomBox", (self, args) => NativeRuntime.Box(new Vector2 { x = 4, y = 2 }));
     var randomBox = Lawnf.GetRandomBox(board);
     Console.WriteLine($"board sun {board.theSun}, ice road {board.iceRoadX[0]}..{board.iceRoadX[1]}, random box ({randomBox.x}, {randomBox.y})");
+
+    // Plants, zombies and bullets: a cactus's health and tag changed, and its own KillZombie reached through Plant.
+    NativeRuntime.Install(Il2CppClassPointerStore<UltimateCactus>.NativeClassPtr, "KillZombie", (self, args) => { Console.WriteLine($"the cactus's KillZombie gets zombie 0x{(IntPtr)args[0]:x}"); return IntPtr.Zero; });
+    var cactus = Il2CppObjectPool.Get<Plant>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateCactus>.NativeClassPtr));
+    cactus.thePlantHealth = 300;
+    cactus.plantTag = new Plant.PlantTag { firePlant = true };
+    cactus.KillZombie(Il2CppObjectPool.Get<Gargantuar>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Gargantuar>.NativeClassPtr)));
+    Console.WriteLine($"cactus health {cactus.thePlantHealth}, fire plant {cactus.plantTag.firePlant}");
+
+    // Abyss mode: the game's GetMaxLevel answers from the level the menu has selected; its AbyssManager holds the money.
+    var abyss = new AbyssMenu(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbyssMenu>.NativeClassPtr));
+    abyss.currentSelectLevel = 4;
+    NativeRuntime.Install(Il2CppClassPointerStore<AbyssMenu>.NativeClassPtr, "GetMaxLevel", (self, args) => NativeRuntime.Box(new AbyssMenu(self).currentSelectLevel + 10));
+    AbyssManager._instance = new AbyssManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbyssManager>.NativeClassPtr));
+    AbyssManager.Instance.money += 300;
+    Console.WriteLine($"abyss menu at level {abyss.currentSelectLevel}, max level {abyss.GetMaxLevel()}, abyss money {AbyssManager.Instance.money}");
+
+    // Shooting mode: the game's ClickCard accepts any card; the mod changes a field and clicks.
+    NativeRuntime.Install(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "ClickCard", (self, args) => NativeRuntime.Box((IntPtr)args[0] != IntPtr.Zero));
+    var shooting = new ShootingManager { refreshCount = 2 };
+    var card = new CardUI(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CardUI>.NativeClassPtr));
+    Console.WriteLine($"ShootingManager: refreshCount {shooting.refreshCount}, card accepted: {shooting.ClickCard(card)}, no card accepted: {shooting.ClickCard(null)}");
+
+    // Tower defence and custom levels: the game describes a sun-shroom from its amplifier; a custom level keeps its waves and barred plants.
+    NativeRuntime.Install(Il2CppClassPointerStore<Tower_BigSunShroom>.NativeClassPtr, "GetUniqueText", (self, args) => IL2CPP.ManagedStringToIl2Cpp($"sun x{new Tower_BigSunShroom(self).amplifier}"));
+    var shroom = new Tower_BigSunShroom(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tower_BigSunShroom>.NativeClassPtr)) { amplifier = 2f };
+    var level = new CustomBlockData { theMaxWave = 30, disabledPlantType = new Il2CppStructArray<PlantType>(new[] { (PlantType)5 }) };
+    Console.WriteLine($"sun-shroom: {shroom.GetUniqueText()}; custom level: {level.theMaxWave} waves, plant {(int)level.disabledPlantType[0]} barred");
+    NativeRuntime.Install(Il2CppClassPointerStore<CustomSun>.NativeClassPtr, "SetSun", (self, args) => { Console.WriteLine("the game's SetSun runs"); return IntPtr.Zero; });
+    new CustomSun(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomSun>.NativeClassPtr)).SetSun();
 }

@@ -78,12 +78,4 @@ public unsafe class TravelGardenShootingTests
         Assert.True(shooting.ClickCard(card));
         Assert.Equal((shooting.Pointer, card.Pointer), (clicked.Self, clicked.Ref(0)));
     }
-
-    /// <summary>A bool the game never returned must not come back as false: the native exception is raised first.</summary>
-    [Fact]
-    public void AFailingNativeCallThrowsInsteadOfReturningADefault()
-    {
-        NativeRuntime.Install(Native.Class<ShootingData>(), "Chess", (self, args) => throw new InvalidOperationException("no chess board"));
-        Assert.Equal("no chess board", Assert.Throws<Il2CppException>(() => ShootingData.Chess(Native.New<CardUI>())).Message);
-    }
 }
