@@ -188,11 +188,8 @@ public static unsafe class NativeRuntime
             return klass.InstanceSize;
         if (klass.Wrapper != null)
             RuntimeHelpers.RunClassConstructor(klass.Wrapper.TypeHandle);
-        int offset = HeaderSize;
-        var baseType = klass.Wrapper?.BaseType;
-        if (baseType != null && typeof(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase).IsAssignableFrom(baseType)
-            && baseType != typeof(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase))
-            offset = InstanceSize(ClassAt(ClassPointerOf(baseType)));
+        var parent = ParentOf(klass);
+        int offset = parent == null ? HeaderSize : InstanceSize(parent);
         var memberTypes = klass.Wrapper == null ? new Dictionary<IntPtr, Type>() : MemberTypesByHandle(klass.Wrapper);
         lock (Gate)
         {
