@@ -37,15 +37,7 @@ namespace UnityEngine
         }
     }
 
-    public class ScriptableObject : Object
-    {
-        public ScriptableObject(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-    }
-
-    public class StateMachineBehaviour : ScriptableObject
+    public class StateMachineBehaviour : Object
     {
         public StateMachineBehaviour(IntPtr pointer)
             : base(pointer)

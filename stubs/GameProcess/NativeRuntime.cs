@@ -28,10 +28,7 @@ public static unsafe class NativeRuntime
     private sealed class NativeClass
     {
         public IntPtr Pointer;
-        public string Name;
-        public NativeClass Outer;
         public Type Wrapper;
-        public NativeClass Element;
         public readonly List<NativeField> Fields = new();
         public readonly List<NativeMethod> Methods = new();
         public bool NamesRead;
@@ -71,13 +68,13 @@ public static unsafe class NativeRuntime
 
     private static IntPtr NewHandle() => (IntPtr)NativeMemory.AllocZeroed(16);
 
-    private static NativeClass ClassNamed(string key, string name, NativeClass outer)
+    private static NativeClass ClassNamed(string key)
     {
         lock (Gate)
         {
             if (!ClassesByName.TryGetValue(key, out var found))
             {
-                found = new NativeClass { Pointer = NewHandle(), Name = name, Outer = outer };
+                found = new NativeClass { Pointer = NewHandle() };
                 ClassesByName[key] = found;
                 Classes[found.Pointer] = found;
             }
@@ -94,22 +91,17 @@ public static unsafe class NativeRuntime
     }
 
     public static IntPtr Class(string assembly, string ns, string name) =>
-        ClassNamed($"{assembly}|{ns}|{name}", name, null).Pointer;
+        ClassNamed($"{assembly}|{ns}|{name}").Pointer;
 
     public static IntPtr NestedClass(IntPtr outer, string name) =>
-        ClassNamed($"{outer}+{name}", name, ClassAt(outer)).Pointer;
+        ClassNamed($"{ClassAt(outer).Pointer}+{name}").Pointer;
 
     /// <summary>The closed generic class of a definition over the given argument classes.</summary>
     public static IntPtr GenericClass(IntPtr definition, IntPtr[] arguments) =>
-        ClassNamed($"{definition}<{string.Join(",", arguments)}>", ClassAt(definition).Name, null).Pointer;
+        ClassNamed($"{ClassAt(definition).Pointer}<{string.Join(",", arguments)}>").Pointer;
 
     /// <summary>The class of arrays whose elements are of the given class.</summary>
-    public static IntPtr ArrayClass(IntPtr element)
-    {
-        var array = ClassNamed($"{element}[]", ClassAt(element).Name + "[]", null);
-        array.Element = ClassAt(element);
-        return array.Pointer;
-    }
+    public static IntPtr ArrayClass(IntPtr element) => ClassNamed($"{ClassAt(element).Pointer}[]").Pointer;
 
     /// <summary>Called by Il2CppClassPointerStore when a wrapper names the class it stands for.</summary>
     public static void SetWrapper(IntPtr klass, Type wrapper)
