@@ -24,6 +24,17 @@ public unsafe class BoardTests
         Assert.Equal(zombies.Pointer, board.zombieArray.Pointer);
         Assert.Equal(new[] { 1.5f, 2.5f }, new[] { board.iceRoadX[0], board.iceRoadX[1] });
 
+        // The game's tag inside the board, each flag where the native struct lays it.
+        bool* Flag(string name) => (bool*)(board.Pointer - NativeRuntime.HeaderSize
+            + NativeRuntime.FieldOffset(IL2CPP.GetIl2CppField(Native.Class<Board>(), "boardTag"))
+            + NativeRuntime.FieldOffset(IL2CPP.GetIl2CppField(Native.Class<Board.BoardTag>(), name)));
+        *Flag("isNight") = true;
+        Assert.Equal((true, false), (board.boardTag.isNight, board.boardTag.isBigMap));
+        var tag = board.boardTag;
+        tag.isFlagGame = true;
+        board.boardTag = tag;
+        Assert.Equal((true, true, false), (*Flag("isFlagGame"), *Flag("isNight"), *Flag("smallZombie")));
+
         var randomBox = Native.Install<Lawnf>("GetRandomBox", 1, NativeRuntime.Box(new Vector2 { x = 3, y = 4 }));
         var box = Lawnf.GetRandomBox(board);
         Assert.Equal(board.Pointer, randomBox.Ref(0));

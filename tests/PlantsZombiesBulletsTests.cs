@@ -50,6 +50,16 @@ public unsafe class PlantsZombiesBulletsTests
         var plant = Native.New<UltimateCactus>();
         Assert.True(Il2CppObjectPool.Get<Zombie>(gargantuar.Pointer).GetLadder(plant));
         Assert.Equal((gargantuar.Pointer, plant.Pointer), (ladder.Self, ladder.Ref(0)));
+
+        // The game's table of three zombies' data, each element as the native struct lays it out.
+        var dataClass = Native.Class<ZombieData.ZombieData_>();
+        int Offset(string name) => NativeRuntime.FieldOffset(IL2CPP.GetIl2CppField(dataClass, name)) - NativeRuntime.HeaderSize;
+        int size = NativeRuntime.FieldOffset(IL2CPP.GetIl2CppField(dataClass, "theSecondArmorMaxHealth")) + 4 - NativeRuntime.HeaderSize;
+        var table = NativeRuntime.NewArray(dataClass, 3, size);
+        for (int i = 0; i < 3; i++)
+            *(float*)(table + NativeRuntime.ArrayDataOffset + i * size + Offset("theMaxHealth")) = 270 * (i + 1);
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Native.Class<ZombieData>(), "zombieData"), (void*)table);
+        Assert.Equal((270f, 810f), (ZombieData.zombieData[0].theMaxHealth, ZombieData.zombieData[2].theMaxHealth));
     }
 
     [Fact]

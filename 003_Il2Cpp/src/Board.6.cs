@@ -89,6 +89,159 @@ public partial class Board : MonoBehaviour
         private static readonly IntPtr NativeFieldInfoPtr_smallZombie;
         private static readonly IntPtr NativeFieldInfoPtr_isFlagGame;
 
+        [FieldOffset(0)]
+        public bool zombieDropSun;
+        [FieldOffset(1)]
+        public bool disableNormalSun;
+        [FieldOffset(2)]
+        public bool zombieRevive;
+        [FieldOffset(3)]
+        public bool isScaredyDream;
+        [FieldOffset(4)]
+        public bool isTowerDefence;
+        [FieldOffset(5)]
+        public bool isShooting;
+        [FieldOffset(6)]
+        public bool rogueShooting;
+        [FieldOffset(7)]
+        public bool newShooting;
+        [FieldOffset(8)]
+        public bool isSeedRain;
+        [FieldOffset(9)]
+        public bool isIndestructible;
+        [FieldOffset(10)]
+        public bool isColumn;
+        [FieldOffset(11)]
+        public bool isSuperRandom;
+        [FieldOffset(12)]
+        public bool isDrawCards;
+        [FieldOffset(13)]
+        public bool isUltimateSuperRandom;
+        [FieldOffset(14)]
+        public bool isNight;
+        [FieldOffset(15)]
+        public bool isBigMap;
+        [FieldOffset(16)]
+        public bool freeCamera;
+        [FieldOffset(17)]
+        public bool isEndless;
+        [FieldOffset(18)]
+        public bool isTravel;
+        [FieldOffset(19)]
+        public bool randomTravel;
+        [FieldOffset(20)]
+        public bool quickTravel;
+        [FieldOffset(21)]
+        public bool isCustom;
+        [FieldOffset(22)]
+        public bool isEditor;
+        [FieldOffset(23)]
+        public bool enableTravelPlant;
+        [FieldOffset(24)]
+        public bool enableAllTravelPlant;
+        [FieldOffset(25)]
+        public bool enableTravelBuff;
+        [FieldOffset(26)]
+        public bool isRoof;
+        [FieldOffset(27)]
+        public bool isGarden;
+        [FieldOffset(28)]
+        public bool isMirror;
+        [FieldOffset(29)]
+        public bool isConvey;
+        [FieldOffset(30)]
+        public bool isExchange;
+        [FieldOffset(31)]
+        public bool shooting_loon;
+        [FieldOffset(32)]
+        public bool isBoss;
+        [FieldOffset(33)]
+        public bool isBoss2;
+        [FieldOffset(34)]
+        public bool isFreeCardSelect;
+        [FieldOffset(35)]
+        public bool isTutor;
+        [FieldOffset(36)]
+        public bool isObsidianImp;
+        [FieldOffset(37)]
+        public bool isDixMix;
+        [FieldOffset(38)]
+        public bool isSingle;
+        [FieldOffset(39)]
+        public bool bungiBattle;
+        [FieldOffset(40)]
+        public bool isBejeweled;
+        [FieldOffset(41)]
+        public bool isScaryPot;
+        [FieldOffset(42)]
+        public bool isMidMap;
+        [FieldOffset(43)]
+        public bool isChess;
+        [FieldOffset(44)]
+        public bool isMidMap2;
+        [FieldOffset(45)]
+        public bool isLookStar;
+        [FieldOffset(46)]
+        public bool isGardenBattle;
+        [FieldOffset(47)]
+        public bool isRandomMix;
+        [FieldOffset(48)]
+        public bool isRandomMix2;
+        [FieldOffset(49)]
+        public bool freeGloveZombie;
+        [FieldOffset(50)]
+        public bool disableMower;
+        [FieldOffset(51)]
+        public bool isHappyRandom;
+        [FieldOffset(52)]
+        public bool oppsiteBuff;
+        [FieldOffset(53)]
+        public bool pvpScaryPot;
+        [FieldOffset(54)]
+        public bool ultimateEndless;
+        [FieldOffset(55)]
+        public bool isHammerZombie;
+        [FieldOffset(56)]
+        public bool fastZombie;
+        [FieldOffset(57)]
+        public bool isHugeGravity;
+        [FieldOffset(58)]
+        public bool zombieSplit;
+        [FieldOffset(59)]
+        public bool fullStrike;
+        [FieldOffset(60)]
+        public bool billiardBall;
+        [FieldOffset(61)]
+        public bool isSnake;
+        [FieldOffset(62)]
+        public bool sandBox;
+        [FieldOffset(63)]
+        public bool isSquash;
+        [FieldOffset(64)]
+        public bool zombieBattle;
+        [FieldOffset(65)]
+        public bool is2048;
+        [FieldOffset(66)]
+        public bool newTower;
+        [FieldOffset(67)]
+        public bool isRogue;
+        [FieldOffset(68)]
+        public bool isFruitNinjia;
+        [FieldOffset(69)]
+        public bool isFruitNinjia2;
+        [FieldOffset(70)]
+        public bool lightShadow;
+        [FieldOffset(71)]
+        public bool isLoonGame;
+        [FieldOffset(72)]
+        public bool snowBoss;
+        [FieldOffset(73)]
+        public bool playerShooting;
+        [FieldOffset(74)]
+        public bool smallZombie;
+        [FieldOffset(75)]
+        public bool isFlagGame;
+
         /// <summary>
         /// Runs once, before the first use of any static member of BoardTag, so every field pointer
         /// below is bound before a caller can read it.

@@ -2206,6 +2206,13 @@ namespace Il2Cpp
 			private static readonly IntPtr NativeFieldInfoPtr_column;
 			private static readonly IntPtr NativeFieldInfoPtr_type;
 
+			[FieldOffset(0)]
+			public int row;
+			[FieldOffset(4)]
+			public int column;
+			[FieldOffset(8)]
+			public PlantType type;
+
 			/// <summary>
 			/// The nested type is resolved through GameAPP's class pointer, so that pointer must
 			/// already be set when this runs.
@@ -2226,6 +2233,11 @@ namespace Il2Cpp
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_theSeedType;
 			private static readonly IntPtr NativeFieldInfoPtr_isExtra;
+
+			[FieldOffset(0)]
+			public PlantType theSeedType;
+			[FieldOffset(4)]
+			public bool isExtra;
 
 			/// <summary>
 			/// Like EVEPlant, this depends on GameAPP's class pointer being available. The lists of

@@ -19,6 +19,15 @@ public partial class ZombieData : Il2CppSystem.Object
 		private static readonly IntPtr NativeFieldInfoPtr_theFirstArmorMaxHealth;
 		private static readonly IntPtr NativeFieldInfoPtr_theSecondArmorMaxHealth;
 
+		[FieldOffset(0)]
+		public int theAttackDamage;
+		[FieldOffset(4)]
+		public float theMaxHealth;
+		[FieldOffset(8)]
+		public float theFirstArmorMaxHealth;
+		[FieldOffset(12)]
+		public float theSecondArmorMaxHealth;
+
 		/// <summary>
 		/// Resolves the struct's native class and field handles. The outer ZombieData class pointer
 		/// must be set before this runs.

@@ -222,6 +222,10 @@ public static unsafe class NativeRuntime
             .Where(f => f.IsStatic && f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeFieldInfoPtr_"))
             .ToDictionary(f => f.Name, f => (IntPtr)f.GetValue(null)!);
         var result = new Dictionary<IntPtr, Type>();
+        // A struct's own fields stand for the native fields of the same name.
+        foreach (var field in wrapper.GetFields(all).Where(f => !f.IsStatic))
+            if (handles.TryGetValue("NativeFieldInfoPtr_" + field.Name, out var fieldHandle))
+                result[fieldHandle] = field.FieldType;
         foreach (var property in wrapper.GetProperties(all))
         {
             foreach (var accessor in new[] { property.GetMethod, property.SetMethod })
