@@ -52,6 +52,10 @@ public unsafe class AbyssAlmanacAchievementTests
         var constructed = Native.Install<AlmanacZombieCtrl>(".ctor");
         var ctrl = new AlmanacZombieCtrl();
         Assert.Equal(ctrl.Pointer, constructed.Self);
+        var infoMade = Native.Install<AlmanacMgrZombie.ZombieInfo>(".ctor");
+        var info = new AlmanacMgrZombie.ZombieInfo();
+        info.introduce = "Tall and slow";
+        Assert.Equal((info.Pointer, "Tall and slow"), (infoMade.Self, info.introduce));
 
         var groups = Native.New<List<GameObject>>();
         ctrl.zombieSelected = (ZombieType)12;

@@ -29,8 +29,12 @@ public unsafe class ManagedWrapperTests
     [Fact]
     public void CustomSunSetSunReachesItsNativeBody()
     {
+        var made = Native.Install<CustomSun>(".ctor");
         var setSun = Native.Install<CustomSun>("SetSun");
-        var sun = Native.New<CustomSun>();
+        var sun = new CustomSun();
+        var look = Native.New<UnityEngine.GameObject>();
+        sun.lookZombie = look;
+        Assert.Equal((sun.Pointer, look.Pointer), (made.Self, sun.lookZombie.Pointer));
 
         sun.SetSun();
         Assert.Equal((1, sun.Pointer), (setSun.Count, setSun.Self));

@@ -69,6 +69,7 @@ namespace Il2Cpp
         private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_UpdateStatistics_Public_Void_TextMeshProUGUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// No tokens are known for this class, so every field and method is found by name. The
@@ -136,6 +137,17 @@ namespace Il2Cpp
             NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AbyssManager>.NativeClassPtr, false, "Start", "System.Void");
             NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AbyssManager>.NativeClassPtr, false, "Update", "System.Void");
             NativeMethodInfoPtr_UpdateStatistics_Public_Void_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AbyssManager>.NativeClassPtr, false, "UpdateStatistics", "System.Void", "TMPro.TextMeshProUGUI");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AbyssManager>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        /// <summary>
+        /// Allocates the native object and runs its native constructor on it, found by name as the
+        /// other methods are; a native exception from it is raised here.
+        /// </summary>
+        public unsafe AbyssManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbyssManager>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public AbyssManager(System.IntPtr pointer) : base(pointer)
@@ -847,6 +859,7 @@ namespace Il2Cpp
             private static readonly IntPtr NativeFieldInfoPtr_Interval;
             private static readonly IntPtr NativeFieldInfoPtr_RemainingTime;
             private static readonly IntPtr NativeFieldInfoPtr_Action;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             /// <summary>
             /// The nested class is found under AbyssManager's class pointer, so that pointer has to
@@ -859,6 +872,17 @@ namespace Il2Cpp
                 NativeFieldInfoPtr_Interval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Timer>.NativeClassPtr, "Interval");
                 NativeFieldInfoPtr_RemainingTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Timer>.NativeClassPtr, "RemainingTime");
                 NativeFieldInfoPtr_Action = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Timer>.NativeClassPtr, "Action");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Timer>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
+            /// <summary>
+            /// Allocates the native object and runs its native constructor on it, found by name as the
+            /// other methods are; a native exception from it is raised here.
+            /// </summary>
+            public unsafe Timer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Timer>.NativeClassPtr))
+            {
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public Timer(System.IntPtr pointer) : base(pointer)

@@ -11,6 +11,7 @@ namespace Il2Cpp
     {
         private static readonly IntPtr NativeFieldInfoPtr_pageToOpten;
         private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// No tokens are known for this class, so the field and the method are found by name. The
@@ -22,6 +23,17 @@ namespace Il2Cpp
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AchievementBtn>.NativeClassPtr);
             NativeFieldInfoPtr_pageToOpten = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementBtn>.NativeClassPtr, "pageToOpten");
             NativeMethodInfoPtr_OnMouseUpAsButton_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AchievementBtn>.NativeClassPtr, false, "OnMouseUpAsButton", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AchievementBtn>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        /// <summary>
+        /// Allocates the native object and runs its native constructor on it, found by name as the
+        /// other methods are; a native exception from it is raised here.
+        /// </summary>
+        public unsafe AchievementBtn() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementBtn>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public AchievementBtn(System.IntPtr pointer) : base(pointer)

@@ -24,6 +24,7 @@ namespace Il2Cpp
         private static readonly IntPtr NativeFieldInfoPtr_achievementsText;
         private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// No tokens are known for this class, so every field and method is found by name. The
@@ -44,6 +45,17 @@ namespace Il2Cpp
             NativeFieldInfoPtr_achievementsText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementClip>.NativeClassPtr, "achievementsText");
             NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AchievementClip>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Void");
             NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AchievementClip>.NativeClassPtr, false, "Start", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AchievementClip>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        /// <summary>
+        /// Allocates the native object and runs its native constructor on it, found by name as the
+        /// other methods are; a native exception from it is raised here.
+        /// </summary>
+        public unsafe AchievementClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementClip>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public AchievementClip(System.IntPtr pointer) : base(pointer)

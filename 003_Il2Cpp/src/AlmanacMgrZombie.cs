@@ -14,6 +14,7 @@ public class AlmanacMgrZombie : MonoBehaviour
     private static readonly IntPtr NativeFieldInfoPtr_pageCount;
     private static readonly IntPtr NativeFieldInfoPtr_currentPage;
     private static readonly IntPtr NativeFieldInfoPtr_introduce;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     /// <summary>
     /// No tokens are known for this class, so every field is found by name. The class pointer is
@@ -29,6 +30,17 @@ public class AlmanacMgrZombie : MonoBehaviour
         NativeFieldInfoPtr_pageCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacMgrZombie>.NativeClassPtr, "pageCount");
         NativeFieldInfoPtr_currentPage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacMgrZombie>.NativeClassPtr, "currentPage");
         NativeFieldInfoPtr_introduce = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacMgrZombie>.NativeClassPtr, "introduce");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacMgrZombie>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    /// <summary>
+    /// Allocates the native object and runs its native constructor on it, found by name as the
+    /// other methods are; a native exception from it is raised here.
+    /// </summary>
+    public unsafe AlmanacMgrZombie() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlmanacMgrZombie>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public AlmanacMgrZombie(System.IntPtr pointer) : base(pointer)
@@ -121,6 +133,7 @@ public class AlmanacMgrZombie : MonoBehaviour
         private static readonly IntPtr NativeFieldInfoPtr_introduce;
         private static readonly IntPtr NativeFieldInfoPtr_info;
         private static readonly IntPtr NativeFieldInfoPtr_theZombieType;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// The nested class is found under AlmanacMgrZombie's class pointer, so that pointer has to
@@ -134,6 +147,17 @@ public class AlmanacMgrZombie : MonoBehaviour
             NativeFieldInfoPtr_introduce = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZombieInfo>.NativeClassPtr, "introduce");
             NativeFieldInfoPtr_info = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZombieInfo>.NativeClassPtr, "info");
             NativeFieldInfoPtr_theZombieType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZombieInfo>.NativeClassPtr, "theZombieType");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZombieInfo>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        /// <summary>
+        /// Allocates the native object and runs its native constructor on it, found by name as the
+        /// other methods are; a native exception from it is raised here.
+        /// </summary>
+        public unsafe ZombieInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZombieInfo>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public ZombieInfo(System.IntPtr pointer) : base(pointer)
@@ -197,6 +221,7 @@ public class AlmanacMgrZombie : MonoBehaviour
     public class ZombieAlmanacData : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_zombies;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// Found under AlmanacMgrZombie's class pointer, as ZombieInfo is.
@@ -206,6 +231,17 @@ public class AlmanacMgrZombie : MonoBehaviour
             Il2CppClassPointerStore<ZombieAlmanacData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AlmanacMgrZombie>.NativeClassPtr, "ZombieAlmanacData");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZombieAlmanacData>.NativeClassPtr);
             NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZombieAlmanacData>.NativeClassPtr, "zombies");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZombieAlmanacData>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        /// <summary>
+        /// Allocates the native object and runs its native constructor on it, found by name as the
+        /// other methods are; a native exception from it is raised here.
+        /// </summary>
+        public unsafe ZombieAlmanacData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZombieAlmanacData>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public ZombieAlmanacData(System.IntPtr pointer) : base(pointer)

@@ -15,6 +15,7 @@ namespace Il2Cpp
         private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Public_Virtual_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_ChangeText_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// No tokens are known for this class, so every field and method is found by name. The
@@ -30,6 +31,17 @@ namespace Il2Cpp
             NativeMethodInfoPtr_Awake_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomSettings>.NativeClassPtr, false, "Awake", "System.Void");
             NativeMethodInfoPtr_OnMouseUpAsButton_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomSettings>.NativeClassPtr, false, "OnMouseUpAsButton", "System.Void");
             NativeMethodInfoPtr_ChangeText_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomSettings>.NativeClassPtr, false, "ChangeText", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomSettings>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        /// <summary>
+        /// Allocates the native object and runs its native constructor on it, found by name as the
+        /// other methods are; a native exception from it is raised here.
+        /// </summary>
+        public unsafe CustomSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomSettings>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public CustomSettings(System.IntPtr pointer) : base(pointer)

@@ -19,6 +19,7 @@ namespace Il2Cpp
         private static readonly IntPtr NativeMethodInfoPtr_SetSun_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetWave_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetHealth_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// No tokens are known for this class, so every field and method is found by name. The
@@ -37,6 +38,17 @@ namespace Il2Cpp
             NativeMethodInfoPtr_SetSun_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomSun>.NativeClassPtr, false, "SetSun", "System.Void");
             NativeMethodInfoPtr_SetWave_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomSun>.NativeClassPtr, false, "SetWave", "System.Void");
             NativeMethodInfoPtr_SetHealth_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomSun>.NativeClassPtr, false, "SetHealth", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomSun>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        /// <summary>
+        /// Allocates the native object and runs its native constructor on it, found by name as the
+        /// other methods are; a native exception from it is raised here.
+        /// </summary>
+        public unsafe CustomSun() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomSun>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public CustomSun(System.IntPtr pointer) : base(pointer)
