@@ -252,10 +252,10 @@ namespace Unity.Burst.Intrinsics
                 // One slot per parameter. The stack buffer lives only for the duration of this
                 // call, which is enough because the native invoke finishes before returning.
                 IntPtr* args = stackalloc IntPtr[1];
-                // A pointer parameter is passed as the pointer value itself, not as the address of
-                // a local. The native routine reads 16 bytes directly from ptr, so ptr must point
+                // A pointer parameter is passed as the address of the local holding the pointer
+                // value. The native routine reads 16 bytes directly from ptr, so ptr must point
                 // to at least 16 readable bytes.
-                args[0] = (IntPtr)ptr;
+                args[0] = (IntPtr)(&ptr);
                 // Static call: there is no instance, so IntPtr.Zero is passed as the target
                 // object.
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out ex);
