@@ -26,7 +26,7 @@ unsafe
     Console.WriteLine($"GridInformationType.Color = {(int)GridInformationType.Color}, UEventType.EVENT_START = {(int)UEventType.EVENT_START}");
 
     // SSE loads: the game's native loadu_ps reads the four floats at the pointer it is given.
-    NativeRuntime.Install(Il2CppClassPointerStore<X86.Sse>.NativeClassPtr, 100666514, (self, args) => NativeRuntime.Box(*(v128*)args[0]));
+    NativeRuntime.Install(Il2CppClassPointerStore<X86.Sse>.NativeClassPtr, 100666514, (self, args) => NativeRuntime.Box(**(v128**)args[0]));
     float* floats = stackalloc float[] { 1f, 2f, 3f, 4f };
     var vector = X86.Sse.loadu_ps(floats);
     Console.WriteLine($"loadu_ps: {vector.Float0} {vector.Float1} {vector.Float2} {vector.Float3}");

@@ -42,10 +42,10 @@ namespace Unity.Burst.Intrinsics
                 // parameter, so a single-slot buffer holds the one pointer argument; the buffer
                 // lives on this stack frame and must not be kept past the call.
                 void** ptrLocal0 = stackalloc void*[1];
-                // The pointer itself is stored in the slot, not its address, because the parameter
-                // is already a raw pointer; the caller remains responsible for ptr addressing
-                // readable memory for the whole vector.
-                ptrLocal0[0] = ptr;
+                // The slot holds the address of the local holding the pointer, as for any value
+                // argument; the caller remains responsible for ptr addressing readable memory for
+                // the whole vector.
+                ptrLocal0[0] = &ptr;
                 // The method handle is passed with a zero instance pointer because the target is
                 // static; the handle field must already be filled in by the static setup before
                 // any call, or the invoke receives a null method.
@@ -80,9 +80,10 @@ namespace Unity.Burst.Intrinsics
             public unsafe static global::Unity.Burst.Intrinsics.v128 loadu_si16(void* mem_addr)
             {
                 IntPtr exc = default;
-                // One slot for the single pointer argument, filled with the pointer value itself.
+                // One slot for the single pointer argument, filled with the address of the local
+                // holding the pointer.
                 void** ptrLocal0 = stackalloc void*[1];
-                ptrLocal0[0] = mem_addr;
+                ptrLocal0[0] = &mem_addr;
                 IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, ptrLocal0, out exc);
                 // Raise any native error before unboxing, for the same reason as in loadu_ps.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -93,9 +94,10 @@ namespace Unity.Burst.Intrinsics
             public unsafe static global::Unity.Burst.Intrinsics.v128 loadu_si64(void* mem_addr)
             {
                 IntPtr exc = default;
-                // One slot for the single pointer argument, filled with the pointer value itself.
+                // One slot for the single pointer argument, filled with the address of the local
+                // holding the pointer.
                 void** ptrLocal0 = stackalloc void*[1];
-                ptrLocal0[0] = mem_addr;
+                ptrLocal0[0] = &mem_addr;
                 IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, ptrLocal0, out exc);
                 // Raise any native error before unboxing, for the same reason as in loadu_ps.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
