@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job "audio snapshot transition": AudioMixerSnapshot (004).</summary>
+/// <summary>Job "audio snapshot transition": AudioMixerSnapshot (UnityEngine.Audio).</summary>
 public class AudioSnapshotTests
 {
     [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job "SSE loads": X86.Sse (002).</summary>
+/// <summary>Job "SSE loads": X86.Sse (Unity.Burst.Intrinsics).</summary>
 public unsafe class SseLoadTests
 {
     private static IntPtr Sse => Il2CppClassPointerStore<X86.Sse>.NativeClassPtr;

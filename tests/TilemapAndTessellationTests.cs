@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job "tilemap and tessellation data": 001 and 005.</summary>
+/// <summary>Job "tilemap and tessellation data": UnityEngine.Tilemaps, Il2Cpp._PrivateImplementationDetails_ and UnityEngine.U2D.Common.UTess.</summary>
 public unsafe class TilemapAndTessellationTests
 {
     private static byte[] WriteStaticBlock(string fieldName, int size, byte seed)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job "visual-scripting arithmetic": SubtractionHandler, DivisionHandler, IInitializable (006).</summary>
+/// <summary>Job "visual-scripting arithmetic": SubtractionHandler, DivisionHandler, IInitializable (Unity.VisualScripting).</summary>
 public unsafe class VisualScriptingTests
 {
     /// <summary>The native constructor: caches the shared instance and one delegate in the holder's statics.</summary>
