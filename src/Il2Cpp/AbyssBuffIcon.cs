@@ -150,7 +150,7 @@ public class AbyssBuffIcon : UIButton
 			// Reads the reference at the object's address plus the field's offset. Zero maps to
 			// null, and otherwise the pool supplies a wrapper for that pointer.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr2);
 		}
 		set
@@ -169,12 +169,12 @@ public class AbyssBuffIcon : UIButton
 			// The buff type is held inline in the object, so it is read by value with no wrapper
 			// and no null case.
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBuffType);
-			return *(AbyssBuff*)(void*)value;
+			return *(AbyssBuff*)value;
 		}
 		// The value is copied straight into the field's bytes, so no write barrier is involved.
 		set
 		{
-			*(AbyssBuff*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBuffType)) = value;
+			*(AbyssBuff*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBuffType)) = value;
 		}
 	}
 
@@ -185,7 +185,7 @@ public class AbyssBuffIcon : UIButton
 			// Follows the same pattern as count, where an empty field yields null rather than an
 			// exception.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionHead);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
 		}
 		set
@@ -200,7 +200,7 @@ public class AbyssBuffIcon : UIButton
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr2);
 		}
 		set
@@ -215,7 +215,7 @@ public class AbyssBuffIcon : UIButton
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icon);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.UI.Image>(intPtr2);
 		}
 		set

@@ -311,7 +311,7 @@ public partial class AbyssMenu : BaseMenu
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AbyssMenu.NativeMethodInfoPtr_GetMaxLevel_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out new_exc);
 		Il2CppException.RaiseExceptionIfNecessary(new_exc);
 		// Value-type results come back boxed, so the int is read from the unboxed data.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -322,7 +322,7 @@ public partial class AbyssMenu : BaseMenu
 		IntPtr new_exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AbyssMenu.NativeMethodInfoPtr_GetMinLevel_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out new_exc);
 		Il2CppException.RaiseExceptionIfNecessary(new_exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -53,7 +53,7 @@ namespace Il2Cpp
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Goes through the GC write barrier because the field holds an object reference. A
 				// plain store could let the collector miss the new reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssSword.NativeFieldInfoPtr_plant)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssSword.NativeFieldInfoPtr_plant)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

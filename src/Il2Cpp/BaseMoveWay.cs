@@ -16,7 +16,7 @@ public partial class BaseMoveWay : MonoBehaviour
 			// The field offset is looked up at runtime from the native class, so no layout is
 			// fixed here.
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bullet);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			// A zero pointer in the field reads back as null. Otherwise the pooled managed wrapper
 			// for that native object is returned.
 			return (num2 != 0) ? Il2CppObjectPool.Get<Bullet>(num2) : ((Bullet)null);
@@ -36,11 +36,11 @@ public partial class BaseMoveWay : MonoBehaviour
 		{
 			// This field is read and written by value at its offset, with no barrier, because it
 			// holds no object reference.
-			return *(BulletMoveWay*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoveWay));
+			return *(BulletMoveWay*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoveWay));
 		}
 		set
 		{
-			*(BulletMoveWay*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoveWay)) = value;
+			*(BulletMoveWay*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoveWay)) = value;
 		}
 	}
 
@@ -49,7 +49,7 @@ public partial class BaseMoveWay : MonoBehaviour
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadow);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			return (num2 != 0) ? Il2CppObjectPool.Get<Transform>(num2) : ((Transform)null);
 		}
 		set

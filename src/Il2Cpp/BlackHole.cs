@@ -90,7 +90,7 @@ public class BlackHole : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// runtime_invoke returns value types boxed. Unboxing yields a pointer to the int
 			// inside the box, which is then read.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

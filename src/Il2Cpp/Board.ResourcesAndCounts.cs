@@ -22,7 +22,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_jigSawDatas));
                 // The slot holds a raw native object pointer, not a managed reference, so it must
                 // be checked and wrapped before it can be used.
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 List<JigSawData> result;
                 // A zero pointer means the native field is unset. Returning null here avoids
                 // creating a wrapper around address zero.
@@ -67,7 +67,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theSun));
                 // The pointer type must match the native field's declared type. Reading a float
                 // slot through int* would reinterpret its bits instead of converting the value.
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -82,7 +82,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_extraSun));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -97,7 +97,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theUsedSun));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -109,7 +109,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theMoney));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -125,7 +125,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_enermyCount));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -141,7 +141,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theTotalNumOfZombie));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -153,7 +153,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theTotalNumOfCoin));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -165,7 +165,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theTotalNumOfPlant));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -181,7 +181,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_plantedCount));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -193,7 +193,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theCurrentPlantCount));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -208,7 +208,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theLimPlantCount));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -224,7 +224,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theWave));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -236,7 +236,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theMaxWave));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -251,7 +251,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theSurvivalMaxRound));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -263,7 +263,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_theCurrentSurvivalRound));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -275,7 +275,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_currentBulletNum));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -287,7 +287,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_musicType));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -303,7 +303,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_rowNum));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -315,7 +315,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_columnNum));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -327,7 +327,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_izDropCount));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -339,7 +339,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_killZombieCount));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -351,7 +351,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_savedID));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -366,7 +366,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_redLineColumn));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -382,7 +382,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_thePoints));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -394,7 +394,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_currentRoundPoint));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -410,7 +410,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieTotalHealth));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -422,7 +422,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieCurrentHealth));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -434,7 +434,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombieHealthUpdater));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -446,7 +446,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_holdOnTime));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -458,7 +458,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_iceDoomFreezeTime));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -474,7 +474,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_newZombieWaveCountDown));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -486,7 +486,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_nextZombieWaveCountDown));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
@@ -501,7 +501,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_happyRandomCardTimer));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {

@@ -20,7 +20,7 @@ public class Botania : Entitia
             global::System.IntPtr intPtr = (global::System.IntPtr)((void*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_grid)));
             // The field holds an object reference, so this reads a raw pointer. A zero pointer
             // yields null rather than a wrapper around nothing.
-            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
+            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)intPtr;
             return (global::Il2Cpp.Grid)((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.Grid>(intPtr2) : default(global::Il2Cpp.Grid));
         }
         set

@@ -28,7 +28,7 @@ public class ChomperAttackRange : MonoBehaviour
 			// Address of the field is the object's base plus the field offset in the native
 			// layout, read as a raw pointer.
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomper);
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			Chomper result;
 			// An unset field holds zero and maps to null rather than to a wrapper.
 			if (num2 == 0)

@@ -64,7 +64,7 @@ public partial class ConfrimBtn : global::Il2Cpp.UIBtn
             // The field address is the object pointer plus the field's native offset. The field
             // holds a pointer to the plant object.
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConfrimBtn.NativeFieldInfoPtr_plant);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             global::Il2Cpp.GardenPlant @object;
             // An unset plant reads as null. Otherwise the pooled wrapper for that native pointer
             // is returned.
@@ -92,7 +92,7 @@ public partial class ConfrimBtn : global::Il2Cpp.UIBtn
         get
         {
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConfrimBtn.NativeFieldInfoPtr_gardenTool);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             global::Il2Cpp.GardenTool @object;
             if (intPtr2 == (IntPtr)0)
             {
@@ -119,14 +119,14 @@ public partial class ConfrimBtn : global::Il2Cpp.UIBtn
         {
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConfrimBtn.NativeFieldInfoPtr_yes);
             // The flag is stored as one byte, and any nonzero byte reads as true.
-            return *(sbyte*)(void*)intPtr != 0;
+            return *(sbyte*)intPtr != 0;
         }
         set
         {
             // Only 1 or 0 is written. No write barrier is needed because the field holds no
             // reference.
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConfrimBtn.NativeFieldInfoPtr_yes);
-            *(sbyte*)(void*)intPtr = (sbyte)(value ? 1 : 0);
+            *(sbyte*)intPtr = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -136,12 +136,12 @@ public partial class ConfrimBtn : global::Il2Cpp.UIBtn
         {
             // Same one-byte layout as yes, so any nonzero byte reads as true.
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConfrimBtn.NativeFieldInfoPtr_buy);
-            return *(sbyte*)(void*)intPtr != 0;
+            return *(sbyte*)intPtr != 0;
         }
         set
         {
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConfrimBtn.NativeFieldInfoPtr_buy);
-            *(sbyte*)(void*)intPtr = (sbyte)(value ? 1 : 0);
+            *(sbyte*)intPtr = (sbyte)(value ? 1 : 0);
         }
     }
 }

@@ -107,7 +107,7 @@ public unsafe partial class Corner : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_next));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			// A zero pointer in the field reads back as null. Otherwise the object pool supplies a
 			// Corner wrapper for the native object.
 			return (!(intPtr3 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Corner>(intPtr3) : null;
@@ -128,7 +128,7 @@ public unsafe partial class Corner : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pre));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			return (!(intPtr3 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Corner>(intPtr3) : null;
 		}
 		set

@@ -63,7 +63,7 @@ public partial class CreateZombie : MonoBehaviour
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateZombiePreview_b__4_0_Internal_Int32_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the int boxed, so it is unboxed and read in place.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public __c(IntPtr pointer)
@@ -205,7 +205,7 @@ public partial class CreateZombie : MonoBehaviour
 			// The field sits at the native object's address plus an offset looked up at run time,
 			// so this read follows the loaded game's own field layout.
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr intPtr = *(IntPtr*)value;
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Board>(intPtr);
 		}
 		set

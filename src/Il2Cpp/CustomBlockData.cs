@@ -123,7 +123,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_blockType));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero slot means the field holds no array, so this returns null instead of wrapping
 			// an empty pointer.
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<BoxType>>(intPtr2) : null;
@@ -143,7 +143,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_disabledPlantType));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// Like blockType, an unset array comes back as null, so callers must check before
 			// indexing.
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<PlantType>>(intPtr2) : null;
@@ -160,7 +160,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_appearedZombieType));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// Returns null when the level has no zombie list assigned.
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<ZombieType>>(intPtr2) : null;
 		}
@@ -178,7 +178,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_theMaxWave));
 			// Reads the raw 32-bit value. Nothing here checks the range, so zero or negative wave
 			// counts pass through as stored.
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -193,7 +193,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_startSun));
 			// Raw read with no bounds. The setter likewise accepts any int, negative values
 			// included.
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -298,7 +298,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_zombieHealth));
 			// Same raw access as the other int fields. No minimum health is enforced on this side.
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -313,7 +313,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_sceneType));
 			// The enum is read as stored. A number with no named SceneType member is returned
 			// unchanged.
-			return *(SceneType*)(void*)intPtr;
+			return *(SceneType*)intPtr;
 		}
 		set
 		{
@@ -339,7 +339,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_advBuffs));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// The getter gives back null when the native list was never created.
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<bool>>(intPtr2) : null;
 		}
@@ -357,7 +357,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_ultiBuffs));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// Holds ints, unlike advBuffs and debuffs, which hold bools.
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr2) : null;
 		}
@@ -373,7 +373,7 @@ public partial class CustomBlockData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_debuffs));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A null result means no list is attached to this level.
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<bool>>(intPtr2) : null;
 		}

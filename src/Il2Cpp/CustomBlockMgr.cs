@@ -149,7 +149,7 @@ public partial class CustomBlockMgr : MonoBehaviour
         {
             // The field's address is this object's native pointer plus the field's byte offset.
             // The slot holds a single object reference.
-            IntPtr* value = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_block));
+            IntPtr* value = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_block));
             var intPtr = *value;
             // A zero slot means the field is unset and yields null.
             return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
@@ -157,7 +157,7 @@ public partial class CustomBlockMgr : MonoBehaviour
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value2 = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_block));
+            var value2 = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_block));
             // The store goes through the GC write barrier rather than a direct write to *value2,
             // so the collector registers the new reference.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)value2, IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -171,14 +171,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* value = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_darkBlock));
+            IntPtr* value = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_darkBlock));
             var intPtr = *value;
             return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value2 = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_darkBlock));
+            var value2 = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_darkBlock));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)value2, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -190,14 +190,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerLeftInner));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerLeftInner));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerLeftInner));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerLeftInner));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -209,14 +209,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerRightInnner));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerRightInnner));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerRightInnner));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerRightInnner));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -228,14 +228,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerLeftOutter));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerLeftOutter));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerLeftOutter));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerLeftOutter));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -244,14 +244,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerRightOutter));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerRightOutter));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerRightOutter));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornerRightOutter));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -260,14 +260,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornersLeft));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornersLeft));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornersLeft));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornersLeft));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -276,14 +276,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornersRight));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornersRight));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornersRight));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cornersRight));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -292,14 +292,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_full));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_full));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_full));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_full));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -308,14 +308,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_half_x));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_half_x));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_half_x));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_half_x));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -324,14 +324,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_half_y));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_half_y));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_half_y));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_half_y));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -340,14 +340,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nothing));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nothing));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nothing));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nothing));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -360,14 +360,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blocks));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blocks));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomBlock>>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blocks));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blocks));
             // Replacing the list goes through the write barrier like the single-object fields.
             // Passing null stores a zero reference.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -381,14 +381,14 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         get
         {
-            IntPtr* valuePtr = (IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadows));
+            IntPtr* valuePtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadows));
             var value = *valuePtr;
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomBlockBlack>>(value);
         }
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var valuePtr = (IntPtr*)(void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadows));
+            var valuePtr = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadows));
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)valuePtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

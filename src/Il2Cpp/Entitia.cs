@@ -105,7 +105,7 @@ public partial class Entitia : Entity
             // The field offset is requested from the runtime on every access rather than cached
             // here.
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage));
-            IntPtr num2 = *(IntPtr*)(void*)num;
+            IntPtr num2 = *(IntPtr*)num;
             Stage result;
             // An empty native reference maps to null instead of a wrapper around a zero pointer.
             if (num2 == IntPtr.Zero)
@@ -126,7 +126,7 @@ public partial class Entitia : Entity
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the GC write barrier so the native collector sees the
             // new reference. A null value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -139,13 +139,13 @@ public partial class Entitia : Entity
         get
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theHealth));
-            return *(float*)(void*)num;
+            return *(float*)num;
         }
 
         set
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theHealth));
-            *(float*)(void*)num = value;
+            *(float*)num = value;
         }
     }
 
@@ -154,13 +154,13 @@ public partial class Entitia : Entity
         get
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMaxHealth));
-            return *(float*)(void*)num;
+            return *(float*)num;
         }
 
         set
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMaxHealth));
-            *(float*)(void*)num = value;
+            *(float*)num = value;
         }
     }
 
@@ -169,13 +169,13 @@ public partial class Entitia : Entity
         get
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flashTimer));
-            return *(float*)(void*)num;
+            return *(float*)num;
         }
 
         set
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flashTimer));
-            *(float*)(void*)num = value;
+            *(float*)num = value;
         }
     }
 
@@ -187,13 +187,13 @@ public partial class Entitia : Entity
         get
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lumen));
-            return *(float*)(void*)num;
+            return *(float*)num;
         }
 
         set
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lumen));
-            *(float*)(void*)num = value;
+            *(float*)num = value;
         }
     }
 }

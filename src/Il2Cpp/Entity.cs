@@ -40,11 +40,11 @@ public class Entity : MonoBehaviour
 		{
 			// The team value sits inline in the native object, so it is read and written in place
 			// with no wrapper and no write barrier.
-			return *(Team*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_team));
+			return *(Team*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_team));
 		}
 		set
 		{
-			*(Team*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_team)) = value;
+			*(Team*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_team)) = value;
 		}
 	}
 
@@ -52,8 +52,8 @@ public class Entity : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim));
-			IntPtr fieldValue = *(IntPtr*)(void*)pointer;
+			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim));
+			IntPtr fieldValue = *(IntPtr*)pointer;
 			// A zero native pointer becomes null instead of a wrapper around nothing.
 			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Animator>(fieldValue);
 		}
@@ -64,7 +64,7 @@ public class Entity : MonoBehaviour
 			// The write goes through the GC write barrier rather than a plain pointer store, so
 			// the collector sees the new reference; a raw store could let the referenced object be
 			// collected or moved while still held here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -72,15 +72,15 @@ public class Entity : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
-			IntPtr fieldValue = *(IntPtr*)(void*)pointer;
+			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			IntPtr fieldValue = *(IntPtr*)pointer;
 			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(fieldValue);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -88,15 +88,15 @@ public class Entity : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis));
-			IntPtr fieldValue = *(IntPtr*)(void*)pointer;
+			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis));
+			IntPtr fieldValue = *(IntPtr*)pointer;
 			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(fieldValue);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -104,15 +104,15 @@ public class Entity : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderers));
-			IntPtr fieldValue = *(IntPtr*)(void*)pointer;
+			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderers));
+			IntPtr fieldValue = *(IntPtr*)pointer;
 			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpriteRenderer>>(fieldValue);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderers);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

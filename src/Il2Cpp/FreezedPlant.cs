@@ -148,7 +148,7 @@ namespace Il2Cpp
                 // Reads the float in place from native memory, at the field's offset from the
                 // object's start.
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_health));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             // Stored as given, with no clamping against maxHealth or zero; a negative value or one
             // above maxHealth is kept as is.
@@ -163,7 +163,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_maxHealth));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             // Independent of health: lowering it does not reduce a current health that is already
             // higher.
@@ -178,7 +178,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_dying));
-                return *(bool*)(void*)intPtr;
+                return *(bool*)intPtr;
             }
             set
             {
@@ -194,7 +194,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_set));
-                return *(bool*)(void*)intPtr;
+                return *(bool*)intPtr;
             }
             set
             {
@@ -207,7 +207,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_thePlantType));
-                return *(Il2Cpp.PlantType*)(void*)intPtr;
+                return *(Il2Cpp.PlantType*)intPtr;
             }
             set
             {
@@ -220,7 +220,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_g));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // A zero field maps to null; otherwise the pool returns a managed wrapper for the
                 // native GameObject.
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(intPtr2);
@@ -239,7 +239,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(intPtr2);
             }
             set
@@ -255,7 +255,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap2));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(intPtr2);
             }
             set
@@ -270,7 +270,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_savedData));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // Null when the native field is zero, so callers must check before reading saved
                 // plant data.
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2Cpp.SavePlantData>(intPtr2);
@@ -291,7 +291,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_saved));
-                return *(bool*)(void*)intPtr;
+                return *(bool*)intPtr;
             }
             set
             {

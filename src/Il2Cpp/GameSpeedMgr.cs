@@ -70,7 +70,7 @@ public partial class GameSpeedMgr : global::UnityEngine.MonoBehaviour
         get
         {
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameSpeedMgr.NativeFieldInfoPtr_slider);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             global::UnityEngine.UI.Slider @object;
             // A zero pointer maps to null, not to a wrapper around nothing.
             if (intPtr2 == (IntPtr)0)

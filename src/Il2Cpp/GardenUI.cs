@@ -200,7 +200,7 @@ public partial class GardenUI : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing gives a pointer into the box, and dereferencing copies the PlantType value out
 		// to the caller.
-		return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(val);
+		return *(PlantType*)IL2CPP.il2cpp_object_unbox(val);
 	}
 
 	/// <summary>

@@ -137,7 +137,7 @@ public partial class Gargantuar : Zombie
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Gargantuar.NativeMethodInfoPtr_GetLadder_Protected_Virtual_Boolean_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native bool comes back boxed, so it is unboxed before being read.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

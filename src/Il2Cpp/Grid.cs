@@ -57,13 +57,13 @@ public partial class Grid : Il2CppSystem.Object
             // BoxType is copied straight to and from the field bytes, so its managed layout must
             // match the native field.
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boxType));
-            return *(BoxType*)(void*)num;
+            return *(BoxType*)num;
         }
 
         set
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boxType));
-            *(BoxType*)(void*)num = value;
+            *(BoxType*)num = value;
         }
     }
 
@@ -76,7 +76,7 @@ public partial class Grid : Il2CppSystem.Object
         get
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform));
-            IntPtr num2 = *(IntPtr*)(void*)num;
+            IntPtr num2 = *(IntPtr*)num;
             Transform result;
             if (num2 == IntPtr.Zero)
             {
@@ -94,7 +94,7 @@ public partial class Grid : Il2CppSystem.Object
         set
         {
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -107,7 +107,7 @@ public partial class Grid : Il2CppSystem.Object
         get
         {
             IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_botanias));
-            IntPtr num2 = *(IntPtr*)(void*)num;
+            IntPtr num2 = *(IntPtr*)num;
             Il2CppSystem.Collections.Generic.List<Botania> result;
             if (num2 == IntPtr.Zero)
             {
@@ -125,7 +125,7 @@ public partial class Grid : Il2CppSystem.Object
         set
         {
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_botanias)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_botanias)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

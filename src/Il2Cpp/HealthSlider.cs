@@ -53,13 +53,13 @@ public unsafe class HealthSlider : MonoBehaviour
         {
             // The field address is the native object's base plus the field's offset. The NotNull
             // conversion fails before any memory is touched if this wrapper has no native object.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
-            return *(float*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
+            return *(float*)intPtr;
         }
         set
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
-            *(float*)(void*)intPtr = value;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
+            *(float*)intPtr = value;
         }
     }
 
@@ -67,13 +67,13 @@ public unsafe class HealthSlider : MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value2));
-            return *(float*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value2));
+            return *(float*)intPtr;
         }
         set
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value2));
-            *(float*)(void*)intPtr = value;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value2));
+            *(float*)intPtr = value;
         }
     }
 
@@ -81,8 +81,8 @@ public unsafe class HealthSlider : MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_background));
-            nint pointer = *(nint*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_background));
+            nint pointer = *(nint*)intPtr;
             // A zero pointer becomes null. Any other pointer is turned into a managed wrapper
             // through the object pool.
             return (pointer == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(pointer);
@@ -101,8 +101,8 @@ public unsafe class HealthSlider : MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fill));
-            nint pointer = *(nint*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fill));
+            nint pointer = *(nint*)intPtr;
             return (pointer == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SpriteRenderer>(pointer);
         }
         set
@@ -116,8 +116,8 @@ public unsafe class HealthSlider : MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fill_shield));
-            nint pointer = *(nint*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fill_shield));
+            nint pointer = *(nint*)intPtr;
             return (pointer == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SpriteRenderer>(pointer);
         }
         set
@@ -131,8 +131,8 @@ public unsafe class HealthSlider : MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text));
-            nint pointer = *(nint*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text));
+            nint pointer = *(nint*)intPtr;
             return (pointer == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTMPro.TextMeshPro>(pointer);
         }
         set
@@ -146,8 +146,8 @@ public unsafe class HealthSlider : MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthText));
-            nint pointer = *(nint*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthText));
+            nint pointer = *(nint*)intPtr;
             return (pointer == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTMPro.TextMeshPro>(pointer);
         }
         set
@@ -161,8 +161,8 @@ public unsafe class HealthSlider : MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthTextShadow));
-            nint pointer = *(nint*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthTextShadow));
+            nint pointer = *(nint*)intPtr;
             return (pointer == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTMPro.TextMeshPro>(pointer);
         }
         set
@@ -176,8 +176,8 @@ public unsafe class HealthSlider : MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textHead));
-            nint pointer = *(nint*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textHead));
+            nint pointer = *(nint*)intPtr;
             return (pointer == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Transform>(pointer);
         }
         set

@@ -120,7 +120,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed, and unboxing yields a pointer to its value. This only
 		// runs after the exception check, so a call that threw never dereferences a missing box.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -133,7 +133,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LaserUmbrella.NativeMethodInfoPtr_CheckAir_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -146,7 +146,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LaserUmbrella.NativeMethodInfoPtr_CheckLand_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(1)]
@@ -182,7 +182,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		// exception check.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LaserUmbrella.NativeMethodInfoPtr_CheckPlant_Private_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(2)]
@@ -196,7 +196,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		// The argument and result handling is the same as in CheckZombie.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LaserUmbrella.NativeMethodInfoPtr_AddZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(1)]
@@ -210,7 +210,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		// The argument and result handling is the same as in CheckPlant.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LaserUmbrella.NativeMethodInfoPtr_AddPlant_Private_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -345,7 +345,7 @@ public partial class LaserUmbrella : LanternUmbrella
 			// The field offset is asked of the runtime on every access, so this getter depends on
 			// the static constructor having filled the field info pointer.
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_targetZombies));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero pointer means the native field holds null. Null is returned instead of
 			// wrapping address zero.
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Zombie>>(intPtr2) : null;
@@ -366,7 +366,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_targetPlants));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Plant>>(intPtr2) : null;
 		}
 		set
@@ -385,7 +385,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_theLight));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<LineRenderer>>(intPtr2) : null;
 		}
 		set
@@ -400,7 +400,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_particleSystems));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<ParticleSystem>>(intPtr2) : null;
 		}
 		set
@@ -415,7 +415,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_sortingGroups));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<SortingGroup>>(intPtr2) : null;
 		}
 		set
@@ -430,7 +430,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_theLightPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
 		}
 		set
@@ -445,7 +445,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_ballPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
 		}
 		set
@@ -460,7 +460,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_lightBall));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
 		}
 		set
@@ -477,11 +477,11 @@ public partial class LaserUmbrella : LanternUmbrella
 			IntPtr address = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_main));
 			// Value-type fields are read and written directly at their offset. No write barrier is
 			// needed because no object reference is stored.
-			return *(bool*)(void*)address;
+			return *(bool*)address;
 		}
 		set
 		{
-			*(bool*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_main)) = value;
+			*(bool*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_main)) = value;
 		}
 	}
 
@@ -490,11 +490,11 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr address = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_explodeTimer));
-			return *(float*)(void*)address;
+			return *(float*)address;
 		}
 		set
 		{
-			*(float*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_explodeTimer)) = value;
+			*(float*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_explodeTimer)) = value;
 		}
 	}
 
@@ -503,11 +503,11 @@ public partial class LaserUmbrella : LanternUmbrella
 		get
 		{
 			IntPtr address = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_healTimer));
-			return *(float*)(void*)address;
+			return *(float*)address;
 		}
 		set
 		{
-			*(float*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_healTimer)) = value;
+			*(float*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_healTimer)) = value;
 		}
 	}
 }

@@ -115,7 +115,7 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native method returns its bool boxed, so the result is unboxed here; a null
 			// return would fault on the read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
 		/// <summary>

@@ -31,8 +31,8 @@ public class LightShadowManager : MonoBehaviour
         {
             // The byte offset comes from the field info resolved at class load, not from a
             // constant.
-            IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board));
-            IntPtr value = *(IntPtr*)(void*)fieldPtr;
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board));
+            IntPtr value = *(IntPtr*)fieldPtr;
             // A zero pointer means the native field is empty and maps to null. Otherwise the pool
             // supplies a wrapper for that native object.
             return value == IntPtr.Zero
@@ -44,7 +44,7 @@ public class LightShadowManager : MonoBehaviour
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             // A reference store must go through the write barrier so the native garbage collector
             // sees the new reference. A null value is written as zero, which empties the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -54,11 +54,11 @@ public class LightShadowManager : MonoBehaviour
         {
             // timer is a plain float held inline in the object, so it is read and written directly
             // without a barrier.
-            return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer)) = value;
         }
     }
 

@@ -172,11 +172,11 @@ public class LotusSpruce : Plant
 		{
 			// The offset is fetched on every access and the float is read in place. Value fields
 			// need no write barrier, so the setter writes directly.
-			return *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recoverTimer));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recoverTimer));
 		}
 		set
 		{
-			*(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recoverTimer)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recoverTimer)) = value;
 		}
 	}
 
@@ -184,7 +184,7 @@ public class LotusSpruce : Plant
 	{
 		get
 		{
-			nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText));
+			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText));
 			// Zero in the field reads as null. Any other pointer is wrapped through the object
 			// pool.
 			return (num != 0) ? Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(num) : null;
@@ -203,7 +203,7 @@ public class LotusSpruce : Plant
 	{
 		get
 		{
-			nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow));
+			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow));
 			return (num != 0) ? Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(num) : null;
 		}
 		set

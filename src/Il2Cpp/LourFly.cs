@@ -130,7 +130,7 @@ public partial class LourFly : MonoBehaviour
             // Reference fields are stored through the GC write barrier so the collector tracks the
             // new reference. The value goes through Il2CppObjectBaseToPtr, not the NotNull form,
             // so a null value is accepted and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootPos)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootPos)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -160,7 +160,7 @@ public partial class LourFly : MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lour)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lour)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

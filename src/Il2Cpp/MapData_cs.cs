@@ -22,7 +22,7 @@ namespace Il2Cpp
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed enum; unboxing gives a pointer to the raw value,
             // which is read directly as SceneType.
-            return *(SceneType*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(SceneType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_MapPath;

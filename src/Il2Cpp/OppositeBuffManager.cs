@@ -65,7 +65,7 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
         // The native call returns the struct boxed. Unbox yields a pointer to its 12 bytes (three
         // ints at offsets 0, 4 and 8), and the dereference copies them into a local, so later
         // edits to the result don't reach native memory.
-        global::Il2Cpp.OppositeBuffManager.OppositeBuff oppositeBuff = *(global::Il2Cpp.OppositeBuffManager.OppositeBuff*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+        global::Il2Cpp.OppositeBuffManager.OppositeBuff oppositeBuff = *(global::Il2Cpp.OppositeBuffManager.OppositeBuff*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
         return oppositeBuff;
     }
 
@@ -246,7 +246,7 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
             // a member of the returned struct leaves the native field untouched; assign the whole
             // value back instead.
             nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffA));
-            return *(global::Il2Cpp.OppositeBuffManager.OppositeBuff*)(void*)intPtr;
+            return *(global::Il2Cpp.OppositeBuffManager.OppositeBuff*)intPtr;
         }
         // No write barrier here, because OppositeBuff holds only ints and the raw store hides no
         // reference from the GC.
@@ -263,7 +263,7 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
         {
             // Copies buffB out just as buffA does; write a whole struct back to change it.
             nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffB));
-            return *(global::Il2Cpp.OppositeBuffManager.OppositeBuff*)(void*)intPtr;
+            return *(global::Il2Cpp.OppositeBuffManager.OppositeBuff*)intPtr;
         }
         set
         {

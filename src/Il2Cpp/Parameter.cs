@@ -53,7 +53,7 @@ namespace Il2Cpp
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier tells the garbage collector about the new reference. A null
                 // value stores zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Parameter.NativeFieldInfoPtr_boss)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Parameter.NativeFieldInfoPtr_boss)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -116,7 +116,7 @@ public partial class Plant : Entity
 			// The field address is the object's native base plus the field's offset as the runtime
 			// reports it, so the offset follows the loaded runtime rather than a fixed constant.
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr_autoCard));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::UnityEngine.GameObject result;
 			// A zero pointer in the field means no object is set, and the getter returns null
 			// rather than a wrapper.
@@ -153,7 +153,7 @@ public partial class Plant : Entity
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr_jigsawType));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.JigsawType> result;
 			if (intPtr3 != global::System.IntPtr.Zero)
 			{
@@ -224,7 +224,7 @@ public partial class Plant : Entity
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr_zombieList));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.Zombie> result;
 			if (intPtr3 != global::System.IntPtr.Zero)
 			{
@@ -292,7 +292,7 @@ public partial class Plant : Entity
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr_rb));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::UnityEngine.Rigidbody2D result;
 			if (intPtr3 != global::System.IntPtr.Zero)
 			{
@@ -322,7 +322,7 @@ public partial class Plant : Entity
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr_damageAdder));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.PlantDamageAdder, float> result;
 			if (intPtr3 != global::System.IntPtr.Zero)
 			{
@@ -447,7 +447,7 @@ public partial class Plant : Entity
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr_shoot));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::UnityEngine.Transform result;
 			if (intPtr3 != global::System.IntPtr.Zero)
 			{
@@ -476,7 +476,7 @@ public partial class Plant : Entity
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr_shoot2));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::UnityEngine.Transform result;
 			if (intPtr3 != global::System.IntPtr.Zero)
 			{
@@ -506,7 +506,7 @@ public partial class Plant : Entity
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr__timers));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> result;
 			if (intPtr3 != global::System.IntPtr.Zero)
 			{
@@ -537,7 +537,7 @@ public partial class Plant : Entity
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2 = (global::System.IntPtr)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Plant.NativeFieldInfoPtr_connectPlant));
-			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)(void*)intPtr2;
+			global::System.IntPtr intPtr3 = *(global::System.IntPtr*)intPtr2;
 			global::Il2Cpp.Plant result;
 			if (intPtr3 != global::System.IntPtr.Zero)
 			{

@@ -82,7 +82,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_PlantType_0));
 				// This is a raw read with no type check. PlantType must have the same size as the
 				// native field, or neighbouring bytes are read.
-				return *(PlantType*)(void*)intPtr;
+				return *(PlantType*)intPtr;
 			}
 			// Writes straight into the game's object with no range or validity check on the value.
 			set
@@ -96,7 +96,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Single_0));
-				return *(float*)(void*)intPtr;
+				return *(float*)intPtr;
 			}
 			set
 			{
@@ -109,7 +109,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Single_1));
-				return *(float*)(void*)intPtr;
+				return *(float*)intPtr;
 			}
 			set
 			{
@@ -122,7 +122,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackDamage));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -135,7 +135,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -148,7 +148,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Single_2));
-				return *(float*)(void*)intPtr;
+				return *(float*)intPtr;
 			}
 			set
 			{
@@ -161,7 +161,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_1));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{

@@ -27,14 +27,14 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The native bool occupies a single byte and is read as a signed byte. Any nonzero
 			// value counts as true, so a byte holding 2 or -1 still reads as set.
-			return *(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_isSaved)) != 0;
+			return *(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_isSaved)) != 0;
 		}
 		set
 		{
 			// The setter writes exactly 1 or 0 into that one byte. Writing through a wider type
 			// here would overwrite the neighbouring fields in the native layout.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_isSaved)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_isSaved)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -49,7 +49,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field holds only a native pointer to the array. This reads that pointer, not the
 			// array contents.
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advLevelCompleted));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advLevelCompleted));
 			// A zero pointer in the field comes back as null, so callers must check before
 			// indexing. Otherwise the pool returns a wrapper around the native array the field
 			// points at, and element writes through it change the stored data.
@@ -62,7 +62,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 			// write. Without the barrier the native collector may not see that this object now
 			// references the new array, and could free or move it while the field still points at
 			// it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -75,13 +75,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_clgLevelCompleted));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_clgLevelCompleted));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_clgLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_clgLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -94,13 +94,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameLevelCompleted));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameLevelCompleted));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -111,12 +111,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The read width must match the native field's type. This field is a 4-byte int, and
 			// reading a wider type would pull in the following field's bytes.
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_difficulty));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_difficulty));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_difficulty)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_difficulty)) = value;
 		}
 	}
 
@@ -127,12 +127,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte float read in place. The native code does no range clamping on this
 			// path, so any float, including negative or NaN, can be stored.
-			return *(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameMusicVolume));
+			return *(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameMusicVolume));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameMusicVolume)) = value;
+			*(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameMusicVolume)) = value;
 		}
 	}
 
@@ -142,12 +142,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte float. The setter stores the given value unchanged.
-			return *(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameSoundVolume));
+			return *(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameSoundVolume));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameSoundVolume)) = value;
+			*(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameSoundVolume)) = value;
 		}
 	}
 
@@ -157,12 +157,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte float. The setter writes whatever value it is given.
-			return *(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameSpeed));
+			return *(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameSpeed));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameSpeed)) = value;
+			*(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameSpeed)) = value;
 		}
 	}
 
@@ -175,13 +175,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_survivalLevelCompleted));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_survivalLevelCompleted));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_survivalLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_survivalLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -191,12 +191,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte float stored as given.
-			return *(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_cameraSize));
+			return *(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_cameraSize));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_cameraSize)) = value;
+			*(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_cameraSize)) = value;
 		}
 	}
 
@@ -206,12 +206,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte float stored as given.
-			return *(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_canvasMatch));
+			return *(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_canvasMatch));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_canvasMatch)) = value;
+			*(float*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_canvasMatch)) = value;
 		}
 	}
 
@@ -220,12 +220,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_shootingWithoutGlove)) != 0;
+			return *(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_shootingWithoutGlove)) != 0;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_shootingWithoutGlove)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_shootingWithoutGlove)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -234,12 +234,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_levelTutor)) != 0;
+			return *(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_levelTutor)) != 0;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_levelTutor)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_levelTutor)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -248,12 +248,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_disableSolarStarEffect)) != 0;
+			return *(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_disableSolarStarEffect)) != 0;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_disableSolarStarEffect)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_disableSolarStarEffect)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -266,13 +266,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_tutorLevelCompleted));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_tutorLevelCompleted));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<int>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_tutorLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_tutorLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -284,13 +284,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_travelLevelCompleted));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_travelLevelCompleted));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<int>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_travelLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_travelLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -302,13 +302,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_skinLevelCompleted));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_skinLevelCompleted));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<int>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_skinLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_skinLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -320,13 +320,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_nameLevelCompleted));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_nameLevelCompleted));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<string>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<string>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_nameLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_nameLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -335,12 +335,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_wheatColor)) != 0;
+			return *(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_wheatColor)) != 0;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_wheatColor)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_wheatColor)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -353,13 +353,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_achievements));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_achievements));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<Achievement>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Achievement>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_achievements)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_achievements)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -369,12 +369,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte int, written back unchanged by the setter.
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advLevel));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advLevel));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advLevel)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advLevel)) = value;
 		}
 	}
 
@@ -383,12 +383,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advZhouMu));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advZhouMu));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advZhouMu)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_advZhouMu)) = value;
 		}
 	}
 
@@ -400,13 +400,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_randomPlantInZhouMu));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_randomPlantInZhouMu));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<PlantType>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_randomPlantInZhouMu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_randomPlantInZhouMu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -415,12 +415,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_disablePreSelectInAdv)) != 0;
+			return *(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_disablePreSelectInAdv)) != 0;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_disablePreSelectInAdv)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_disablePreSelectInAdv)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -429,12 +429,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_distablexplodeFlash)) != 0;
+			return *(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_distablexplodeFlash)) != 0;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_distablexplodeFlash)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_distablexplodeFlash)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -445,12 +445,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is an 8-byte value, unlike the 4-byte counters elsewhere in this class. A total
 			// above 2,147,483,647 fits here, but it would overflow an int copy of this value.
-			return *(long*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_theMoneyCount));
+			return *(long*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_theMoneyCount));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(long*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_theMoneyCount)) = value;
+			*(long*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_theMoneyCount)) = value;
 		}
 	}
 
@@ -459,12 +459,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_enableLevelZombie)) != 0;
+			return *(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_enableLevelZombie)) != 0;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(sbyte*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_enableLevelZombie)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_enableLevelZombie)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -477,13 +477,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_plantSkinData));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_plantSkinData));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<PlantSkinData>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantSkinData>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_plantSkinData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_plantSkinData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -495,13 +495,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_bannedInPVPScaryPot));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_bannedInPVPScaryPot));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<PlantType>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_bannedInPVPScaryPot)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_bannedInPVPScaryPot)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -511,12 +511,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte int, read and written in place.
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_newAdvArrivedLevel));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_newAdvArrivedLevel));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_newAdvArrivedLevel)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_newAdvArrivedLevel)) = value;
 		}
 	}
 
@@ -525,12 +525,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_playerShootingArrivedLevel));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_playerShootingArrivedLevel));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_playerShootingArrivedLevel)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_playerShootingArrivedLevel)) = value;
 		}
 	}
 
@@ -540,12 +540,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte int, read and written in place.
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_towerLevel));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_towerLevel));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_towerLevel)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_towerLevel)) = value;
 		}
 	}
 
@@ -558,13 +558,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssDatas));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssDatas));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<AbyssData>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssData>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -573,13 +573,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssBagDatas));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssBagDatas));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<AbyssData>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssData>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssBagDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssBagDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -591,13 +591,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssPlantLevels));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssPlantLevels));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<AbyssPlantLevel>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssPlantLevel>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssPlantLevels)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssPlantLevels)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -610,13 +610,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_sbyssBuffs));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_sbyssBuffs));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<AbyssBuff>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssBuff>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_sbyssBuffs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_sbyssBuffs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -629,13 +629,13 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_buffsSold));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_buffsSold));
 			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_buffsSold)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_buffsSold)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -644,12 +644,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssLevel));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssLevel));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssLevel)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssLevel)) = value;
 		}
 	}
 
@@ -658,12 +658,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssRefreshCount));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssRefreshCount));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssRefreshCount)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssRefreshCount)) = value;
 		}
 	}
 
@@ -674,12 +674,12 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a 4-byte int, so it is limited to ±2,147,483,647, unlike the 64-bit money
 			// count above.
-			return *(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssMoney));
+			return *(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssMoney));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssMoney)) = value;
+			*(int*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssMoney)) = value;
 		}
 	}
 

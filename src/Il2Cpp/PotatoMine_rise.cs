@@ -56,15 +56,15 @@ public partial class PotatoMine_rise : StateMachineBehaviour
 		{
 			// Each read converts the native string stored at endStatus's offset into a managed
 			// string.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PotatoMine_rise.NativeFieldInfoPtr_endStatus));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PotatoMine_rise.NativeFieldInfoPtr_endStatus));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The value is converted to a native string and stored through the garbage collector's
 			// write barrier, so the reference stays tracked.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + IL2CPP.il2cpp_field_get_offset(PotatoMine_rise.NativeFieldInfoPtr_endStatus)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(PotatoMine_rise.NativeFieldInfoPtr_endStatus)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

@@ -16,9 +16,9 @@ public partial class RogueCardWindow : BaseWindow
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants));
             // A zero address is passed on as IntPtr.Zero instead of being dereferenced.
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)(void*)intPtr));
+            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             Dictionary<PlantType, int> il2CppObjectPool = Il2CppObjectPool.Get<Dictionary<PlantType, int>>(pointer);
             return il2CppObjectPool;
         }
@@ -27,7 +27,7 @@ public partial class RogueCardWindow : BaseWindow
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the write barrier so the native garbage collector sees the new
             // reference. A null value stores a null reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -41,9 +41,9 @@ public partial class SaveMenu : BaseMenu
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels));
             // A zero address is passed on as IntPtr.Zero instead of being dereferenced.
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)(void*)intPtr));
+            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             List<SaveMenuBtn> il2CppObjectPool = Il2CppObjectPool.Get<List<SaveMenuBtn>>(pointer);
             return il2CppObjectPool;
         }
@@ -52,7 +52,7 @@ public partial class SaveMenu : BaseMenu
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier so the collector tracks the new list. Writing the
             // pointer directly would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -64,12 +64,12 @@ public partial class SaveMenu : BaseMenu
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inGame));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inGame));
             return *(byte*)intPtr != 0;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inGame));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inGame));
             *(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
         }
     }
@@ -81,8 +81,8 @@ public partial class SaveMenu : BaseMenu
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title));
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)(void*)intPtr));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title));
+            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             TextMeshProUGUI il2CppObjectPool = Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
             return il2CppObjectPool;
         }
@@ -90,7 +90,7 @@ public partial class SaveMenu : BaseMenu
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference store, so it uses the write barrier like the other object fields.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -98,15 +98,15 @@ public partial class SaveMenu : BaseMenu
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title_shadow));
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)(void*)intPtr));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title_shadow));
+            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             TextMeshProUGUI il2CppObjectPool = Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
             return il2CppObjectPool;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title_shadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title_shadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -118,15 +118,15 @@ public partial class SaveMenu : BaseMenu
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_close));
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)(void*)intPtr));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_close));
+            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             List<GameObject> il2CppObjectPool = Il2CppObjectPool.Get<List<GameObject>>(pointer);
             return il2CppObjectPool;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_close)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_close)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -138,12 +138,12 @@ public partial class SaveMenu : BaseMenu
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLevel));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLevel));
             return *(SurvivalLevel*)ptr;
         }
         set
         {
-            *(Il2Cpp.SurvivalLevel*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLevel)) = value;
+            *(Il2Cpp.SurvivalLevel*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLevel)) = value;
         }
     }
 

@@ -46,7 +46,7 @@ public partial class ShootingManager : MonoBehaviour
             // The field offset is asked of the runtime on every access. It is not fixed here, so
             // it follows whatever layout the loaded class reports.
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_board));
-            var obj = *(nint*)(void*)value;
+            var obj = *(nint*)value;
             Board result;
             // A zero pointer becomes null, so callers must check the board before using it.
             if (obj == 0)
@@ -75,7 +75,7 @@ public partial class ShootingManager : MonoBehaviour
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_refreshCount));
             // Reads the 32-bit value in place. No range check is made on read or write, so any
             // int, including a negative one, is accepted.
-            return *(int*)(void*)value;
+            return *(int*)value;
         }
         // Value fields hold no reference, so they are written straight into object memory without
         // a write barrier.
@@ -90,7 +90,7 @@ public partial class ShootingManager : MonoBehaviour
         get
         {
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_lastWave));
-            return *(int*)(void*)value;
+            return *(int*)value;
         }
         set
         {
@@ -107,7 +107,7 @@ public partial class ShootingManager : MonoBehaviour
         get
         {
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_YourPlants));
-            var obj = *(nint*)(void*)value;
+            var obj = *(nint*)value;
             Il2CppSystem.Collections.Generic.List<PlantType> result;
             if (obj == 0)
             {
@@ -131,7 +131,7 @@ public partial class ShootingManager : MonoBehaviour
         get
         {
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_RestPlants));
-            var obj = *(nint*)(void*)value;
+            var obj = *(nint*)value;
             Il2CppSystem.Collections.Generic.List<PlantType> result;
             if (obj == 0)
             {
@@ -155,7 +155,7 @@ public partial class ShootingManager : MonoBehaviour
         get
         {
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_AllPlants));
-            var obj = *(nint*)(void*)value;
+            var obj = *(nint*)value;
             Il2CppSystem.Collections.Generic.List<PlantType> result;
             if (obj == 0)
             {
@@ -183,7 +183,7 @@ public partial class ShootingManager : MonoBehaviour
         get
         {
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeRoute));
-            var obj = *(nint*)(void*)value;
+            var obj = *(nint*)value;
             Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<PlantType>> result;
             if (obj == 0)
             {
@@ -207,7 +207,7 @@ public partial class ShootingManager : MonoBehaviour
         get
         {
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeRoute2));
-            var obj = *(nint*)(void*)value;
+            var obj = *(nint*)value;
             Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<PlantType>> result;
             if (obj == 0)
             {
@@ -235,7 +235,7 @@ public partial class ShootingManager : MonoBehaviour
         get
         {
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeDamage));
-            var obj = *(nint*)(void*)value;
+            var obj = *(nint*)value;
             Il2CppSystem.Collections.Generic.Dictionary<PlantType, int> result;
             if (obj == 0)
             {
@@ -403,7 +403,7 @@ public partial class ShootingManager : MonoBehaviour
             get
             {
                 var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.__c__DisplayClass5_0.NativeFieldInfoPtr_thePlantType));
-                return *(PlantType*)(void*)value;
+                return *(PlantType*)value;
             }
             set
             {

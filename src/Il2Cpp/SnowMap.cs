@@ -66,12 +66,12 @@ public unsafe partial class SnowMap : MonoBehaviour
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				// Value fields are read and written in place at the native field offset. The
 				// offset is looked up on every access, and no write barrier is needed.
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)(void*)intPtr = value;
+				*(int*)intPtr = value;
 			}
 		}
 
@@ -80,7 +80,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			get
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				if (intPtr2 == (IntPtr)0)
 				{
 					return null;
@@ -106,7 +106,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			get
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				if (intPtr2 == (IntPtr)0)
 				{
 					return null;
@@ -129,12 +129,12 @@ public unsafe partial class SnowMap : MonoBehaviour
 			get
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__2);
-				return *(float*)(void*)intPtr;
+				return *(float*)intPtr;
 			}
 			set
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__2);
-				*(float*)(void*)intPtr = value;
+				*(float*)intPtr = value;
 			}
 		}
 
@@ -143,12 +143,12 @@ public unsafe partial class SnowMap : MonoBehaviour
 			get
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__baseTime_5__3);
-				return *(float*)(void*)intPtr;
+				return *(float*)intPtr;
 			}
 			set
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__baseTime_5__3);
-				*(float*)(void*)intPtr = value;
+				*(float*)intPtr = value;
 			}
 		}
 
@@ -214,7 +214,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The native call returns the bool boxed, so it is unboxed here. This assumes a
 			// non-null result, which holds when no exception was raised.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -335,7 +335,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Remove_b__11_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The bool result comes back boxed and is unboxed here.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -347,7 +347,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Freeze_b__12_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
@@ -402,7 +402,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_particle);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			if (intPtr2 == (IntPtr)0)
 			{
 				return null;
@@ -424,12 +424,12 @@ public unsafe partial class SnowMap : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigSnow);
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigSnow);
-			*(bool*)(void*)intPtr = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -438,12 +438,12 @@ public unsafe partial class SnowMap : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
-			return *(float*)(void*)intPtr;
+			return *(float*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
-			*(float*)(void*)intPtr = value;
+			*(float*)intPtr = value;
 		}
 	}
 
@@ -452,7 +452,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			if (intPtr2 == (IntPtr)0)
 			{
 				return null;

@@ -83,7 +83,7 @@ public class SoundVolume : MonoBehaviour
 			// Reads the reference stored at the object's address plus the field's offset. A zero
 			// pointer comes back as null.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slider);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.UI.Slider>(intPtr2);
 		}
 		set

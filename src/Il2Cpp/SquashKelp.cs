@@ -175,7 +175,7 @@ public partial class SquashKelp : Tanglekelp
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GrabPrepare_b__1_0_Internal_Boolean_AnimatorControllerParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native result comes back boxed, so it is unboxed before the bool is read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public __c(IntPtr pointer)
@@ -267,7 +267,7 @@ public partial class SquashKelp : Tanglekelp
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The bool result is unboxed the same way as in the filter invoke.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CallerCount(0)]

@@ -70,7 +70,7 @@ public class Stage : MonoBehaviour
 			// Field address is the object's base pointer plus the field offset from the runtime.
 			// The offset is looked up again on every access.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_grids));
-			IntPtr value = *(IntPtr*)(void*)intPtr;
+			IntPtr value = *(IntPtr*)intPtr;
 			if (!(value == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<Dictionary<Il2CppSystem.ValueTuple<int, int>, Grid>>(value);
@@ -82,7 +82,7 @@ public class Stage : MonoBehaviour
 			// Reference fields are stored through the runtime's write barrier so the native
 			// garbage collector sees the new reference. A plain pointer store could let it miss or
 			// free the object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_grids)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_grids)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -91,7 +91,7 @@ public class Stage : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_zombinias));
-			IntPtr value = *(IntPtr*)(void*)intPtr;
+			IntPtr value = *(IntPtr*)intPtr;
 			if (!(value == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<List<Zombinia>>(value);
@@ -100,7 +100,7 @@ public class Stage : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_zombinias)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_zombinias)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -109,7 +109,7 @@ public class Stage : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_botanias));
-			IntPtr value = *(IntPtr*)(void*)intPtr;
+			IntPtr value = *(IntPtr*)intPtr;
 			if (!(value == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<List<Botania>>(value);
@@ -118,7 +118,7 @@ public class Stage : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_botanias)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_botanias)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -127,7 +127,7 @@ public class Stage : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_chunks));
-			IntPtr value = *(IntPtr*)(void*)intPtr;
+			IntPtr value = *(IntPtr*)intPtr;
 			if (!(value == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<List<Chunk>>(value);
@@ -136,7 +136,7 @@ public class Stage : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_chunks)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_chunks)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -145,7 +145,7 @@ public class Stage : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_Camera));
-			IntPtr value = *(IntPtr*)(void*)intPtr;
+			IntPtr value = *(IntPtr*)intPtr;
 			if (!(value == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<Camera>(value);
@@ -154,7 +154,7 @@ public class Stage : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_Camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_Camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -165,12 +165,12 @@ public class Stage : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_cameraMoveSpeed));
 			// Value-type fields are read straight from memory. Their setters need no write barrier
 			// because no reference is stored.
-			return *(float*)(void*)intPtr.ToPointer();
+			return *(float*)intPtr.ToPointer();
 		}
 		set
 		{
 			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_cameraMoveSpeed));
-			*(float*)(void*)obj.ToPointer() = value;
+			*(float*)obj.ToPointer() = value;
 		}
 	}
 
@@ -181,12 +181,12 @@ public class Stage : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_mousePosition));
 			// Returns a copy of the struct, so changing its x or y leaves the field unchanged.
 			// Assign a whole Vector2 to update it.
-			return *(Vector2*)(void*)intPtr.ToPointer();
+			return *(Vector2*)intPtr.ToPointer();
 		}
 		set
 		{
 			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_mousePosition));
-			*(Vector2*)(void*)obj.ToPointer() = value;
+			*(Vector2*)obj.ToPointer() = value;
 		}
 	}
 
@@ -195,7 +195,7 @@ public class Stage : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_itemFollowMouse));
-			IntPtr value = *(IntPtr*)(void*)intPtr;
+			IntPtr value = *(IntPtr*)intPtr;
 			if (!(value == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<Transform>(value);
@@ -204,7 +204,7 @@ public class Stage : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_itemFollowMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_itemFollowMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -215,12 +215,12 @@ public class Stage : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_mouseType));
 			// The enum is read as raw memory, so its managed size must match the native enum's
 			// size.
-			return *(MouseType*)(void*)intPtr.ToPointer();
+			return *(MouseType*)intPtr.ToPointer();
 		}
 		set
 		{
 			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_mouseType));
-			*(MouseType*)(void*)obj.ToPointer() = value;
+			*(MouseType*)obj.ToPointer() = value;
 		}
 	}
 
@@ -229,14 +229,14 @@ public class Stage : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_sun));
-			return *(int*)(void*)intPtr.ToPointer();
+			return *(int*)intPtr.ToPointer();
 		}
 		set
 		{
 			// Writing sun only changes the stored int. No native method runs, so nothing else is
 			// told the value changed.
 			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_sun));
-			*(int*)(void*)obj.ToPointer() = value;
+			*(int*)obj.ToPointer() = value;
 		}
 	}
 

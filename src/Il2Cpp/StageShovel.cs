@@ -140,8 +140,8 @@ public class StageShovel : MonoBehaviour
 		{
 			// The field's address is the object's base address plus the field offset from the
 			// native runtime.
-			var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shovelObj));
-			var intPtr = *(nint*)(void*)ptr;
+			var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shovelObj));
+			var intPtr = *(nint*)ptr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
@@ -149,7 +149,7 @@ public class StageShovel : MonoBehaviour
 			var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the garbage collector's barrier so the collector notices the
 			// new reference; writing the pointer directly would skip it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shovelObj)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shovelObj)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

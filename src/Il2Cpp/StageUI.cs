@@ -110,8 +110,8 @@ public class StageUI : BaseMenu
 		{
 			// Reads the list reference stored at the field offset inside the native object; a zero
 			// pointer gives null, not an empty list.
-			var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPositions));
-			var intPtr = *(nint*)(void*)ptr;
+			var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPositions));
+			var intPtr = *(nint*)ptr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>(intPtr);
 		}
 		set
@@ -119,7 +119,7 @@ public class StageUI : BaseMenu
 			var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores the reference through the collector's write barrier; null stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPositions)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPositions)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -127,8 +127,8 @@ public class StageUI : BaseMenu
 	{
 		get
 		{
-			var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunText));
-			var intPtr = *(nint*)(void*)ptr;
+			var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunText));
+			var intPtr = *(nint*)ptr;
 			// Null when the native object has no text component assigned.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 		}
@@ -136,7 +136,7 @@ public class StageUI : BaseMenu
 		{
 			var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier write as the other reference fields.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -230,7 +230,7 @@ public partial class UltimateBigSniper : Shooter
 		// A native exception is rethrown here as a managed one, before the return value is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A value-type result comes back boxed. Unboxing and dereferencing it yields the int.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -316,7 +316,7 @@ public partial class UltimateBigSniper : Shooter
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchUltimatePlantern_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool result is unboxed the same way as an int result.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]

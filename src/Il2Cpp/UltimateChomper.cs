@@ -74,7 +74,7 @@ public partial class UltimateChomper : SuperChomper
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
 				// The bool comes back boxed. It is unboxed only after the exception check, because
 				// when the native call throws the returned pointer carries no value.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 	}
@@ -180,7 +180,7 @@ public partial class UltimateChomper : SuperChomper
 		{
 			// The offset is read on every access. The bool is read in place from the native
 			// object's memory, not from a managed copy.
-			return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undead));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undead));
 		}
 		// Value-type fields are written straight into native memory with no write barrier, which
 		// only references need.
@@ -197,7 +197,7 @@ public partial class UltimateChomper : SuperChomper
 	{
 		get
 		{
-			return *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undeadTimer));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undeadTimer));
 		}
 		set
 		{
@@ -212,7 +212,7 @@ public partial class UltimateChomper : SuperChomper
 	{
 		get
 		{
-			return *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undeadCD));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undeadCD));
 		}
 		set
 		{
@@ -224,7 +224,7 @@ public partial class UltimateChomper : SuperChomper
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killingText));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killingText));
 			// A zero field maps to null rather than to a wrapper around nothing.
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<TextMeshPro>(intPtr) : null;
 		}
@@ -233,7 +233,7 @@ public partial class UltimateChomper : SuperChomper
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the write barrier so the native collector sees the new
 			// object. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killingText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killingText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -241,13 +241,13 @@ public partial class UltimateChomper : SuperChomper
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killingTextShadow));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killingTextShadow));
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<TextMeshPro>(intPtr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killingTextShadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killingTextShadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -293,7 +293,7 @@ public partial class UltimateChomper : SuperChomper
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Legendary_b__4_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// Unboxed only after the exception check, for the same reason as Legendary.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public __c(IntPtr pointer)

@@ -105,8 +105,8 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 		{
 			// The field's address is the object's base plus the offset the runtime reports for
 			// zombie.
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_zombie));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_zombie));
+			IntPtr intPtr = *(IntPtr*)num;
 			Zombie result;
 			// An empty slot maps to null rather than to a wrapper around address zero.
 			if (intPtr == IntPtr.Zero)
@@ -124,7 +124,7 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes through the garbage collector's barrier so the new reference is tracked. A
 			// null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_zombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_zombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -132,8 +132,8 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_anim));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_anim));
+			IntPtr intPtr = *(IntPtr*)num;
 			Animator result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -148,7 +148,7 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_anim)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_anim)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -158,11 +158,11 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 		{
 			// Stored as a single byte. Any nonzero value reads as true, and writes are always 1 or
 			// 0.
-			return *(sbyte*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_active))) != 0;
+			return *(sbyte*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_active))) != 0;
 		}
 		set
 		{
-			*(sbyte*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_active))) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UltimateJacksonTurn.NativeFieldInfoPtr_active))) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 }

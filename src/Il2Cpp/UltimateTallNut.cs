@@ -116,7 +116,7 @@ public partial class UltimateTallNut : TallNutFootball
             // never reaches the unbox.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns the bool boxed, and unboxing yields a pointer to its raw value.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }
 
         [CallerCount(0)]
@@ -128,7 +128,7 @@ public partial class UltimateTallNut : TallNutFootball
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(p);
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetUltimateTallNuts_b__4_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }
 
         [CallerCount(0)]
@@ -140,7 +140,7 @@ public partial class UltimateTallNut : TallNutFootball
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(p);
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetUltimateTallNuts_b__4_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }
 
         public __c(IntPtr pointer)

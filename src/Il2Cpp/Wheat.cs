@@ -33,15 +33,15 @@ public class Wheat : Plant
         get
         {
             // The flag lives at the runtime-reported offset from the object's base.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recover));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recover));
             // Reads one byte at that address as the flag.
-            return *(bool*)(void*)(long)intPtr;
+            return *(bool*)(long)intPtr;
         }
         // Writes exactly one byte, 1 or 0, so neighbouring fields stay untouched. A plain value
         // needs no write barrier.
         set
         {
-            *(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recover)) = (value ? ((sbyte)1) : ((sbyte)0));
+            *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recover)) = (value ? ((sbyte)1) : ((sbyte)0));
         }
     }
 

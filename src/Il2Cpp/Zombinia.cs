@@ -51,12 +51,12 @@ public class Zombinia : Entitia
 	{
 		get
 		{
-			var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombiniaType));
-			return *(ZombiniaType*)(void*)ptr;
+			var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombiniaType));
+			return *(ZombiniaType*)ptr;
 		}
 		set
 		{
-			var ptr = (ZombiniaType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombiniaType));
+			var ptr = (ZombiniaType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombiniaType));
 			*ptr = value;
 		}
 	}
