@@ -64,7 +64,7 @@ public class AbyssBagMenu : BaseMenu
 		{
 			IntPtr value;
 			// A static field is read by its field info alone, with no instance pointer.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
 			// Null while the native static field holds zero.
 			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<AbyssBagMenu>(value);
 		}

@@ -63,7 +63,7 @@ public class AbyssSelectDifficultyMenu : BaseMenu
         // Passes a null argument array because the native method takes no parameters. A native
         // exception is returned through exception instead of unwinding, so the next line must run
         // to rethrow it as a managed exception.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectNormal_Public_Void_0, instance, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectNormal_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -73,7 +73,7 @@ public class AbyssSelectDifficultyMenu : BaseMenu
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectHard_Public_Void_0, instance, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectHard_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -83,7 +83,7 @@ public class AbyssSelectDifficultyMenu : BaseMenu
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectExtreme_Public_Void_0, instance, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectExtreme_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -93,7 +93,7 @@ public class AbyssSelectDifficultyMenu : BaseMenu
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

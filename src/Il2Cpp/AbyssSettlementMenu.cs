@@ -76,7 +76,7 @@ public class AbyssSettlementMenu : BaseMenu
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Confirm_Public_Void_0, instance, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Confirm_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -86,7 +86,7 @@ public class AbyssSettlementMenu : BaseMenu
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -59,7 +59,7 @@ public class AbyssStoreMenu : BaseMenu
         IntPtr exception;
         // Invokes the native Update directly with no arguments. Any native exception is rethrown
         // on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, instance, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -69,7 +69,7 @@ public class AbyssStoreMenu : BaseMenu
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

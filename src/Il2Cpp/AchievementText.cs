@@ -91,7 +91,7 @@ public partial class AchievementText : MonoBehaviour
     get
     {
       nint num;
-      IL2CPP.il2cpp_field_static_get_value(AchievementText.NativeFieldInfoPtr_Instance, (void*) &num);
+      IL2CPP.il2cpp_field_static_get_value(AchievementText.NativeFieldInfoPtr_Instance, &num);
       // A zero pointer maps to null. Otherwise the object pool hands back a wrapper for that
       // pointer.
       return num != 0 ? Il2CppObjectPool.Get<AchievementText>(num) : (AchievementText) null;

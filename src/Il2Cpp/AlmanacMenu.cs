@@ -139,7 +139,7 @@ public class AlmanacMenu : BaseMenu
         get
         {
             nint intPtr;
-            IL2CPP.il2cpp_field_static_get_value(AlmanacMenu.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(AlmanacMenu.NativeFieldInfoPtr_Instance, &intPtr);
             // Zero in the native field means no instance, which is returned as null.
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<AlmanacMenu>(intPtr);
         }

@@ -117,7 +117,7 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
             get
             {
                 System.IntPtr num;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&num));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &num);
                 
                 System.IntPtr intPtr = num;
                 __c obj;
@@ -145,7 +145,7 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
             get
             {
                 System.IntPtr num;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, (void*)(&num));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &num);
                 
                 System.IntPtr intPtr = num;
                 Predicate<ZombieType> obj;
@@ -514,7 +514,7 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
         get
         {
             System.IntPtr num;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&num));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &num);
             
             System.IntPtr intPtr = num;
             AlmanacZombieCtrl obj;

@@ -38,7 +38,7 @@ public class Attacker : Plant
 		nint num;
 		// The native exception pointer comes back in num and is rethrown on the managed side by
 		// the next line.
-		IL2CPP.il2cpp_runtime_invoke(Attacker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
+		IL2CPP.il2cpp_runtime_invoke(Attacker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

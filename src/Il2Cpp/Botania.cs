@@ -66,7 +66,7 @@ public class Botania : Entitia
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Botania.NativeMethodInfoPtr_AnimShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Botania.NativeMethodInfoPtr_AnimShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any native exception as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -85,7 +85,7 @@ public class Botania : Entitia
         IntPtr exception;
         // The native object is already allocated by the chained call, and this runs its native
         // constructor.
-        IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Botania.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Botania.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -81,7 +81,7 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
             nint intPtr;
             // This reads the static field directly, so the native Instance getter's code does not
             // run.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__instance, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__instance, &intPtr);
             var intPtr2 = intPtr;
             BotaniaManager result;
             if (intPtr2 == 0)

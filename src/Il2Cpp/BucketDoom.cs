@@ -69,7 +69,7 @@ public class BucketDoom : DoomShroom
 		nint num;
 		// Runs the native constructor on the freshly allocated object. Any native exception is
 		// rethrown by the next line.
-		IL2CPP.il2cpp_runtime_invoke(BucketDoom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
+		IL2CPP.il2cpp_runtime_invoke(BucketDoom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -35,7 +35,7 @@ namespace Il2Cpp
 			IntPtr exception;
 			// The handle is resolved against the object's actual class, so an override in a native
 			// subclass runs instead of this one.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_butter.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_butter.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception comes back as a pointer and is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -61,7 +61,7 @@ namespace Il2Cpp
 			// il2cpp_object_new only allocates, so the native constructor is invoked explicitly on
 			// the new object.
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(Bullet_butter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(Bullet_butter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

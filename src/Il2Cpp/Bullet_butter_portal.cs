@@ -34,7 +34,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			// Resolved on the object's runtime class, so a native subclass override still runs.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_butter_portal.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_butter_portal.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -87,7 +87,7 @@ namespace Il2Cpp
 			// Only allocated so far; the native constructor is invoked explicitly on the new
 			// object.
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(Bullet_butter_portal.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(Bullet_butter_portal.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

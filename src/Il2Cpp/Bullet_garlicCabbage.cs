@@ -33,7 +33,7 @@ public partial class Bullet_garlicCabbage : Bullet_sunCabbage
     {
         // Dispatch goes through the native object's runtime class, so a native override below this
         // one is what runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         // Turns a native exception, if one was raised, into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -53,7 +53,7 @@ public partial class Bullet_garlicCabbage : Bullet_sunCabbage
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26502, XrefRangeEnd = 26514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void HitLand()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,7 +63,7 @@ public partial class Bullet_garlicCabbage : Bullet_sunCabbage
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_garlicCabbage>.NativeClassPtr))
     {
         // Allocation alone runs no constructor body; this call runs the native one.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -42,7 +42,7 @@ public partial class Bullet_garlicKernal : Bullet_kernal
     {
         // Runs the native constructor on the object just allocated; a native failure is rethrown
         // in managed code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -31,7 +31,7 @@ public partial class Bullet_garlicMelon : Bullet_melon
     {
         // Takes no arguments; the virtual lookup picks the override for the object's actual native
         // class.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), this.Pointer, null, out var exc);
         // Any exception raised in native code surfaces here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -53,7 +53,7 @@ public partial class Bullet_garlicMelon : Bullet_melon
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_garlicMelon>.NativeClassPtr))
     {
         // The native constructor runs after the managed wrapper is bound to the new object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -29,7 +29,7 @@ public partial class Bullet_goldSquashKelp : Bullet_squashKelp
     {
         // No argument array is passed; the method is looked up on the object's runtime class each
         // call.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0), this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -40,7 +40,7 @@ public partial class Bullet_goldSquashKelp : Bullet_squashKelp
     {
         // The preceding allocation only creates the object; this runs the native constructor on
         // it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

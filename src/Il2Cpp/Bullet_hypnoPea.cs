@@ -55,7 +55,7 @@ public partial class Bullet_hypnoPea : Bullet
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_hypnoPea>.NativeClassPtr))
     {
         // Runs the native constructor on the freshly allocated object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -44,7 +44,7 @@ public partial class Bullet_hypnoPea_fire : Bullet_firePea
 		// il2cpp_object_new only allocates, so the native constructor is run here on the new
 		// object.
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -42,7 +42,7 @@ public partial class Bullet_iceBlock_big : Bullet_iceBlock
 		// The wrapper already holds a newly allocated native object. This runs its constructor,
 		// and a native throw becomes a managed exception.
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

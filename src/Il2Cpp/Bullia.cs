@@ -22,7 +22,7 @@ public class Bullia : MonoBehaviour
         IntPtr exception;
         // Allocation happens in the chained call, and this runs the native constructor, rethrowing
         // its exceptions.
-        IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Bullia.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Bullia.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -74,7 +74,6 @@ namespace Il2Cpp
         {
             var __this = (this).Pointer;
             // The native method takes no arguments, so a null argument array is passed.
-            var __args = (void**)null;
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, (NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0)), __this, null, out var __exception);
             if (__exception != IntPtr.Zero) throw new Il2CppException(__exception);
             // A zero result becomes null. Any other result comes back as a managed wrapper from
@@ -87,7 +86,6 @@ namespace Il2Cpp
         public unsafe override void UpdateText()
         {
             var __this = (this).Pointer;
-            var __args = (void**)null;
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, (NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0)), __this, null, out var __exception);
             if (__exception != IntPtr.Zero) throw new Il2CppException(__exception);
         }
@@ -99,7 +97,6 @@ namespace Il2Cpp
             // The chained constructor has already allocated the native object, and this call runs
             // the native constructor on it.
             var __this = Pointer;
-            var __args = (void**)null;
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, null, out var __exception);
             if (__exception != IntPtr.Zero) throw new Il2CppException(__exception);
         }

@@ -84,7 +84,7 @@ public class ChomperAttackRange : MonoBehaviour
 	public unsafe ChomperAttackRange()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChomperAttackRange>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(ChomperAttackRange.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(ChomperAttackRange.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -200,7 +200,7 @@ public unsafe partial class Corner : MonoBehaviour
 	public unsafe void OnDrawGizmos()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 	}
 
@@ -226,7 +226,7 @@ public unsafe partial class Corner : MonoBehaviour
 	{
 		// The native object is allocated first by the chained constructor, and only then is its
 		// native constructor run on it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 	}
 

@@ -76,7 +76,7 @@ namespace Il2Cpp
       {
         IntPtr obj;
         // Reads the static field directly, without running the Instance getter's logic.
-        IL2CPP.il2cpp_field_static_get_value(EntityManager.NativeFieldInfoPtr__instance, (void*) &obj);
+        IL2CPP.il2cpp_field_static_get_value(EntityManager.NativeFieldInfoPtr__instance, &obj);
         IntPtr num = obj;
         return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(num) : (EntityManager) null;
       }

@@ -193,7 +193,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*) &__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &__value);
                 EveManager obj;
                 // A zero pointer means no manager has been stored, so callers get null instead of
                 // a wrapper around address zero.

@@ -310,7 +310,7 @@ namespace Il2Cpp
                 IntPtr intPtr;
                 // The static value is copied into a local pointer first, then mapped to a wrapper,
                 // so a zero pointer yields null.
-                IL2CPP.il2cpp_field_static_get_value(FreezedPlant.NativeFieldInfoPtr_TurnDic, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(FreezedPlant.NativeFieldInfoPtr_TurnDic, &intPtr);
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.PlantType, global::Il2Cpp.ZombieType>>(intPtr);
             }
             set

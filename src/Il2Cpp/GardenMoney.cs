@@ -137,7 +137,7 @@ namespace Il2Cpp
                 IntPtr intPtr;
                 // Copies the static field's pointer into the local, where zero means no instance
                 // is set.
-                IL2CPP.il2cpp_field_static_get_value(GardenMoney.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(GardenMoney.NativeFieldInfoPtr_Instance, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 bool flag = intPtr2 == IntPtr.Zero;
                 global::Il2Cpp.GardenMoney gardenMoney;

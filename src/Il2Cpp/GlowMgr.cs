@@ -25,7 +25,7 @@ public partial class GlowMgr : MonoBehaviour
     {
         // il2cpp_object_new only allocates, so this call runs the native constructor on the new
         // object.
-        var ___ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception);
+        var ___ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
         // A native exception from the constructor is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
     }

@@ -255,7 +255,7 @@ namespace Il2Cpp
         public static unsafe Il2CppSystem.Collections.Generic.List<Plant> GetAllPlants()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_0, IntPtr.Zero, (void**)null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_0, IntPtr.Zero, null, out exc);
             // Any native exception is raised here, before the result is touched. When a native
             // exception occurred, the result pointer is not a usable return value.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -273,7 +273,7 @@ namespace Il2Cpp
         public static unsafe Il2CppSystem.Collections.Generic.List<Zombie> GetAllZombies()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllZombies_Public_Static_List_1_Zombie_0, IntPtr.Zero, (void**)null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllZombies_Public_Static_List_1_Zombie_0, IntPtr.Zero, null, out exc);
             // The exception check must stay ahead of the result read, for the same reason as in
             // GetAllPlants.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -290,7 +290,7 @@ namespace Il2Cpp
         public static unsafe bool TravelCurse()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelCurse_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelCurse_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unlike the object-returning wrappers, there is no zero check here; the boxed value
             // is dereferenced directly.
@@ -305,7 +305,7 @@ namespace Il2Cpp
         public static unsafe bool EveBalaced()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_EveBalaced_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_EveBalaced_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*) IL2CPP.il2cpp_object_unbox(resultPtr);
         }
@@ -506,7 +506,7 @@ namespace Il2Cpp
         public static unsafe Il2CppSystem.Collections.Generic.List<PlantType> GetRandomPlant()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlant_Public_Static_List_1_PlantType_0, IntPtr.Zero, (void**)null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlant_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPtr = resultPtr;
             return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(objectPtr);
@@ -650,7 +650,7 @@ namespace Il2Cpp
         public static unsafe Il2CppSystem.Collections.Generic.List<PlantType> GetUltimatePlants()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltimatePlants_Public_Static_List_1_PlantType_0, IntPtr.Zero, (void**)null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltimatePlants_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPtr = resultPtr;
             return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(objectPtr);
@@ -664,7 +664,7 @@ namespace Il2Cpp
         public static unsafe Il2CppSystem.Collections.Generic.List<PlantType> GetAllPlantTypes()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlantTypes_Public_Static_List_1_PlantType_0, IntPtr.Zero, (void**)null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlantTypes_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr objectPtr = resultPtr;
             return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(objectPtr);
@@ -815,7 +815,7 @@ namespace Il2Cpp
                     IntPtr objectPointer;
                     // The static field's value, a native object pointer, is copied into the local
                     // through its address.
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*) &objectPointer);
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &objectPointer);
                     __c fromIl2CppObject;
                     // A zero field value maps to null.
                     fromIl2CppObject = objectPointer == IntPtr.Zero ? default : Il2CppObjectPool.Get<__c>(objectPointer);
@@ -836,7 +836,7 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr objectPointer;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__50_0, (void*) &objectPointer);
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__50_0, &objectPointer);
                     Il2CppSystem.Predicate<PlantType> fromIl2CppObject;
                     // A zero field value maps to null; otherwise the stored delegate is wrapped.
                     fromIl2CppObject = objectPointer == IntPtr.Zero ? (Il2CppSystem.Predicate<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(objectPointer);

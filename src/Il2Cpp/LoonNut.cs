@@ -37,7 +37,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -47,7 +47,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -86,7 +86,7 @@ namespace Il2Cpp
 			IntPtr exception;
 			// Calling this from managed code runs the native Update logic an extra time on top of
 			// the engine's own call.
-			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -98,7 +98,7 @@ namespace Il2Cpp
 			IntPtr exception;
 			// Runs the native PositionUpdate once. It mutates this object's native state just as
 			// the engine-driven call does.
-			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -109,7 +109,7 @@ namespace Il2Cpp
 			IntPtr exception;
 			// The native object is allocated before this runs and the native constructor then runs
 			// on it. If that constructor throws, the allocated object is left partly initialised.
-			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LoonNut.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -16,7 +16,7 @@ namespace Il2Cpp
         public unsafe static SceneType GetRandomTravelSceneType()
         {
             IntPtr exc;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0, IntPtr.Zero, (void**)null, out exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0, IntPtr.Zero, null, out exc);
             // Must run before the result is unboxed: if the native method threw, the returned
             // pointer is not a valid boxed value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = default(IntPtr);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MapPath, (void*)(&value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MapPath, &value);
                 // A native null maps to a managed null; otherwise the pool supplies the wrapper
                 // for that native object.
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<SceneType, string>>(value);

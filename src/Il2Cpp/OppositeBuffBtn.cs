@@ -35,7 +35,7 @@ namespace Il2Cpp
             // The method is looked up on the object's runtime class, so a native subclass override
             // runs instead of always this class's version.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out IntPtr exception);
             // A native exception is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -45,7 +45,7 @@ namespace Il2Cpp
         public unsafe OppositeBuffBtn()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OppositeBuffBtn>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -184,7 +184,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_plantData, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_plantData, &intPtr);
 			// A zero native pointer yields null rather than an empty wrapper, so callers must
 			// check before indexing.
 			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<PlantData_>>(intPtr) : null;
@@ -205,7 +205,7 @@ public partial class PlantDataLoader : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_plantDatas, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_plantDatas, &intPtr);
 			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<PlantType, PlantData_>>(intPtr) : null;
 		}
 		set

@@ -692,7 +692,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		// run the game's own parameterless constructor on it, so its field initialisers apply.
 		IntPtr exception;
 		// The arguments pointer is null because the native constructor takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(PlatyerSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(PlatyerSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A managed exception thrown inside the native constructor is raised again here as a
 		// managed exception. A failure is therefore not silently dropped, which would leave a
 		// half-initialised object.

@@ -19,7 +19,7 @@ public partial class ShootingManager : MonoBehaviour
             nint num;
             // Copies the raw object pointer into a local. Zero means no instance is stored, and
             // the getter then returns null instead of wrapping a zero pointer.
-            IL2CPP.il2cpp_field_static_get_value(ShootingManager.NativeFieldInfoPtr_Instance, (void*)(&num));
+            IL2CPP.il2cpp_field_static_get_value(ShootingManager.NativeFieldInfoPtr_Instance, &num);
             var num2 = num;
             ShootingManager result;
             if (num2 == 0)
@@ -356,7 +356,7 @@ public partial class ShootingManager : MonoBehaviour
         public unsafe __c__DisplayClass5_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr))
         {
             IntPtr intPtr;
-            var obj = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ShootingManager.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            var obj = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ShootingManager.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // A native exception comes back through the out pointer and is not thrown. This call
             // turns it into a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -422,7 +422,7 @@ public partial class ShootingManager : MonoBehaviour
     {
         var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
-        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_Awake_Private_Void_0, pointer, (void**)null, out intPtr);
+        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_Awake_Private_Void_0, pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -468,7 +468,7 @@ public partial class ShootingManager : MonoBehaviour
     {
         var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
-        nint obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_GetRandomUpgrades_Public_List_1_ShootingBuff_0, pointer, (void**)null, out intPtr);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_GetRandomUpgrades_Public_List_1_ShootingBuff_0, pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         var intPtr2 = obj;
         Il2CppSystem.Collections.Generic.List<ShootingBuff> result;
@@ -493,7 +493,7 @@ public partial class ShootingManager : MonoBehaviour
     {
         var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
-        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_Update_Private_Void_0, pointer, (void**)null, out intPtr);
+        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_Update_Private_Void_0, pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -506,7 +506,7 @@ public partial class ShootingManager : MonoBehaviour
     {
         var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
-        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_ShowBuff_Public_Void_0, pointer, (void**)null, out intPtr);
+        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_ShowBuff_Public_Void_0, pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -519,7 +519,7 @@ public partial class ShootingManager : MonoBehaviour
     {
         var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
-        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_ContinueGame_Public_Void_0, pointer, (void**)null, out intPtr);
+        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_ContinueGame_Public_Void_0, pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -532,7 +532,7 @@ public partial class ShootingManager : MonoBehaviour
     public unsafe ShootingManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr))
     {
         IntPtr intPtr;
-        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        var obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         // If the native constructor fails, this throws. The allocated native object is left for
         // the native collector.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -47,7 +47,7 @@ namespace Il2Cpp
 			IntPtr exception;
 			// The native method is resolved against this object's runtime class, so an override in
 			// a native subclass runs instead of the base Awake.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ShootingMenu.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ShootingMenu.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is rethrown here as a managed exception, before any result of the
 			// call is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ namespace Il2Cpp
 		{
 			IntPtr exception;
 			// Start takes no arguments, so the argument array is null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPointer = intPtr;
 			Il2CppSystem.Collections.IEnumerator result;
@@ -85,7 +85,7 @@ namespace Il2Cpp
 			IntPtr exception;
 			// The native method is private, but it is called here directly through its method
 			// pointer with no access check.
-			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_InitBuff_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_InitBuff_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -94,7 +94,7 @@ namespace Il2Cpp
 		public unsafe void Update()
 		{
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -103,7 +103,7 @@ namespace Il2Cpp
 		public unsafe void Refresh()
 		{
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -112,7 +112,7 @@ namespace Il2Cpp
 		public unsafe void Cancel()
 		{
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -137,7 +137,7 @@ namespace Il2Cpp
 		public unsafe ShootingMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingMenu>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -244,7 +244,7 @@ namespace Il2Cpp
 			public unsafe void System_IDisposable_Dispose()
 			{
 				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -253,7 +253,7 @@ namespace Il2Cpp
 			public unsafe bool MoveNext()
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed bool, which is unboxed and read here.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -270,7 +270,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr exception;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
@@ -291,7 +291,7 @@ namespace Il2Cpp
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -302,7 +302,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr exception;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;

@@ -155,7 +155,7 @@ public class ShootingSelectWindow : BaseWindow
 		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// No arguments, so the argument array is null. A native exception is rethrown here as a
 		// managed one.
-		IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out nint exception);
+		IL2CPP.il2cpp_runtime_invoke(method, instance, null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -24,7 +24,7 @@ public partial class Shulkflower_shootloop : StateMachineBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shulkflower_shootloop>.NativeClassPtr))
 	{
 		IntPtr returnedException;
-		IL2CPP.il2cpp_runtime_invoke(Shulkflower_shootloop.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnedException);
+		IL2CPP.il2cpp_runtime_invoke(Shulkflower_shootloop.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 

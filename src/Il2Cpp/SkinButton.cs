@@ -133,7 +133,7 @@ public class SkinButton : MonoBehaviour
 	private unsafe void InvokeNative(nint method)
 	{
 		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out nint exception);
+		IL2CPP.il2cpp_runtime_invoke(method, instance, null, out nint exception);
 		// A native exception from the call surfaces here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -48,7 +48,7 @@ public partial class SlowTrigger : UnityEngine.MonoBehaviour
         {
             // Copies the native static field into a pointer-sized local before wrapping it as a
             // managed object.
-            nint value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)&value);
+            nint value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
             return IL2CPP.PointerToValueGeneric<global::Il2Cpp.SlowTrigger>(value, false, false);
         }
         set

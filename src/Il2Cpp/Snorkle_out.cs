@@ -24,7 +24,7 @@ public partial class Snorkle_out : StateMachineBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Snorkle_out>.NativeClassPtr))
 	{
 		IntPtr returnedException;
-		IL2CPP.il2cpp_runtime_invoke(Snorkle_out.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnedException);
+		IL2CPP.il2cpp_runtime_invoke(Snorkle_out.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 

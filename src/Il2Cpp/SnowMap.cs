@@ -243,7 +243,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
 				IntPtr intPtr = value;
 				if (intPtr == (IntPtr)0)
 				{
@@ -267,7 +267,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &value);
 				IntPtr intPtr = value;
 				if (intPtr == (IntPtr)0)
 				{
@@ -286,7 +286,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, &value);
 				IntPtr intPtr = value;
 				if (intPtr == (IntPtr)0)
 				{
@@ -380,7 +380,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 		get
 		{
 			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
 			IntPtr intPtr = value;
 			if (intPtr == (IntPtr)0)
 			{

@@ -37,7 +37,7 @@ public partial class TravelCurseMenu : BaseMenu
 		IntPtr exc = default(IntPtr);
 		// Confirm takes no arguments, so the argument array is null; exc receives any native
 		// exception.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Confirm_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Confirm_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows a native failure as a managed exception; without this, errors would pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public partial class TravelCurseMenu : BaseMenu
 		// The object is already allocated by the pointer constructor; this runs the native
 		// constructor on it.
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

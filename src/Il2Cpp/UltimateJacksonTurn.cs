@@ -23,7 +23,7 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 	public unsafe void Awake()
 	{
 		IntPtr returnedException;
-		IL2CPP.il2cpp_runtime_invoke(UltimateJacksonTurn.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnedException);
+		IL2CPP.il2cpp_runtime_invoke(UltimateJacksonTurn.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 
@@ -36,7 +36,7 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 	public unsafe void Turn()
 	{
 		IntPtr returnedException;
-		IL2CPP.il2cpp_runtime_invoke(UltimateJacksonTurn.NativeMethodInfoPtr_Turn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnedException);
+		IL2CPP.il2cpp_runtime_invoke(UltimateJacksonTurn.NativeMethodInfoPtr_Turn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 
@@ -45,7 +45,7 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 	public unsafe void AnimSummon()
 	{
 		IntPtr returnedException;
-		IL2CPP.il2cpp_runtime_invoke(UltimateJacksonTurn.NativeMethodInfoPtr_AnimSummon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnedException);
+		IL2CPP.il2cpp_runtime_invoke(UltimateJacksonTurn.NativeMethodInfoPtr_AnimSummon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 
@@ -59,7 +59,7 @@ public partial class UltimateJacksonTurn : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateJacksonTurn>.NativeClassPtr))
 	{
 		IntPtr returnedException;
-		IL2CPP.il2cpp_runtime_invoke(UltimateJacksonTurn.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnedException);
+		IL2CPP.il2cpp_runtime_invoke(UltimateJacksonTurn.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 

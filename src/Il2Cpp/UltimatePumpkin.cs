@@ -111,7 +111,7 @@ namespace Il2Cpp
                 {
                     IntPtr num;
                     // Copies the static field's raw object pointer into num.
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*) (&num));
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &num);
                     IntPtr num2 = num;
                     __c result;
                     if (num == IntPtr.Zero)
@@ -131,7 +131,7 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__1_0, (void*) (&num));
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__1_0, &num);
                     IntPtr num2 = num;
                     global::Il2CppSystem.Predicate<Plant> result;
                     if (num == IntPtr.Zero)

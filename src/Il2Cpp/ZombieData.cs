@@ -87,7 +87,7 @@ public partial class ZombieData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zombieData, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zombieData, &intPtr);
 			// A zero native pointer yields null, so check before reading elements.
 			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<ZombieData_>>(intPtr) : null;
 		}
