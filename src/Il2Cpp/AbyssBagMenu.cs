@@ -80,10 +80,9 @@ public class AbyssBagMenu : BaseMenu
 	public override unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = null;
 		// Resolved through the object's virtual table, so an override in a native subclass runs
 		// rather than this class's method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -92,10 +91,9 @@ public class AbyssBagMenu : BaseMenu
 	public unsafe void UpdateIcons()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = null;
 		// Runs the native method directly with no arguments; any native exception is rethrown as a
 		// managed one on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateIcons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateIcons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -104,8 +102,7 @@ public class AbyssBagMenu : BaseMenu
 	public unsafe AbyssBagMenu()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbyssBagMenu>.NativeClassPtr))
 	{
-		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -51,8 +51,7 @@ public partial class AbyssBuffButton : UIButton
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // The argument array is null because native SetSold takes no parameters.
-        IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSold_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSold_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows any exception from the native call as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -65,8 +64,7 @@ public partial class AbyssBuffButton : UIButton
     public unsafe AbyssBuffButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbyssBuffButton>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

@@ -38,8 +38,7 @@ public partial class AbyssCheckResetMenu : BaseMenu
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Check_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Check_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -52,8 +51,7 @@ public partial class AbyssCheckResetMenu : BaseMenu
     public unsafe AbyssCheckResetMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbyssCheckResetMenu>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public AbyssCheckResetMenu(IntPtr pointer) : base(pointer) { }

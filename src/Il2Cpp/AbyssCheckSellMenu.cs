@@ -42,8 +42,7 @@ public partial class AbyssCheckSellMenu : BaseMenu
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SellIcon_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SellIcon_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -57,8 +56,7 @@ public partial class AbyssCheckSellMenu : BaseMenu
         // Throws before the native call if the native object is missing.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveInBag_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveInBag_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -70,8 +68,7 @@ public partial class AbyssCheckSellMenu : BaseMenu
     public unsafe AbyssCheckSellMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbyssCheckSellMenu>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

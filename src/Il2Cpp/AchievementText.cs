@@ -19,9 +19,8 @@ public partial class AchievementText : MonoBehaviour
     // The result is discarded. The call is here only so that a wrapper with no native object fails
     // before the invoke.
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    void** args = null;
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, out exception);
+    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
     // A native exception comes back through the out value and is rethrown here as a managed one.
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -31,9 +30,8 @@ public partial class AchievementText : MonoBehaviour
   public unsafe void Update()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    void** args = null;
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, out exception);
+    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -75,9 +73,8 @@ public partial class AchievementText : MonoBehaviour
   public unsafe AchievementText()
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementText>.NativeClassPtr))
   {
-    void** args = null;
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, out exception);
+    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

@@ -30,9 +30,8 @@ public class AlmanacBtn : NormalBtn
     /// </summary>
     public unsafe AlmanacBtn() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlmanacBtn>.NativeClassPtr))
     {
-        void** args = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -43,11 +42,10 @@ public class AlmanacBtn : NormalBtn
     public override unsafe void OnMouseUpAsButton()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
         nint exception;
         // The method is looked up on the object's actual class, so an override in a native
         // subclass is the one that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // A non-zero exception pointer becomes a managed throw here.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

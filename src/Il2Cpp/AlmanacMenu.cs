@@ -64,9 +64,8 @@ public class AlmanacMenu : BaseMenu
     /// </summary>
     public unsafe AlmanacMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlmanacMenu>.NativeClassPtr))
     {
-        void** args = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -80,10 +79,9 @@ public class AlmanacMenu : BaseMenu
     public override unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
         nint exception;
         // Looked up on the object's own class, so a native override of Awake is dispatched to.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -123,9 +121,8 @@ public class AlmanacMenu : BaseMenu
     {
         // Fails before the native call if this wrapper has no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any native exception as a managed one, so callers see failures from the native
         // page switch.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -50,11 +50,10 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
         {
             nint intPtr = NativeMethodInfoPtr_get_Instance_Public_Static_get_BotaniaManager_0;
             nint intPtr2;
-            nint* intPtr3 = null;
             // This is a static getter, so it is invoked with a zero instance and no argument
             // array.
             var intPtr4 = IL2CPP.il2cpp_runtime_invoke(
-                intPtr, (nint)0, (void**)intPtr3, out intPtr2);
+                intPtr, (nint)0, null, out intPtr2);
             // A native exception is rethrown as a managed one before the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
@@ -113,12 +112,11 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
     public unsafe BotaniaManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BotaniaManager>.NativeClassPtr))
     {
         nint intPtr;
-        nint* intPtr2 = null;
         // The native object was only allocated in the chained call. This runs the native
         // constructor on it, and without this call its fields would be left as the allocator set
         // them.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this!), (void**)intPtr2, out intPtr);
+                                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this!), null, out intPtr);
 
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -133,8 +131,7 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this!);
         nint intPtr = NativeMethodInfoPtr_EnterGame_Public_Void_0;
         nint intPtr2;
-        nint* intPtr3 = null;
-        IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this!), (void**)intPtr3, out intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this!), null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -147,8 +144,7 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
         // The native method is private, but it is reached through runtime invoke all the same.
         nint intPtr = NativeMethodInfoPtr_InitBackground_Private_Void_0;
         nint intPtr2;
-        nint* intPtr3 = null;
-        IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this!), (void**)intPtr3, out intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this!), null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 

@@ -39,9 +39,8 @@ namespace Il2Cpp
         public unsafe void Start() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param = null;
             // Start takes no arguments, so the argument array is null.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows any native exception as a managed one, so a failing check reaches the
             // caller instead of being lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,8 +49,7 @@ namespace Il2Cpp
         [CallerCount(105), CachedScanResults(RefRangeStart = 6, RefRangeEnd = 111, XrefRangeStart = 6, XrefRangeEnd = 111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CheckAdv() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckAdv>.NativeClassPtr)) {
             IntPtr exc;
-            IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

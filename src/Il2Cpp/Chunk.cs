@@ -42,8 +42,7 @@ public class Chunk : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		// The native method takes no arguments, so a null argument array is passed.
-		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Chunk.NativeMethodInfoPtr_GetRandomChunk_Private_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Chunk.NativeMethodInfoPtr_GetRandomChunk_Private_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		Il2CppObjectBase result;

@@ -29,9 +29,8 @@ public partial class CustomBlockData : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		// The native constructor takes no arguments, so no argument array is passed.
-		IntPtr* intPtr = null;
 		// The constructor returns void, so the invoke result is not used.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows any exception raised inside the native constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

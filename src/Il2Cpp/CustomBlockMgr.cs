@@ -21,10 +21,9 @@ public partial class CustomBlockMgr : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         // The native method takes no parameters, so no argument array is passed.
-        IntPtr* args = null;
         // A native exception does not propagate from here. It comes back through exception. ptr is
         // not used because the method returns nothing.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // This must follow the invoke directly so that a native failure surfaces as a managed
         // exception instead of being dropped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,8 +36,7 @@ public partial class CustomBlockMgr : MonoBehaviour
         // Same check, invoke and rethrow sequence as Awake.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -49,8 +47,7 @@ public partial class CustomBlockMgr : MonoBehaviour
         // Same sequence as Awake, aimed at the public native loader.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -59,10 +56,9 @@ public partial class CustomBlockMgr : MonoBehaviour
     public static unsafe CustomBlockData GetBlockData()
     {
         IntPtr exception;
-        IntPtr* args = null;
         // The instance argument is IntPtr.Zero because the native method is static, so no
         // CustomBlockMgr object is needed to call it.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlockData_Public_Static_CustomBlockData_0, IntPtr.Zero, (void**)args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlockData_Public_Static_CustomBlockData_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         var intPtr = ptr;
         // A zero result becomes null, so callers must handle missing block data. Any other pointer
@@ -76,8 +72,7 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -87,8 +82,7 @@ public partial class CustomBlockMgr : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitBlocks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitBlocks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -100,8 +94,7 @@ public partial class CustomBlockMgr : MonoBehaviour
         // below.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -114,9 +107,8 @@ public partial class CustomBlockMgr : MonoBehaviour
     public unsafe CustomBlockMgr() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomBlockMgr>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr* args = null;
         // No separate check comes before this invoke, because the object was allocated just above.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

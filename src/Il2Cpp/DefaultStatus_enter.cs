@@ -30,9 +30,8 @@ public partial class DefaultStatus_enter : StateMachineBehaviour
   public unsafe DefaultStatus_enter()
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultStatus_enter>.NativeClassPtr))
   {
-    void** args = null;
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(DefaultStatus_enter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, out exception);
+    IL2CPP.il2cpp_runtime_invoke(DefaultStatus_enter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

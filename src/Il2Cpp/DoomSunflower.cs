@@ -23,10 +23,9 @@ public partial class DoomSunflower : SunFlower
 	public unsafe override void ProduceSun()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** ptr = null;
 		// Dispatch goes through the object's virtual slot, so a native override of ProduceSun is
 		// reached instead of the method info stored for this class.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -35,9 +34,8 @@ public partial class DoomSunflower : SunFlower
 	public unsafe DoomSunflower()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoomSunflower>.NativeClassPtr))
 	{
-		void** ptr = null;
 		// Runs the native constructor on the object that the chained constructor allocated.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

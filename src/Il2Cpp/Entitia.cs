@@ -17,8 +17,7 @@ public partial class Entitia : Entity
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = default(IntPtr);
-        IntPtr* intPtr = null;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // A nonzero exception pointer from the native call is rethrown here as a managed
         // exception, so native failures are not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -33,8 +32,7 @@ public partial class Entitia : Entity
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = default(IntPtr);
-        IntPtr* intPtr = null;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -48,8 +46,7 @@ public partial class Entitia : Entity
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Entitia>.NativeClassPtr))
     {
         IntPtr num = default(IntPtr);
-        IntPtr* intPtr = null;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

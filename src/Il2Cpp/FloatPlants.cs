@@ -30,8 +30,7 @@ public partial class FloatPlants : MonoBehaviour
     public unsafe FloatPlants() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloatPlants>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr* param = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -30,9 +30,8 @@ public partial class FootballDrownShoot : StateMachineBehaviour
   public unsafe FootballDrownShoot()
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FootballDrownShoot>.NativeClassPtr))
   {
-    void** args = null;
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(FootballDrownShoot.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, out exception);
+    IL2CPP.il2cpp_runtime_invoke(FootballDrownShoot.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

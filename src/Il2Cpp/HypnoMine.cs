@@ -24,10 +24,9 @@ public partial class HypnoMine : PotatoMine
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr;
-		nint* intPtr2 = null;
 		// The method is looked up on the native object's runtime class, so a deeper native
 		// override runs. It takes no arguments, so the argument array stays null.
-		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BombEffect_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BombEffect_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -37,8 +36,7 @@ public partial class HypnoMine : PotatoMine
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HypnoMine>.NativeClassPtr))
 	{
 		nint intPtr;
-		nint* intPtr2 = null;
-		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -58,11 +58,10 @@ namespace Il2Cpp
 		public unsafe GameStrategy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameStrategy>.NativeClassPtr))
 		{
 			// The native constructor takes no parameters, so no argument array is passed.
-			void** args = null;
 			// The object was just allocated by the chained constructor, so the NotNull conversion
 			// cannot fail here. Any exception the game throws is rethrown as a managed exception
 			// on the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -166,10 +165,9 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 99968, RefRangeEnd = 99969, XrefRangeStart = 99891, XrefRangeEnd = 99968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static unsafe bool AddNewPlantOutOfGarden()
 		{
-			void** args = null;
 			// The method is static, so the instance pointer is zero and no argument array is
 			// needed. The game returns the bool boxed, so it is unboxed below.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNewPlantOutOfGarden_Public_Static_Boolean_0, 0, args, out nint exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNewPlantOutOfGarden_Public_Static_Boolean_0, 0, null, out nint exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The exception check must come before the unbox: when the game's method throws, the
 			// result pointer is not a boxed value and must not be read.
@@ -180,11 +178,10 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 99969, XrefRangeEnd = 99974, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static unsafe PlantType GetPlantType()
 		{
-			void** args = null;
 			// The game's method is private, but a runtime invoke through its method pointer
 			// reaches it all the same. The enum comes back boxed and is read through the unboxed
 			// pointer.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlantType_Private_Static_PlantType_0, 0, args, out nint exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlantType_Private_Static_PlantType_0, 0, null, out nint exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(PlantType*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -207,8 +204,7 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 6, RefRangeEnd = 111, XrefRangeStart = 6, XrefRangeEnd = 111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe GardenData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GardenData>.NativeClassPtr))
 		{
-			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

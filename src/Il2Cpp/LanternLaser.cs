@@ -38,8 +38,7 @@ public class LanternLaser : UnityEngine.MonoBehaviour
     public unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -48,8 +47,7 @@ public class LanternLaser : UnityEngine.MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -61,8 +59,7 @@ public class LanternLaser : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 6, RefRangeEnd = 111, XrefRangeStart = 6, XrefRangeEnd = 111, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe LanternLaser() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LanternLaser>.NativeClassPtr))
     {
-        void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -94,9 +94,8 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Leader_UltimateGatling.__c>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			nint* num2 = null;
 			// The native constructor takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)num2, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
 			// Any exception thrown natively is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}

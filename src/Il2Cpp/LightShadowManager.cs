@@ -82,10 +82,9 @@ public class LightShadowManager : MonoBehaviour
         // Throws before any native call if this wrapper has no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* extraParameters = null;
         // The call takes no arguments. A native exception is returned through intPtr instead of
         // being thrown.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)extraParameters, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
         // Turns a non-zero native exception into a managed throw. The return value is ignored
         // because the method returns void.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -97,8 +96,7 @@ public class LightShadowManager : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* extraParameters = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr_SwitchWorld_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)extraParameters, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr_SwitchWorld_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -111,8 +109,7 @@ public class LightShadowManager : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LightShadowManager>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr* extraParameters = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)extraParameters, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

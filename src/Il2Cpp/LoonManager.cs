@@ -61,8 +61,7 @@ public class LoonManager : Il2CppSystem.Object
         // Allocates the native object, then runs its native constructor. A native exception is
         // rethrown here.
         IntPtr intPtr = default(IntPtr);
-        IntPtr* extraParameters = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LoonManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)extraParameters, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LoonManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

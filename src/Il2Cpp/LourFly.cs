@@ -53,8 +53,7 @@ public partial class LourFly : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // A null argument array is passed because the native method takes no parameters.
-        void** temp = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), temp, out exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Turns a native exception reported through exc into a managed throw. Without this call, a
         // failure inside the game would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -66,8 +65,7 @@ public partial class LourFly : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        void** temp = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), temp, out exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -77,8 +75,7 @@ public partial class LourFly : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        void** temp = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), temp, out exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -87,8 +84,7 @@ public partial class LourFly : MonoBehaviour
     public unsafe LourFly() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LourFly>.NativeClassPtr))
     {
         IntPtr exc;
-        void** temp = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), temp, out exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

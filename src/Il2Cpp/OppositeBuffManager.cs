@@ -13,11 +13,10 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint returnValue;
         // A null argument array, since the native method takes no parameters.
-        void** exceptionPtr = null;
         // Awake is looked up through the object's virtual table, so an override in a native
         // subclass runs instead of this class's own body. Every other call here uses its fixed
         // method pointer and never dispatches virtually.
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionPtr, out returnValue);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
         // il2cpp_runtime_invoke writes any native exception object into the out value, whatever
         // its name. This call turns a nonzero one into a managed exception, so a failure inside
         // the game code is never silently dropped.
@@ -34,8 +33,7 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint returnValue;
-        void** exceptionPtr = null;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectA_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionPtr, out returnValue);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectA_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -45,8 +43,7 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint returnValue;
-        void** exceptionPtr = null;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectB_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionPtr, out returnValue);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectB_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -59,8 +56,7 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint returnValue;
-        void** exceptionPtr = null;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectBuff_Private_OppositeBuff_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionPtr, out returnValue);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectBuff_Private_OppositeBuff_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
         // The native call returns the struct boxed. Unbox yields a pointer to its 12 bytes (three
         // ints at offsets 0, 4 and 8), and the dereference copies them into a local, so later
@@ -75,8 +71,7 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint returnValue;
-        void** exceptionPtr = null;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_InitBuffPool_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionPtr, out returnValue);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_InitBuffPool_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -86,8 +81,7 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
         : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.OppositeBuffManager>.NativeClassPtr))
     {
         nint returnValue;
-        void** exceptionPtr = null;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionPtr, out returnValue);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 

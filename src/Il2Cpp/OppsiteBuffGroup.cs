@@ -29,9 +29,8 @@ public partial class OppsiteBuffGroup : MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtr = null;
         // A null argument array fits because the native method takes no parameters.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OppsiteBuffGroup.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OppsiteBuffGroup.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
         // An exception raised in native code is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
@@ -41,8 +40,7 @@ public partial class OppsiteBuffGroup : MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OppsiteBuffGroup.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OppsiteBuffGroup.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -54,8 +52,7 @@ public partial class OppsiteBuffGroup : MonoBehaviour
     public unsafe OppsiteBuffGroup()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OppsiteBuffGroup>.NativeClassPtr))
     {
-        IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OppsiteBuffGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OppsiteBuffGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

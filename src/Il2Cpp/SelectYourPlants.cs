@@ -42,12 +42,11 @@ public partial class SelectYourPlants : global::UnityEngine.MonoBehaviour
         // the invoke.
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         // Awake takes no arguments, so the argument array is null. A native exception, if any, is
         // rethrown on the next line.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr2, out ptr);
+            null, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -59,9 +58,8 @@ public partial class SelectYourPlants : global::UnityEngine.MonoBehaviour
         Il2CppClassPointerStore<SelectYourPlants>.NativeClassPtr))
     {
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2,
+            NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
             out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

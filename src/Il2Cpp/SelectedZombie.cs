@@ -38,12 +38,11 @@ public partial class SelectedZombie : global::UnityEngine.MonoBehaviour
         // here, before anything is invoked.
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         // The native Start takes no parameters, so a null argument array is passed. Any native
         // exception comes back in ptr.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_Start_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr2, out ptr);
+            null, out ptr);
         // A nonzero ptr becomes a managed exception here, so a native failure is never silently
         // dropped.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -57,10 +56,9 @@ public partial class SelectedZombie : global::UnityEngine.MonoBehaviour
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_Update_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr2, out ptr);
+            null, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -76,9 +74,8 @@ public partial class SelectedZombie : global::UnityEngine.MonoBehaviour
         Il2CppClassPointerStore<SelectedZombie>.NativeClassPtr))
     {
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2,
+            NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
             out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

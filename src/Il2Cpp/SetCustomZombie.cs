@@ -32,14 +32,13 @@ public partial class SetCustomZombie : UIBtn
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         // The method is resolved against this object's runtime class. A native override in a
         // subclass therefore runs, not necessarily this class's own body.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0),
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr2, out ptr);
+            null, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -51,9 +50,8 @@ public partial class SetCustomZombie : UIBtn
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetCustomZombie>.NativeClassPtr))
     {
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2,
+            NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
             out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

@@ -40,13 +40,12 @@ public partial class SetCustomZombieBtn : NormalBtn
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         // Resolved virtually, so an override further down the native hierarchy is the one invoked.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0),
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr2, out ptr);
+            null, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -58,12 +57,11 @@ public partial class SetCustomZombieBtn : NormalBtn
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         // Unlike the click handler, Update is called directly on its own method with no virtual
         // lookup.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_Update_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr2, out ptr);
+            null, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -75,9 +73,8 @@ public partial class SetCustomZombieBtn : NormalBtn
         Il2CppClassPointerStore<SetCustomZombieBtn>.NativeClassPtr))
     {
         IntPtr ptr;
-        IntPtr* ptr2 = null;
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2,
+            NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
             out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

@@ -207,8 +207,7 @@ namespace Il2Cpp
             public __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2Cpp.ShootingData.__c__DisplayClass6_0>.NativeClassPtr))
             {
                 IntPtr ret;
-                void** __args = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, out ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out ret);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 

@@ -121,10 +121,9 @@ public partial class SnowPresent : Present
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr* intPtr = null;
 			// The native constructor takes no arguments, so a null argument array is passed. Any
 			// native exception comes back through num.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			// Turns a native exception reported in num into a managed throw, so failures are not
 			// silently ignored.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -157,10 +156,9 @@ public partial class SnowPresent : Present
 		// The result is discarded; the call only checks this before the virtual lookup.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
-		IntPtr* intPtr = null;
 		// Resolves the override on the object's native class before invoking, so a native
 		// subclass's AnimEvent runs rather than always this class's slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimEvent_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimEvent_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -170,8 +168,7 @@ public partial class SnowPresent : Present
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SnowPresent>.NativeClassPtr))
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

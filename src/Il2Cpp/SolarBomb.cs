@@ -55,8 +55,7 @@ public class SolarBomb : UnityEngine.MonoBehaviour
         // The discarded call fails early when this wrapper has no native object, before any
         // invoke.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -67,8 +66,7 @@ public class SolarBomb : UnityEngine.MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -77,8 +75,7 @@ public class SolarBomb : UnityEngine.MonoBehaviour
     public unsafe void SetStartPosition()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStartPosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStartPosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -87,8 +84,7 @@ public class SolarBomb : UnityEngine.MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -100,8 +96,7 @@ public class SolarBomb : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38075, XrefRangeEnd = 38076, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe SolarBomb() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SolarBomb>.NativeClassPtr))
     {
-        void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

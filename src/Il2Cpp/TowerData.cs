@@ -71,8 +71,7 @@ public class TowerData : Il2CppSystem.Object
 	{
 		IntPtr arg;
 		// The constructor takes no arguments, so a null argument array is passed.
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TowerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TowerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		// A native exception comes back through arg and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}

@@ -50,11 +50,10 @@ namespace Il2Cpp
 			// is made.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr value;
-			IntPtr* intPtr = null;
 			// Looks the method up through the object's virtual slot, so an override in a native
 			// subclass runs instead of this class's body. The argument pointer is null because the
 			// method takes no parameters.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_GetUniqueText_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_GetUniqueText_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			// A native exception comes back through value and is rethrown here as a managed one.
 			// This must follow every invoke and come before the result is used.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
@@ -81,8 +80,7 @@ namespace Il2Cpp
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr value;
-			IntPtr* intPtr = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -92,8 +90,7 @@ namespace Il2Cpp
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr value;
-			IntPtr* intPtr = null;
-			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			// A zero pointer becomes null; any other pointer is wrapped as a managed GameObject
 			// through the object pool.
@@ -106,8 +103,7 @@ namespace Il2Cpp
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr value;
-			IntPtr* intPtr = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -116,8 +112,7 @@ namespace Il2Cpp
 		public unsafe Tower_BigSunShroom() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Tower_BigSunShroom>.NativeClassPtr))
 		{
 			global::System.IntPtr value;
-			IntPtr* intPtr = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 

@@ -38,8 +38,7 @@ namespace Il2Cpp
             // Fails early if the native object is null, before anything is invoked.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A native exception comes back through exc instead of unwinding; this rethrows it as
             // a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,8 +47,7 @@ namespace Il2Cpp
         [CallerCount(105), CachedScanResults(RefRangeStart = 6, RefRangeEnd = 111, XrefRangeStart = 6, XrefRangeEnd = 111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe TravelStartCard() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TravelStartCard>.NativeClassPtr)) {
             IntPtr exc;
-            IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -70,8 +70,7 @@ public class TreeNode : MonoBehaviour
 		// Throws before the call if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The native method takes no arguments, so no argument array is built.
-		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -82,8 +81,7 @@ public class TreeNode : MonoBehaviour
 	public unsafe void AddNode()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -92,8 +90,7 @@ public class TreeNode : MonoBehaviour
 	public unsafe TreeNode? GetHead()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHead_Private_TreeNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHead_Private_TreeNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Null when the native call returns no node.
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<TreeNode>(result);
@@ -104,8 +101,7 @@ public class TreeNode : MonoBehaviour
 	public unsafe TreeNode()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TreeNode>.NativeClassPtr))
 	{
-		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -165,10 +165,9 @@ public partial class TypeMgr : Il2CppSystem.Object
 	{
 		IntPtr ptr = default(IntPtr);
 		// The constructor takes no arguments, so no argument array is passed.
-		void** ptr2 = null;
 		// The new object's pointer is passed as the instance, which makes this a constructor call
 		// on it rather than a static call.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TypeMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TypeMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -19,10 +19,9 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterMainMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
         // The returned pointer carries no value for a void method. Native failures arrive through
         // returnValue instead.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterMainMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterMainMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         // returnValue holds any exception thrown inside the native method. This rethrows it as a
         // managed Il2CppException. Without this line a native failure would pass silently and the
         // caller would carry on as if the screen had changed.
@@ -34,8 +33,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void BackToMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackToMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackToMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -44,8 +42,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterChallengeMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterChallengeMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterChallengeMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -54,8 +51,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterClassicTravel()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterClassicTravel_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterClassicTravel_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -64,8 +60,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterTravelAdv()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelAdv_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelAdv_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -74,10 +69,9 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterTravelGame()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
         // This is the parameterless overload. It uses its own method pointer, separate from the
         // overload taking a LevelType and two Int32 values, so the two must not be swapped.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -86,8 +80,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterTravelChallenge()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelChallenge_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelChallenge_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -96,8 +89,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterAbyssMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterAbyssMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterAbyssMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -106,8 +98,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterTowerMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTowerMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTowerMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -116,8 +107,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterIZEMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterIZEMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterIZEMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -126,8 +116,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterSurvivalEMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterSurvivalEMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterSurvivalEMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -136,10 +125,9 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void MenuNormalSettings()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
         // The native method is private, but il2cpp_runtime_invoke does not check access, so this
         // wrapper can still call it.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MenuNormalSettings_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MenuNormalSettings_Private_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -148,8 +136,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void BackToGame()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackToGame_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackToGame_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -178,8 +165,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterHelpMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterHelpMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterHelpMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -192,8 +178,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static OtherMenu EnterOtherMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterOtherMenu_Public_Static_OtherMenu_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterOtherMenu_Public_Static_OtherMenu_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
         // A zero pointer means the native method returned null. Any other pointer is turned into a
         // managed wrapper through the object pool, so a repeated pointer can map to the same
@@ -206,8 +191,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterOptionMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterOptionMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterOptionMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -216,8 +200,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterExploreMenu()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterExploreMenu_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterExploreMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -226,8 +209,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterAchievement()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterAchievement_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterAchievement_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -236,8 +218,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterGarden()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -246,8 +227,7 @@ public partial class UIMgr : MonoBehaviour
     public unsafe static void EnterZuma()
     {
         nint returnValue;
-        IntPtr* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterZuma_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterZuma_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
@@ -260,11 +240,10 @@ public partial class UIMgr : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMgr>.NativeClassPtr))
     {
         nint returnValue;
-        IntPtr* ptr = null;
         // Runs the native parameterless constructor on the object just allocated. The NotNull
         // conversion throws if no native object is bound, rather than invoking a constructor with
         // no instance.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 

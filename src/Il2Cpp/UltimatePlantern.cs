@@ -17,14 +17,13 @@ namespace Il2Cpp
             // never gets a zero pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr* intPtr2 = null;
             // Resolves the override for the object's actual native class. Calling the stored
             // pointer directly would skip subclass overrides.
             IntPtr il2cppMethodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimatePlantern.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0);
             // A null argument array matches the parameterless native signature. Any native
             // exception comes back through the out pointer instead of unwinding through managed
             // frames.
-            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // Rethrows a non-zero native exception as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -38,9 +37,8 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr* intPtr2 = null;
             IntPtr il2cppMethodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimatePlantern.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -53,9 +51,8 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr* intPtr2 = null;
             IntPtr il2cppMethodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimatePlantern.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -65,11 +62,10 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr* intPtr2 = null;
             // The native method is private and not virtual, so the stored pointer is called
             // directly with no override lookup.
             IntPtr il2cppMethodInfoPtr = UltimatePlantern.NativeMethodInfoPtr_ResetLightLevel1_Private_Void_0;
-            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -79,9 +75,8 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr* intPtr2 = null;
             IntPtr il2cppMethodInfoPtr = UltimatePlantern.NativeMethodInfoPtr_ResetLightLevel2_Private_Void_0;
-            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -95,9 +90,8 @@ namespace Il2Cpp
         public unsafe UltimatePlantern() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimatePlantern>.NativeClassPtr))
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = null;
             IntPtr il2cppMethodInfoPtr = UltimatePlantern.NativeMethodInfoPtr__ctor_Public_Void_0;
-            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

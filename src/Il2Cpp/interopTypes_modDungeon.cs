@@ -53,8 +53,7 @@ public unsafe partial class Bullet_fireTrack : Bullet
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // HitLand takes no arguments, so a null argument array is passed.
-        IntPtr* param = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -67,8 +66,7 @@ public unsafe partial class Bullet_fireTrack : Bullet
     public Bullet_fireTrack()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_fireTrack>.NativeClassPtr))
     {
-        IntPtr* param = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -116,8 +114,7 @@ public unsafe partial class Bullet_garlicBomb : Bullet
     public override void HitLand()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* param = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -126,9 +123,8 @@ public unsafe partial class Bullet_garlicBomb : Bullet
     public void AttackZombie()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* param = null;
         // Invoked directly, with no virtual lookup, because the handle names a private method.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -137,8 +133,7 @@ public unsafe partial class Bullet_garlicBomb : Bullet
     public Bullet_garlicBomb()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_garlicBomb>.NativeClassPtr))
     {
-        IntPtr* param = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -182,8 +177,7 @@ public unsafe partial class Bullet_garlicButter : Bullet_butter
     public override void HitLand()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* param = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -192,8 +186,7 @@ public unsafe partial class Bullet_garlicButter : Bullet_butter
     public Bullet_garlicButter()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_garlicButter>.NativeClassPtr))
     {
-        IntPtr* param = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -49,12 +49,11 @@ public sealed partial class DivisionHandler : BinaryOperatorHandler
         IntPtr exception;
         // The native constructor takes no parameters, so no argument array is built and a null
         // array is passed.
-        void** arguments = null;
         // By the time this runs, the chained constructor has allocated the native object and bound
         // it to this wrapper, so "this" converts to a non-null native pointer. Only allocation
         // happens there; the native constructor body runs here, so removing this call would leave
         // a bare, unconstructed native object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns a captured native exception into a managed throw. Without it, a failing native
         // constructor would go unnoticed and the wrapper would hold a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(exception);

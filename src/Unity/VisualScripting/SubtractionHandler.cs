@@ -2300,11 +2300,10 @@ public sealed class SubtractionHandler : BinaryOperatorHandler
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubtractionHandler>.NativeClassPtr))
 	{
 		// The native constructor takes no parameters, so a null argument array is passed.
-		void** arguments = null;
 		// The object was already allocated by the chained constructor call; this step runs the
 		// native constructor body on it, and skipping it would leave a native object whose fields
 		// were never initialized.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out nint exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		// A native exception comes back as an out pointer instead of unwinding through managed
 		// code, so it has to be checked and rethrown here or the failure would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -225,9 +225,8 @@ namespace Unity.Burst.Intrinsics
                     IntPtr ex = IntPtr.Zero;
                     // A static property getter takes no arguments, so a null argument array is
                     // passed.
-                    void** args = null;
                     // The instance argument is IntPtr.Zero because the method is static.
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, args, out ex);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out ex);
                     // Any native exception must be rethrown before the result is read, because ret
                     // is not a valid boxed value when the call failed.
                     Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -66,10 +66,9 @@ namespace Unity.Burst.Intrinsics
                 IntPtr exc = default;
                 // No arguments are passed, so the argument array stays null rather than an empty
                 // buffer; the native invoke reads no slots for a parameterless method.
-                void** ptrLocal0 = default;
                 // Same static invoke pattern as the loads, with a zero instance pointer and the
                 // result returned boxed.
-                IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, ptrLocal0, out exc);
+                IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Unity.Burst.Intrinsics.X86.Sse.NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The zeroed vector comes back boxed like every other v128 result and is copied
                 // out by value.
