@@ -45,7 +45,7 @@ unsafe
         IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(holder, "<>9"), (void*)IL2CPP.il2cpp_object_new(holder));
         return IntPtr.Zero;
     });
-    var subtraction = new SubtractionHandler();
+    new SubtractionHandler();
     Console.WriteLine($"SubtractionHandler made; shared instance cached: {SubtractionHandler.__c.__9 != null}");
 
     // Game state: the game's constructor and settings, read and changed through GameAPP.

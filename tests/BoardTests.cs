@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using Xunit;
-using Il2CppList = Il2CppSystem.Collections.Generic;
+using Il2CppGeneric = Il2CppSystem.Collections.Generic;
 
 namespace Tests;
 
@@ -16,7 +16,7 @@ public unsafe class BoardTests
     public void BoardFieldsAndLevelCallsReachTheGame()
     {
         var board = Native.New<Board>();
-        var zombies = Native.New<Il2CppList.List<Zombie>>();
+        var zombies = Native.New<Il2CppGeneric.List<Zombie>>();
         board.theSun = 150;
         board.zombieArray = zombies;
         board.iceRoadX = new Il2CppStructArray<float>(new[] { 1.5f, 2.5f });
@@ -49,8 +49,8 @@ public unsafe class BoardTests
         IntPtr shuffledInts = default, shuffledTypes = default;
         NativeRuntime.Install(NativeRuntime.GenericMethod(shuffle, new[] { Native.Class<int>() }), (self, args) => shuffledInts = (IntPtr)args[0]);
         NativeRuntime.Install(NativeRuntime.GenericMethod(shuffle, new[] { Native.Class<PlantType>() }), (self, args) => shuffledTypes = (IntPtr)args[0]);
-        var ints = Native.New<Il2CppList.IList<int>>();
-        var types = Native.New<Il2CppList.IList<PlantType>>();
+        var ints = Native.New<Il2CppGeneric.IList<int>>();
+        var types = Native.New<Il2CppGeneric.IList<PlantType>>();
 
         ints.Shuffle();
         Assert.Equal((ints.Pointer, IntPtr.Zero), (shuffledInts, shuffledTypes));

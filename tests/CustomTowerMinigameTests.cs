@@ -63,14 +63,14 @@ public unsafe class CustomTowerMinigameTests
         Assert.Equal((snow.Pointer, 12.5f, board.Pointer, snow.Pointer), (built.Self, snow.timer, snow.board.Pointer, SnowMap.Instance.Pointer));
 
         // The engine's EmissionModule holds its ParticleSystem; the shell names no members, so this side does.
-        var module = Native.Class<ParticleSystem.EmissionModule>();
-        var heldSystem = IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(module, "m_ParticleSystem"));
+        var moduleClass = Native.Class<ParticleSystem.EmissionModule>();
+        var systemOffset = IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(moduleClass, "m_ParticleSystem"));
         var field = (IntPtr*)(snow.Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Native.Class<SnowMap>(), "emission")));
         var particles = Native.New<ParticleSystem>();
         *field = particles.Pointer;
         var emission = snow.emission;
         *field = IntPtr.Zero;
-        Assert.Equal((module, particles.Pointer), (NativeRuntime.ClassOf(emission.Pointer), *(IntPtr*)(emission.Pointer + heldSystem)));
+        Assert.Equal((moduleClass, particles.Pointer), (NativeRuntime.ClassOf(emission.Pointer), *(IntPtr*)(emission.Pointer + systemOffset)));
 
         var flashing = Native.New<Brain._FlashObject_d__11>();
         var flash = Native.Install<Brain>("FlashObject", 1, flashing.Pointer);

@@ -7,8 +7,8 @@ using Xunit;
 namespace Tests;
 
 /// <summary>
-/// Jobs "abyss mode" and "custom levels": classes once written as plain managed classes, which
-/// now read and call the game's own objects.
+/// Jobs "abyss mode" and "custom levels": AbyssManager and CustomSun read and call the game's own
+/// objects.
 /// </summary>
 public unsafe class ManagedWrapperTests
 {

@@ -19,17 +19,17 @@ internal static unsafe class Native
 
     /// <summary>
     /// Installs a body on T's method of that name that records each call, with its first
-    /// <paramref name="args"/> argument slots, and returns the given result.
+    /// <paramref name="argCount"/> argument slots, and returns the given result.
     /// </summary>
-    public static Call Install<T>(string method, int args = 0, IntPtr result = default)
+    public static Call Install<T>(string method, int argCount = 0, IntPtr result = default)
     {
         var call = new Call();
         NativeRuntime.Install(Class<T>(), method, (self, slots) =>
         {
             call.Self = self;
-            call.Slots = new IntPtr[args];
-            call.Data = new byte[args][];
-            for (int i = 0; i < args; i++)
+            call.Slots = new IntPtr[argCount];
+            call.Data = new byte[argCount][];
+            for (int i = 0; i < argCount; i++)
             {
                 call.Slots[i] = (IntPtr)slots[i];
                 call.Data[i] = slots[i] == null ? null : new ReadOnlySpan<byte>(slots[i], 16).ToArray();

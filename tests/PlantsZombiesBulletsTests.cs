@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Xunit;
-using Il2CppList = Il2CppSystem.Collections.Generic;
+using Il2CppGeneric = Il2CppSystem.Collections.Generic;
 
 namespace Tests;
 
@@ -27,7 +27,7 @@ public unsafe class PlantsZombiesBulletsTests
         Assert.Equal(zombie.Pointer, cactus.targetZombie.Pointer);
         Assert.Equal((false, true, true), (cactus.plantTag.flyingPlant, cactus.plantTag.waterPlant, cactus.plantTag.firePlant));
 
-        var datas = Native.New<Il2CppList.Dictionary<PlantType, PlantDataLoader.PlantData_>>();
+        var datas = Native.New<Il2CppGeneric.Dictionary<PlantType, PlantDataLoader.PlantData_>>();
         PlantDataLoader.plantDatas = datas;
         Assert.Equal(datas.Pointer, PlantDataLoader.plantDatas.Pointer);
 

@@ -3,7 +3,7 @@ using GameProcess;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
 using Xunit;
-using Il2CppList = Il2CppSystem.Collections.Generic;
+using Il2CppGeneric = Il2CppSystem.Collections.Generic;
 using OppositeBuff = Il2Cpp.OppositeBuffManager.OppositeBuff;
 
 namespace Tests;
@@ -16,7 +16,7 @@ public unsafe class TravelGardenShootingTests
     {
         var constructed = Native.Install<TravelMgr>(".ctor");
         var travel = new TravelMgr();
-        var unlocked = Native.New<Il2CppList.HashSet<PlantType>>();
+        var unlocked = Native.New<Il2CppGeneric.HashSet<PlantType>>();
         travel.curseMode = true;
         travel.ulockTemp = unlocked;
         TravelMgr.Instance = travel;

@@ -386,12 +386,12 @@ public static unsafe class NativeRuntime
                      .Where(f => f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeMethodInfoPtr_")))
         {
             var name = handleField.Name["NativeMethodInfoPtr_".Length..];
-            int access = new[] { "_Public_", "_Private_", "_Protected_", "_Internal_", "_Family" }
+            int nameEnd = new[] { "_Public_", "_Private_", "_Protected_", "_Internal_", "_Family" }
                 .Select(a => name.IndexOf(a, StringComparison.Ordinal)).Where(i => i > 0).DefaultIfEmpty(name.Length).Min();
             lock (Gate)
             {
                 if (Methods.TryGetValue((IntPtr)handleField.GetValue(null)!, out var method) && method.Owner == klass)
-                    method.Name ??= name[..access] == "_ctor" ? ".ctor" : name[..access];
+                    method.Name ??= name[..nameEnd] == "_ctor" ? ".ctor" : name[..nameEnd];
             }
         }
         klass.NamesRead = true;

@@ -29,10 +29,9 @@ public partial class AudioMixerSnapshot : Object
 		get
 		{
 			IntPtr intPtr = AudioMixerSnapshot.get_audioMixerDelegateField(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-			IntPtr intPtr1 = intPtr;
 			// A zero native pointer yields null; otherwise the pooled managed wrapper for that
 			// native object is returned.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<AudioMixer>(intPtr1) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<AudioMixer>(intPtr) : null;
 		}
 	}
 	
