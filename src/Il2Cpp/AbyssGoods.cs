@@ -101,7 +101,7 @@ public partial class AbyssGoods : UIButton
 		get
 		{
 			// The offset is a byte offset from the start of the native object, header included.
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_goodsName));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_goodsName));
 			// Each read converts the native string into a new managed string.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
@@ -110,7 +110,7 @@ public partial class AbyssGoods : UIButton
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier tells the native GC about the new reference. A plain pointer store
 			// could let the new string be collected while the field still points to it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_goodsName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_goodsName)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -118,7 +118,7 @@ public partial class AbyssGoods : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_costText));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_costText));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TextMeshProUGUI result;
 			// A zero pointer yields null rather than a wrapper around nothing.
@@ -137,7 +137,7 @@ public partial class AbyssGoods : UIButton
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Il2CppObjectBaseToPtr accepts null, so assigning null clears the field. The store
 			// goes through the write barrier, as for goodsName.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_costText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_costText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -145,7 +145,7 @@ public partial class AbyssGoods : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_costText_shadow));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_costText_shadow));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TextMeshProUGUI result;
 			if (intPtr2 == IntPtr.Zero)
@@ -161,7 +161,7 @@ public partial class AbyssGoods : UIButton
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_costText_shadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_costText_shadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -169,7 +169,7 @@ public partial class AbyssGoods : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_hasText));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_hasText));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TextMeshProUGUI result;
 			if (intPtr2 == IntPtr.Zero)
@@ -185,7 +185,7 @@ public partial class AbyssGoods : UIButton
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_hasText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_hasText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -193,7 +193,7 @@ public partial class AbyssGoods : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_hasText_shadow));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_hasText_shadow));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TextMeshProUGUI result;
 			if (intPtr2 == IntPtr.Zero)
@@ -209,7 +209,7 @@ public partial class AbyssGoods : UIButton
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_hasText_shadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_hasText_shadow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -217,14 +217,14 @@ public partial class AbyssGoods : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_cost));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_cost));
 			// cost is a plain int inside the native object. It is read and written in place, with
 			// no barrier, since it holds no reference.
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_cost)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_cost)) = value;
 		}
 	}
 
@@ -232,13 +232,13 @@ public partial class AbyssGoods : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_has));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_has));
 			// has is read as a single byte at the field's offset.
 			return *(bool*)intPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_has)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssGoods.NativeFieldInfoPtr_has)) = value;
 		}
 	}
 }

@@ -64,7 +64,7 @@ public partial class AbyssLevelEnter : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_abyssMenu));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_abyssMenu));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			AbyssMenu result;
 			// A zero reference gives null. Otherwise the result is a wrapper for the native
@@ -84,7 +84,7 @@ public partial class AbyssLevelEnter : UIButton
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Assigning null stores zero. The write barrier keeps the native GC aware of the new
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_abyssMenu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_abyssMenu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -92,7 +92,7 @@ public partial class AbyssLevelEnter : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_levelName));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_levelName));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TextMeshProUGUI result;
 			if (intPtr2 == IntPtr.Zero)
@@ -108,7 +108,7 @@ public partial class AbyssLevelEnter : UIButton
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_levelName)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_levelName)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -116,13 +116,13 @@ public partial class AbyssLevelEnter : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_level));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_level));
 			// level is an int stored in place, so writes need no barrier.
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_level)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_level)) = value;
 		}
 	}
 
@@ -130,13 +130,13 @@ public partial class AbyssLevelEnter : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_available));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_available));
 			// available is one byte read in place, with no conversion.
 			return *(bool*)intPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_available)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_available)) = value;
 		}
 	}
 
@@ -144,7 +144,7 @@ public partial class AbyssLevelEnter : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_background));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_background));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Image result;
 			// Only a zero pointer gives null. The getter does not check whether the Unity object
@@ -164,7 +164,7 @@ public partial class AbyssLevelEnter : UIButton
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier like every reference field. A direct store would hide
 			// the new Image from the native GC.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_background)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_background)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -172,7 +172,7 @@ public partial class AbyssLevelEnter : UIButton
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_arrow));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_arrow));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject result;
 			// Same null rule as background. A non-null result may still wrap a destroyed
@@ -190,7 +190,7 @@ public partial class AbyssLevelEnter : UIButton
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_arrow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbyssLevelEnter.NativeFieldInfoPtr_arrow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

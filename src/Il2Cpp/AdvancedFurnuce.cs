@@ -28,7 +28,7 @@ namespace Il2Cpp
                 // The field address is the native object's base plus the offset resolved in the
                 // static constructor; this throws if the wrapper is null.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AdvancedFurnuce.NativeFieldInfoPtr_energyText);
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 TextMeshPro result;
                 // A zero pointer means the native field is empty, so null is returned instead of a
                 // wrapper.
@@ -60,7 +60,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AdvancedFurnuce.NativeFieldInfoPtr_energyTextShadow);
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 TextMeshPro result;
                 if (intPtr2 == IntPtr.Zero)
                 {

@@ -155,7 +155,7 @@ public class AlmanacMenu : BaseMenu
             // The field address is the object pointer plus the field's offset, which is fetched
             // from the runtime on every access rather than cached.
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowCtrl);
-            nint ptr = *(nint*)((void*)value);
+            nint ptr = *(nint*)value;
             // Zero means the field is unset, which is returned as null rather than as a wrapper.
             return (ptr == 0) ? null : Il2CppObjectPool.Get<AlmanacPlantCtrl>(ptr);
         }
@@ -176,7 +176,7 @@ public class AlmanacMenu : BaseMenu
         get
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants);
-            nint ptr = *(nint*)((void*)value);
+            nint ptr = *(nint*)value;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
@@ -191,7 +191,7 @@ public class AlmanacMenu : BaseMenu
         get
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants2);
-            nint ptr = *(nint*)((void*)value);
+            nint ptr = *(nint*)value;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
@@ -206,7 +206,7 @@ public class AlmanacMenu : BaseMenu
         get
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_zombies);
-            nint ptr = *(nint*)((void*)value);
+            nint ptr = *(nint*)value;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
@@ -221,7 +221,7 @@ public class AlmanacMenu : BaseMenu
         get
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_help);
-            nint ptr = *(nint*)((void*)value);
+            nint ptr = *(nint*)value;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
@@ -236,7 +236,7 @@ public class AlmanacMenu : BaseMenu
         get
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowObject);
-            nint ptr = *(nint*)((void*)value);
+            nint ptr = *(nint*)value;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
@@ -254,7 +254,7 @@ public class AlmanacMenu : BaseMenu
         get
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_cols);
-            nint ptr = *(nint*)((void*)value);
+            nint ptr = *(nint*)value;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Collider2D>>(ptr);
         }
         set

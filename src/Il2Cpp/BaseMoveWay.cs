@@ -26,7 +26,7 @@ public partial class BaseMoveWay : MonoBehaviour
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// References must be stored through the write barrier so the native garbage collector
 			// sees the new value. A plain pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bullet), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bullet), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -55,7 +55,7 @@ public partial class BaseMoveWay : MonoBehaviour
 		set
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadow), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadow), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -125,7 +125,7 @@ public class Chunk : Il2CppSystem.Object
 			// The slot holds a raw object pointer; zero maps to null, anything else goes through
 			// the object pool so repeated reads of the same native object share one managed
 			// wrapper.
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			BotaniaManager result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -153,7 +153,7 @@ public class Chunk : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Chunk.NativeFieldInfoPtr_position);
-			return *(Vector2Int*)((void*)intPtr);
+			return *(Vector2Int*)intPtr;
 		}
 		set
 		{
@@ -169,7 +169,7 @@ public class Chunk : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Chunk.NativeFieldInfoPtr_grids);
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppObjectBase result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -212,7 +212,7 @@ public class Chunk : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Chunk.NativeFieldInfoPtr_CrossChunk);
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppObjectBase result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -237,7 +237,7 @@ public class Chunk : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Chunk.NativeFieldInfoPtr_StraightChunk);
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppObjectBase result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -262,7 +262,7 @@ public class Chunk : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(Chunk.NativeFieldInfoPtr_TChunk));
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppObjectBase result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -287,7 +287,7 @@ public class Chunk : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Chunk.NativeFieldInfoPtr_CornerChunk);
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppObjectBase result;
 			if (intPtr2 == IntPtr.Zero)
 			{

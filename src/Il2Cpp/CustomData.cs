@@ -135,10 +135,10 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlantType);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlantType);
 				// The field holds a pointer to a native object; zero means unset and is returned
 				// as null rather than wrapped.
-				nint intPtr2 = *(nint*)((void*)intPtr);
+				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<PlantType>>(intPtr2) : null;
 			}
 			set
@@ -147,7 +147,7 @@ namespace Il2Cpp
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference; a raw pointer write here would bypass it. A null value stores a zero
 				// pointer and clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlantType), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlantType), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -159,14 +159,14 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombieType);
-				nint intPtr2 = *(nint*)((void*)intPtr);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombieType);
+				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<ZombieType>>(intPtr2) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombieType), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombieType), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -177,11 +177,11 @@ namespace Il2Cpp
 				// Value fields are read and written in place at the field offset, with no barrier
 				// because they hold no references. The offset is looked up on every access rather
 				// than cached.
-				return *(int*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_theMaxWave));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_theMaxWave));
 			}
 			set
 			{
-				*(int*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_theMaxWave)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_theMaxWave)) = value;
 			}
 		}
 
@@ -189,11 +189,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_startSun));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_startSun));
 			}
 			set
 			{
-				*(int*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_startSun)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_startSun)) = value;
 			}
 		}
 
@@ -202,11 +202,11 @@ namespace Il2Cpp
 			get
 			{
 				// Read as a single byte at the offset.
-				return *(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isScaredyDream));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isScaredyDream));
 			}
 			set
 			{
-				*(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isScaredyDream)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isScaredyDream)) = value;
 			}
 		}
 
@@ -214,11 +214,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSeedRain));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSeedRain));
 			}
 			set
 			{
-				*(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSeedRain)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSeedRain)) = value;
 			}
 		}
 
@@ -226,11 +226,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isIndestructible));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isIndestructible));
 			}
 			set
 			{
-				*(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isIndestructible)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isIndestructible)) = value;
 			}
 		}
 
@@ -238,11 +238,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isColumn));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isColumn));
 			}
 			set
 			{
-				*(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isColumn)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isColumn)) = value;
 			}
 		}
 
@@ -250,11 +250,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelPlant));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelPlant));
 			}
 			set
 			{
-				*(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelPlant)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelPlant)) = value;
 			}
 		}
 
@@ -262,11 +262,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelBuff));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelBuff));
 			}
 			set
 			{
-				*(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelBuff)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelBuff)) = value;
 			}
 		}
 
@@ -274,11 +274,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSuperRandom));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSuperRandom));
 			}
 			set
 			{
-				*(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSuperRandom)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSuperRandom)) = value;
 			}
 		}
 
@@ -286,11 +286,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isConvey));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isConvey));
 			}
 			set
 			{
-				*(bool*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isConvey)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isConvey)) = value;
 			}
 		}
 
@@ -298,11 +298,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_zombieHealth));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_zombieHealth));
 			}
 			set
 			{
-				*(int*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_zombieHealth)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_zombieHealth)) = value;
 			}
 		}
 
@@ -312,11 +312,11 @@ namespace Il2Cpp
 			{
 				// Read in place as SceneType, so that type's underlying size must match the native
 				// field's width.
-				return *(SceneType*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_sceneType));
+				return *(SceneType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_sceneType));
 			}
 			set
 			{
-				*(SceneType*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_sceneType)) = value;
+				*(SceneType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_sceneType)) = value;
 			}
 		}
 
@@ -328,14 +328,14 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlant);
-				nint intPtr2 = *(nint*)((void*)intPtr);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlant);
+				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 != 0) ? Il2CppObjectPool.Get<HashSet<PlantType>>(intPtr2) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlant), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlant), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -343,14 +343,14 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombie);
-				nint intPtr2 = *(nint*)((void*)intPtr);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombie);
+				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 != 0) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(intPtr2) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombie), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombie), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -64,7 +64,7 @@ public class Entity : MonoBehaviour
 			// The write goes through the GC write barrier rather than a plain pointer store, so
 			// the collector sees the new reference; a raw store could let the referenced object be
 			// collected or moved while still held here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -80,7 +80,7 @@ public class Entity : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -96,7 +96,7 @@ public class Entity : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -112,7 +112,7 @@ public class Entity : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteRenderers);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

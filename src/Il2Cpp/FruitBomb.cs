@@ -98,7 +98,7 @@ namespace Il2Cpp
 				// The field's address is the object's base plus the offset the runtime reports for
 				// it.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitBomb.NativeFieldInfoPtr_explosionPrefab));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				GameObject result;
 				// A zero pointer means no object is assigned, so the getter returns null rather
 				// than a wrapper.
@@ -126,7 +126,7 @@ namespace Il2Cpp
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitBomb.NativeFieldInfoPtr_rb));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Rigidbody2D result;
 				if (intPtr2 == IntPtr.Zero)
 				{

@@ -390,14 +390,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The offset is looked up on every access and added to the native object's start
 			// address.
 			return *(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage));
 		}
 		set
 		{
-			nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage)) = value;
 		}
 	}
@@ -409,14 +409,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Any nonzero byte reads as true.
 			return *(sbyte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inStore)) != 0;
 		}
 		set
 		{
 			// Writes exactly 1 or 0, so the stored byte is always a plain true or false.
-			nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(sbyte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inStore)) = (sbyte)(value ? 1 : 0);
 		}
 	}
@@ -429,12 +429,12 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return *(sbyte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inWorld)) != 0;
 		}
 		set
 		{
-			nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(sbyte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inWorld)) = (sbyte)(value ? 1 : 0);
 		}
 	}
@@ -446,7 +446,7 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
@@ -456,7 +456,7 @@ public partial class GardenUI : MonoBehaviour
 			// The int and bool fields use plain writes because they hold no references. Assigning
 			// null clears the slot.
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -468,14 +468,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenTool>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -487,14 +487,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenPlant>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -502,14 +502,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenPlant>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -517,14 +517,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -532,14 +532,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -551,14 +551,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GardenPlant>>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -569,14 +569,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GardenBox>>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -587,14 +587,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenBox>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -602,14 +602,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuitStore));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuitStore)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuitStore), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -621,12 +621,12 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return *(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenMaxPage));
 		}
 		set
 		{
-			nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenMaxPage)) = value;
 		}
 	}
@@ -639,14 +639,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -654,14 +654,14 @@ public partial class GardenUI : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2));
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 		}
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -148,7 +148,7 @@ public partial class MelonNut : WallNut
 				// The field offset is asked of the runtime on every access, and the value is read
 				// straight from native memory with no check.
 				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)((void*)intPtr);
+				return *(int*)intPtr;
 			}
 			// The int fields hold no reference, so a plain store at the field offset is enough and
 			// needs no write barrier.
@@ -163,7 +163,7 @@ public partial class MelonNut : WallNut
 			get
 			{
 				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint intPtr2 = *(nint*)((void*)intPtr);
+				nint intPtr2 = *(nint*)intPtr;
 				Il2CppSystem.Object @object;
 				if (intPtr2 == 0)
 				{
@@ -189,7 +189,7 @@ public partial class MelonNut : WallNut
 			get
 			{
 				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint intPtr2 = *(nint*)((void*)intPtr);
+				nint intPtr2 = *(nint*)intPtr;
 				MelonNut melonNut;
 				if (intPtr2 == 0)
 				{
@@ -213,7 +213,7 @@ public partial class MelonNut : WallNut
 			get
 			{
 				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-				return *(int*)((void*)intPtr);
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -226,7 +226,7 @@ public partial class MelonNut : WallNut
 			get
 			{
 				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__max_5__2));
-				return *(int*)((void*)intPtr);
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -416,7 +416,7 @@ public partial class MelonNut : WallNut
 		get
 		{
 			nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText));
-			nint intPtr2 = *(nint*)((void*)intPtr);
+			nint intPtr2 = *(nint*)intPtr;
 			TextMeshPro textMeshPro;
 			if (intPtr2 == 0)
 			{
@@ -440,7 +440,7 @@ public partial class MelonNut : WallNut
 		get
 		{
 			nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow));
-			nint intPtr2 = *(nint*)((void*)intPtr);
+			nint intPtr2 = *(nint*)intPtr;
 			TextMeshPro textMeshPro;
 			if (intPtr2 == 0)
 			{

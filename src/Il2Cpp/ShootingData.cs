@@ -232,11 +232,11 @@ namespace Il2Cpp
                 {
                     // Reads the value directly at the field's native offset inside this object, so
                     // Pointer must refer to a live instance of this nested class.
-                    return *(global::Il2Cpp.PlantType*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
+                    return *(global::Il2Cpp.PlantType*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
                 }
                 set
                 {
-                    *(global::Il2Cpp.PlantType*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType)) = value;
+                    *(global::Il2Cpp.PlantType*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType)) = value;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace Il2Cpp
                 {
                     // Read the reference at the field's offset; zero means no cached delegate yet,
                     // and null is returned in that case.
-                    System.IntPtr objectPointer = *(IntPtr*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__0));
+                    System.IntPtr objectPointer = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__0));
                     return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::Il2Cpp.Plant, System.Boolean>>(objectPointer);
                 }
                 set

@@ -50,11 +50,11 @@ public partial class WarningBtn : UIBtn
 		get
 		{
 			// The field offset is looked up on every read and write rather than cached.
-			return *(bool*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(WarningBtn.NativeFieldInfoPtr_confirm));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarningBtn.NativeFieldInfoPtr_confirm));
 		}
 		set
 		{
-			*(bool*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(WarningBtn.NativeFieldInfoPtr_confirm)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarningBtn.NativeFieldInfoPtr_confirm)) = value;
 		}
 	}
 

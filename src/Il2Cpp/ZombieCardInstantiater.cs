@@ -43,7 +43,7 @@ public partial class ZombieCardInstantiater : MonoBehaviour
 		get
 		{
 			// Reads the raw native reference stored at the field offset.
-			nint num = *(nint*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ZombieCardInstantiater.NativeFieldInfoPtr_example));
+			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieCardInstantiater.NativeFieldInfoPtr_example));
 			GameObject result;
 			// A zero reference yields null, so no wrapper is built for an empty field.
 			if (num == 0)
@@ -62,7 +62,7 @@ public partial class ZombieCardInstantiater : MonoBehaviour
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the collector's write barrier so the collector tracks the new
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)((void*)num) + (int)IL2CPP.il2cpp_field_get_offset(ZombieCardInstantiater.NativeFieldInfoPtr_example)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(ZombieCardInstantiater.NativeFieldInfoPtr_example)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
