@@ -44,7 +44,7 @@ namespace Il2Cpp
         IntPtr exc;
         // Static native getter: the instance pointer is passed as IntPtr.Zero and there are no
         // arguments, so a null argument array is passed.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EntityManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_EntityManager_0, IntPtr.Zero, (void**) null, out exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EntityManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_EntityManager_0, IntPtr.Zero, null, out exc);
         // A managed exception raised by the native getter is rethrown here before the result
         // pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,7 +61,7 @@ namespace Il2Cpp
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityManager>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(EntityManager.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(EntityManager.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

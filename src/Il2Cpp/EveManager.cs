@@ -22,7 +22,7 @@ namespace Il2Cpp
         {
             // The NotNull conversion throws before the native call if this wrapper no longer holds
             // a native object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEveMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEveMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // A native exception comes back in exc rather than unwinding through managed code.
             // This line turns it into a managed exception; without it failures would pass
             // silently.
@@ -32,7 +32,7 @@ namespace Il2Cpp
         [CallerCount(0)]
         public unsafe void StartEveGame()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEveGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEveGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -40,7 +40,7 @@ namespace Il2Cpp
         [CallerCount(2)]
         public unsafe void SaveThePlant()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveThePlant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveThePlant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -48,7 +48,7 @@ namespace Il2Cpp
         [CallerCount(1)]
         public unsafe void LoadPlants()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadPlants_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadPlants_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -56,7 +56,7 @@ namespace Il2Cpp
         [CallerCount(1)]
         public unsafe void SetPlant()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -64,7 +64,7 @@ namespace Il2Cpp
         [CallerCount(1)]
         public unsafe void AutoGame()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -72,7 +72,7 @@ namespace Il2Cpp
         [CallerCount(0)]
         public unsafe void ShowPlantCards()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPlantCards_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPlantCards_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -97,7 +97,7 @@ namespace Il2Cpp
         [CallerCount(0)]
         public unsafe void SaveCustomIZ()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveCustomIZ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveCustomIZ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -105,7 +105,7 @@ namespace Il2Cpp
         [CallerCount(0)]
         public unsafe void ChangeMap()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeMap_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeMap_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -117,7 +117,7 @@ namespace Il2Cpp
         [CallerCount(0)]
         public unsafe EveManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EveManager>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -184,7 +184,7 @@ namespace Il2Cpp
         [CallerCount(0)]
         public unsafe void Awake()
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -400,7 +400,7 @@ namespace Il2Cpp
         public static unsafe float GetGloveCD()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetGloveCD_Public_Static_Single_0, IntPtr.Zero, (void**) null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetGloveCD_Public_Static_Single_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is dereferenced as a float, so the native return type must stay
             // Single.
@@ -535,7 +535,7 @@ namespace Il2Cpp
         public static unsafe int GetRandomPlantLevel()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlantLevel_Public_Static_Int32_0, IntPtr.Zero, (void**) null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlantLevel_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) IL2CPP.il2cpp_object_unbox(resultPtr);
         }
@@ -611,7 +611,7 @@ namespace Il2Cpp
         public static unsafe bool TravelHell()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelHell_Public_Static_Boolean_0, IntPtr.Zero, (void**) null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelHell_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*) IL2CPP.il2cpp_object_unbox(resultPtr);
         }
@@ -624,7 +624,7 @@ namespace Il2Cpp
         public static unsafe bool TravelEndless()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelEndless_Public_Static_Boolean_0, IntPtr.Zero, (void**) null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelEndless_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*) IL2CPP.il2cpp_object_unbox(resultPtr);
         }
@@ -637,7 +637,7 @@ namespace Il2Cpp
         public static unsafe bool RogueLevel()
         {
             IntPtr exc;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_RogueLevel_Public_Static_Boolean_0, IntPtr.Zero, (void**) null, out exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_RogueLevel_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*) IL2CPP.il2cpp_object_unbox(resultPtr);
         }
@@ -740,7 +740,7 @@ namespace Il2Cpp
             IntPtr exc;
             // This is an instance call, so the object's own pointer is passed, and the NotNull
             // conversion throws instead of passing a zero instance.
-            IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -793,7 +793,7 @@ namespace Il2Cpp
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -881,7 +881,7 @@ namespace Il2Cpp
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass41_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass41_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -950,7 +950,7 @@ namespace Il2Cpp
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1035,7 +1035,7 @@ namespace Il2Cpp
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass93_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass93_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass93_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -18,7 +18,7 @@ namespace Il2Cpp
         /// </summary>
         public override unsafe void FirstMeet()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimatePumpkin.NativeMethodInfoPtr_FirstMeet_Protected_Virtual_Void_0), this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimatePumpkin.NativeMethodInfoPtr_FirstMeet_Protected_Virtual_Void_0), this.Pointer, null, out IntPtr num);
             // Turns a native exception reported through num into a managed throw; without this
             // check a failure would pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -29,25 +29,25 @@ namespace Il2Cpp
         /// </summary>
         public unsafe void Samer()
         {
-            IL2CPP.il2cpp_runtime_invoke(UltimatePumpkin.NativeMethodInfoPtr_Samer_Private_Void_0, this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(UltimatePumpkin.NativeMethodInfoPtr_Samer_Private_Void_0, this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         public override unsafe void AttributeEvent()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimatePumpkin.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimatePumpkin.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         public override unsafe void CreateFly()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimatePumpkin.NativeMethodInfoPtr_CreateFly_Protected_Virtual_Void_0), this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimatePumpkin.NativeMethodInfoPtr_CreateFly_Protected_Virtual_Void_0), this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         public unsafe void Supplement()
         {
-            IL2CPP.il2cpp_runtime_invoke(UltimatePumpkin.NativeMethodInfoPtr_Supplement_Public_Void_0, this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(UltimatePumpkin.NativeMethodInfoPtr_Supplement_Public_Void_0, this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -57,7 +57,7 @@ namespace Il2Cpp
         /// </summary>
         public unsafe UltimatePumpkin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimatePumpkin>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(UltimatePumpkin.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(UltimatePumpkin.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -68,7 +68,7 @@ namespace Il2Cpp
 
         public override unsafe GameObject GetFly()
         {
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimatePumpkin.NativeMethodInfoPtr_GetFly_Protected_Virtual_GameObject_0), this.Pointer, (void**) null, out IntPtr num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimatePumpkin.NativeMethodInfoPtr_GetFly_Protected_Virtual_GameObject_0), this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             GameObject result;
             // A zero pointer means the native method returned null; any other pointer is mapped to
@@ -99,7 +99,7 @@ namespace Il2Cpp
 
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
-                IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) null, out IntPtr num);
+                IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out IntPtr num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 

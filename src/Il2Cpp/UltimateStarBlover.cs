@@ -13,7 +13,7 @@ namespace Il2Cpp
         {
             // Looked up through the vtable, so a native override of Awake runs in place of this
             // class's own body.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateStarBlover.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateStarBlover.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -22,13 +22,13 @@ namespace Il2Cpp
         /// </summary>
         public override unsafe void SetAccelerateTime()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateStarBlover.NativeMethodInfoPtr_SetAccelerateTime_Protected_Virtual_Void_0), this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateStarBlover.NativeMethodInfoPtr_SetAccelerateTime_Protected_Virtual_Void_0), this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         public override unsafe void StarsUpdate()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateStarBlover.NativeMethodInfoPtr_StarsUpdate_Protected_Virtual_Void_0), this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateStarBlover.NativeMethodInfoPtr_StarsUpdate_Protected_Virtual_Void_0), this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -38,7 +38,7 @@ namespace Il2Cpp
         /// </summary>
         public unsafe UltimateStarBlover() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateStarBlover>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(UltimateStarBlover.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) null, out IntPtr num);
+            IL2CPP.il2cpp_runtime_invoke(UltimateStarBlover.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out IntPtr num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
