@@ -56,11 +56,11 @@ public partial class AutoPlant : MonoBehaviour
 		// Called only for its null check: it throws if this wrapper has no native object, before
 		// any invoke is tried.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
-		IntPtr exceptionPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
-		// The out value carries any exception raised on the native side; it is rethrown here as a
+		IntPtr exc;
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		// exc carries any exception raised on the native side; it is rethrown here as a
 		// managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -68,9 +68,9 @@ public partial class AutoPlant : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
-		IntPtr exceptionPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr exc;
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -78,9 +78,9 @@ public partial class AutoPlant : MonoBehaviour
 	public unsafe void TaskUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
-		IntPtr exceptionPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TaskUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr exc;
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TaskUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -88,15 +88,15 @@ public partial class AutoPlant : MonoBehaviour
 	public unsafe void ClickPlant(Plant plant)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
+		IntPtr exc;
 		// Native invoke takes an array of argument pointers. The plant goes through the plain
 		// conversion, not the NotNull one, so a null plant is not rejected here.
 		IntPtr* param = stackalloc IntPtr[1]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(plant)
 		};
-		IntPtr exceptionPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClickPlant_Public_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClickPlant_Public_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 13360, XrefRangeEnd = 13368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -104,9 +104,9 @@ public partial class AutoPlant : MonoBehaviour
 	public unsafe AutoPlant()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutoPlant>.NativeClassPtr))
 	{
-		IntPtr arg;
-		IntPtr exceptionPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr exc;
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -120,11 +120,10 @@ public partial class AutoPlant : MonoBehaviour
 	{
 		get
 		{
-			IntPtr arg = default(IntPtr);
+			IntPtr intPtr = default(IntPtr);
 			// Static fields have no instance base, so the pointer is copied into a local through
 			// the runtime.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &arg);
-			IntPtr intPtr = arg;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
 			// A zero pointer maps to null; any other pointer is looked up in the wrapper pool.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AutoPlant>(intPtr);
 		}
@@ -231,9 +230,9 @@ public partial class AutoPlant : MonoBehaviour
 		public unsafe bool OnUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr exc;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native invoke returns a boxed result; it is unboxed and read as a single bool.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -243,7 +242,7 @@ public partial class AutoPlant : MonoBehaviour
 		public unsafe void PlantEffect(Plant plant, CardUI card)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
+			IntPtr exc;
 			// Both arguments are object pointers; the second slot starts at zero and is filled in
 			// next.
 			IntPtr* param = stackalloc IntPtr[2]
@@ -253,8 +252,8 @@ public partial class AutoPlant : MonoBehaviour
 			};
 			// A null card becomes a zero pointer, not an exception.
 			param[1] = IL2CPP.Il2CppObjectBaseToPtr(card);
-			IntPtr exceptionPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlantEffect_Protected_Void_Plant_CardUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlantEffect_Protected_Void_Plant_CardUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public Task(IntPtr pointer)

@@ -64,10 +64,10 @@ namespace Il2Cpp
             {
                 // Runs the managed constructor on the object allocated by il2cpp_object_new in the
                 // chained call; without it the fields keep only their zeroed defaults.
-                var num = IL2CPP.il2cpp_runtime_invoke(BoxInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
-                // A failure inside the native constructor comes back through obj and is rethrown
+                var num = IL2CPP.il2cpp_runtime_invoke(BoxInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                // A failure inside the native constructor comes back through exc and is rethrown
                 // here as a managed exception instead of being dropped.
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>

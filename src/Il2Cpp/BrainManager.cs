@@ -50,9 +50,8 @@ namespace Il2Cpp
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Win takes no arguments, so a null argument array is passed.
-            void** __args = null;
             global::System.IntPtr __exception_local = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Win_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Win_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 

@@ -24,17 +24,17 @@ public class EmeraldUmbrella : SuperUmbrella
         // Fails fast if this wrapper has no native object. The check runs before the argument
         // buffer is built, so no native call is made on a null receiver.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         // One slot per parameter. A reference argument goes in as its native object pointer, in
         // declared parameter order.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(collision);
         // The virtual lookup resolves the slot against the native object's actual class, so an
         // override further down the native hierarchy runs instead of this class's body.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        // A native exception only comes back through value. Without this check a failed call would
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        // A native exception only comes back through exc. Without this check a failed call would
         // look like a normal return.
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
@@ -44,12 +44,12 @@ public class EmeraldUmbrella : SuperUmbrella
     public override unsafe void FixedUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         // The method takes no arguments, but the invoke call still expects an argument pointer, so
         // an empty buffer is passed.
         IntPtr* intPtr = stackalloc IntPtr[0];
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_ConvertUpdate_Private_Void_0;
@@ -59,11 +59,11 @@ public class EmeraldUmbrella : SuperUmbrella
     public unsafe void ConvertUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
         // Private and non-virtual, so the handle is invoked directly with no virtual lookup.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_ConvertZombie_Protected_Virtual_Void_Zombie_Single_Single_0;
@@ -75,11 +75,11 @@ public class EmeraldUmbrella : SuperUmbrella
     public unsafe void AdjustBulletSpeed(Bullet bullet)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(bullet);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdjustBulletSpeed_Private_Void_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdjustBulletSpeed_Private_Void_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_GetEmeraldUmbrella_Private_Plant_0;
@@ -89,10 +89,10 @@ public class EmeraldUmbrella : SuperUmbrella
     public unsafe Plant GetEmeraldUmbrella()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmeraldUmbrella_Private_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmeraldUmbrella_Private_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr3 = intPtr2;
         // A zero native result becomes null instead of a wrapper around a zero pointer.
         Plant result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<Plant>(intPtr3);
@@ -110,10 +110,10 @@ public class EmeraldUmbrella : SuperUmbrella
     public unsafe Zombie UmbrellaSearchZombie()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UmbrellaSearchZombie_Protected_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UmbrellaSearchZombie_Protected_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr3 = intPtr2;
         // Null whenever the native method returns no object; callers must check before use.
         Zombie result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<Zombie>(intPtr3);
@@ -131,10 +131,10 @@ public class EmeraldUmbrella : SuperUmbrella
     public unsafe EmeraldUmbrella()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EmeraldUmbrella>.NativeClassPtr))
     {
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

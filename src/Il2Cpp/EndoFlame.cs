@@ -62,11 +62,11 @@ public class EndoFlame : Plant
     public override unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
         // Dispatch is virtual, so a native subclass override of Awake is what runs.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
@@ -76,10 +76,10 @@ public class EndoFlame : Plant
     public override unsafe void FixedUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_FireBullets_Private_Void_0;
@@ -89,11 +89,11 @@ public class EndoFlame : Plant
     public unsafe void FireBullets()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
         // Invoked directly by handle because the native method is private and not virtual.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireBullets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireBullets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
@@ -105,10 +105,10 @@ public class EndoFlame : Plant
     public override unsafe GameObject InitText()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr3 = intPtr2;
         // Null when the native method returns no object, so callers must check the result.
         GameObject result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<GameObject>(intPtr3);
@@ -122,10 +122,10 @@ public class EndoFlame : Plant
     public override unsafe void UpdateText()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -139,10 +139,10 @@ public class EndoFlame : Plant
     public unsafe EndoFlame()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EndoFlame>.NativeClassPtr))
     {
-        IntPtr value;
+        IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[0];
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

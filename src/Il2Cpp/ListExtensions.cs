@@ -39,10 +39,10 @@ public static partial class ListExtensions
         // instance.
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(list);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Shuffle_Public_Static_Void_IList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var ___exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Shuffle_Public_Static_Void_IList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out var exc);
         // Rethrows any exception raised inside the native shuffle as a managed exception, so
         // failures are never silently ignored.
-        Il2CppException.RaiseExceptionIfNecessary(___exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -31,42 +31,41 @@ namespace Il2Cpp
         public override void Awake()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr butt;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out butt);
-            Il2CppException.RaiseExceptionIfNecessary(butt);
+            System.IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)][global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 47384, XrefRangeEnd = 47388, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void AttributeEvent()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr butt;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out butt);
-            Il2CppException.RaiseExceptionIfNecessary(butt);
+            System.IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)][global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 47388, XrefRangeEnd = 47401, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public void AnimShoot()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr butt;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out butt);
-            Il2CppException.RaiseExceptionIfNecessary(butt);
+            System.IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)][global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 47401, XrefRangeEnd = 47422, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override UnityEngine.GameObject InitText()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr butt;
-            System.IntPtr ret13260 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out butt);
-            Il2CppException.RaiseExceptionIfNecessary(butt);
-            System.IntPtr intPtr14933 = ret13260;
+            System.IntPtr exc;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             UnityEngine.GameObject retVal;
-            if (ret13260 == System.IntPtr.Zero)
+            if (result == System.IntPtr.Zero)
                 retVal = null;
             else
-                retVal = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr14933);
+                retVal = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(result);
             return retVal;
         }
         
@@ -74,16 +73,16 @@ namespace Il2Cpp
         public override void UpdateText()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr butt;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out butt);
-            Il2CppException.RaiseExceptionIfNecessary(butt);
+            System.IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [global::Il2CppInterop.Common.Attributes.CallerCount(89)][global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 40360, RefRangeEnd = 40449, XrefRangeStart = 40360, XrefRangeEnd = 40449, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe LotusAloes() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LotusAloes>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr butt);
-            Il2CppException.RaiseExceptionIfNecessary(butt);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         public LotusAloes(System.IntPtr pointer) : base(pointer)
@@ -95,12 +94,12 @@ namespace Il2Cpp
             get
             {
                 System.IntPtr fieldAddress = new System.IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText));
-                System.IntPtr intPtr14934 = *(System.IntPtr*)fieldAddress.ToPointer();
+                System.IntPtr valuePtr = *(System.IntPtr*)fieldAddress.ToPointer();
                 Il2CppTMPro.TextMeshPro retObj;
-                if (intPtr14934 == System.IntPtr.Zero)
+                if (valuePtr == System.IntPtr.Zero)
                     retObj = null;
                 else
-                    retObj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(intPtr14934);
+                    retObj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(valuePtr);
                 return retObj;
             }
             set
@@ -115,12 +114,12 @@ namespace Il2Cpp
             get
             {
                 System.IntPtr fieldAddress = new System.IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow));
-                System.IntPtr intPtr14935 = *(System.IntPtr*)fieldAddress.ToPointer();
+                System.IntPtr valuePtr = *(System.IntPtr*)fieldAddress.ToPointer();
                 Il2CppTMPro.TextMeshPro retObj;
-                if (intPtr14935 == System.IntPtr.Zero)
+                if (valuePtr == System.IntPtr.Zero)
                     retObj = null;
                 else
-                    retObj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(intPtr14935);
+                    retObj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(valuePtr);
                 return retObj;
             }
             set

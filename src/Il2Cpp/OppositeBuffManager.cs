@@ -11,16 +11,16 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
         // Throws if this wrapper no longer points at a native object. The returned pointer is
         // discarded because only the check matters, and it must come before any native call.
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint returnValue;
+        nint exc;
         // A null argument array, since the native method takes no parameters.
         // Awake is looked up through the object's virtual table, so an override in a native
         // subclass runs instead of this class's own body. Every other call here uses its fixed
         // method pointer and never dispatches virtually.
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-        // il2cpp_runtime_invoke writes any native exception object into the out value, whatever
-        // its name. This call turns a nonzero one into a managed exception, so a failure inside
-        // the game code is never silently dropped.
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        // il2cpp_runtime_invoke writes any native exception object into exc. This call turns a
+        // nonzero one into a managed exception, so a failure inside the game code is never
+        // silently dropped.
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -32,9 +32,9 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     public unsafe void SelectA()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint returnValue;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectA_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectA_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -42,9 +42,9 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     public unsafe void SelectB()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint returnValue;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectB_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectB_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -55,9 +55,9 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     public unsafe global::Il2Cpp.OppositeBuffManager.OppositeBuff SelectBuff()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint returnValue;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectBuff_Private_OppositeBuff_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_SelectBuff_Private_OppositeBuff_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns the struct boxed. Unbox yields a pointer to its 12 bytes (three
         // ints at offsets 0, 4 and 8), and the dereference copies them into a local, so later
         // edits to the result don't reach native memory.
@@ -70,9 +70,9 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     public unsafe void InitBuffPool()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint returnValue;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_InitBuffPool_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr_InitBuffPool_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -80,9 +80,9 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     public unsafe OppositeBuffManager()
         : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.OppositeBuffManager>.NativeClassPtr))
     {
-        nint returnValue;
-        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.OppositeBuffManager.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly global::System.IntPtr NativeFieldInfoPtr_advancedPool;

@@ -49,10 +49,9 @@ public partial class PVPPotBtn : NormalBtn
     public unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr* param_2 = null;
-        System.IntPtr __0;
-        var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_2, out __0);
-        Il2CppException.RaiseExceptionIfNecessary(__0);
+        System.IntPtr exc;
+        var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return;
     }
     
@@ -65,10 +64,9 @@ public partial class PVPPotBtn : NormalBtn
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr* param_2 = null;
-        System.IntPtr __0;
-        var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_2, out __0);
-        Il2CppException.RaiseExceptionIfNecessary(__0);
+        System.IntPtr exc;
+        var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return;
     }
     
@@ -81,10 +79,9 @@ public partial class PVPPotBtn : NormalBtn
     public override unsafe void OnMouseUpAsButton()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr* param_2 = null;
-        System.IntPtr __0;
-        var __2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_2, out __0);
-        Il2CppException.RaiseExceptionIfNecessary(__0);
+        System.IntPtr exc;
+        var __2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return;
     }
     
@@ -96,10 +93,9 @@ public partial class PVPPotBtn : NormalBtn
     [CachedScanResults(RefRangeStart = 6, RefRangeEnd = 111, XrefRangeStart = 6, XrefRangeEnd = 111, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe PVPPotBtn() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PVPPotBtn>.NativeClassPtr))
     {
-        System.IntPtr* param_1 = null;
-        System.IntPtr __0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_1, out __0);
-        Il2CppException.RaiseExceptionIfNecessary(__0);
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     /// <summary>

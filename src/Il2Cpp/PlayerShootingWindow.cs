@@ -67,12 +67,11 @@ public partial class PlayerShootingWindow : BaseWindow
         [CachedScanResults(RefRangeStart = 7039, RefRangeEnd = 8025, XrefRangeStart = 7039, XrefRangeEnd = 8025, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe __c__DisplayClass4_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr))
         {
-            System.IntPtr* param_1 = null;
-            System.IntPtr __0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_1, out __0);
+            System.IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Any exception thrown by the native constructor is rethrown here as a managed
             // exception.
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         /// <summary>
@@ -83,13 +82,13 @@ public partial class PlayerShootingWindow : BaseWindow
         public unsafe Boolean _SetType_b__0(Il2Cpp.PlayerWeapon w)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* param_1 = stackalloc System.IntPtr[1];
-            param_1[0] = IL2CPP.Il2CppObjectBaseToPtr(w);
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(w);
             System.IntPtr returnedException;
-            var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetType_b__0_Internal_Boolean_PlayerWeapon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_1, out returnedException);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetType_b__0_Internal_Boolean_PlayerWeapon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             // The native call returns its result boxed, so it is unboxed here to read the bool.
-            return *(bool*) IL2CPP.il2cpp_object_unbox(__0);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
         
         /// <summary>
@@ -129,10 +128,9 @@ public partial class PlayerShootingWindow : BaseWindow
     public override unsafe void OnAnimOver()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr* param_2 = null;
-        System.IntPtr __0;
-        var __2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_2, out __0);
-        Il2CppException.RaiseExceptionIfNecessary(__0);
+        System.IntPtr exc;
+        var __2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return;
     }
     
@@ -143,10 +141,9 @@ public partial class PlayerShootingWindow : BaseWindow
     [CachedScanResults(RefRangeStart = 6, RefRangeEnd = 111, XrefRangeStart = 6, XrefRangeEnd = 111, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe PlayerShootingWindow() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerShootingWindow>.NativeClassPtr))
     {
-        System.IntPtr* param_1 = null;
-        System.IntPtr __0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_1, out __0);
-        Il2CppException.RaiseExceptionIfNecessary(__0);
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     /// <summary>

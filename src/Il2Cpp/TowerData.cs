@@ -69,11 +69,11 @@ public class TowerData : Il2CppSystem.Object
 	public unsafe TowerData()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerData>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		// The constructor takes no arguments, so a null argument array is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TowerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
-		// A native exception comes back through arg and is rethrown here as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TowerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		// A native exception comes back through exc and is rethrown here as a managed exception.
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

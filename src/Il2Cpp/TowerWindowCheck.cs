@@ -42,11 +42,11 @@ public class TowerWindowCheck : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
+		IntPtr exc;
 		// Throws if this wrapper no longer points at a native object. Native exceptions are
 		// rethrown on the next line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(105)]
@@ -54,9 +54,9 @@ public class TowerWindowCheck : MonoBehaviour
 	public unsafe TowerWindowCheck()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerWindowCheck>.NativeClassPtr))
 	{
-		IntPtr arg;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr exc;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public TowerWindowCheck(IntPtr pointer)

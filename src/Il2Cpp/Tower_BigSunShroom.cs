@@ -49,14 +49,14 @@ namespace Il2Cpp
 			// Fails early when this wrapper has no native object behind it, before any native call
 			// is made.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr value;
+			global::System.IntPtr exc;
 			// Looks the method up through the object's virtual slot, so an override in a native
 			// subclass runs instead of this class's body. The argument pointer is null because the
 			// method takes no parameters.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_GetUniqueText_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-			// A native exception comes back through value and is rethrown here as a managed one.
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_GetUniqueText_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			// A native exception comes back through exc and is rethrown here as a managed one.
 			// This must follow every invoke and come before the result is used.
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 
@@ -65,13 +65,13 @@ namespace Il2Cpp
 		public unsafe void ChargeBySun(global::Il2Cpp.CoinSun sun)
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr value;
+			global::System.IntPtr exc;
 			// A one-slot argument array on the stack holds the sun pointer. The method handle is
 			// invoked directly, without a virtual lookup.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sun);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_ChargeBySun_Public_Void_CoinSun_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_ChargeBySun_Public_Void_CoinSun_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -79,9 +79,9 @@ namespace Il2Cpp
 		public override unsafe void ProduceSun()
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr value;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+			global::System.IntPtr exc;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -89,9 +89,9 @@ namespace Il2Cpp
 		public override unsafe global::UnityEngine.GameObject InitText()
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr value;
-			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+			global::System.IntPtr exc;
+			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer becomes null; any other pointer is wrapped as a managed GameObject
 			// through the object pool.
 			return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.GameObject>(intPtr2);
@@ -102,18 +102,18 @@ namespace Il2Cpp
 		public override unsafe void UpdateText()
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr value;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+			global::System.IntPtr exc;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 59185, XrefRangeEnd = 59186, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Tower_BigSunShroom() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Tower_BigSunShroom>.NativeClassPtr))
 		{
-			global::System.IntPtr value;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+			global::System.IntPtr exc;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Tower_BigSunShroom.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

@@ -18,126 +18,126 @@ public partial class UIMgr : MonoBehaviour
     [CachedScanResults(RefRangeStart = 106543, RefRangeEnd = 106546, XrefRangeStart = 106515, XrefRangeEnd = 106543, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterMainMenu()
     {
-        nint returnValue;
+        nint exc;
         // The returned pointer carries no value for a void method. Native failures arrive through
-        // returnValue instead.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterMainMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        // returnValue holds any exception thrown inside the native method. This rethrows it as a
+        // exc instead.
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterMainMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        // exc holds any exception thrown inside the native method. This rethrows it as a
         // managed Il2CppException. Without this line a native failure would pass silently and the
         // caller would carry on as if the screen had changed.
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 106591, RefRangeEnd = 106593, XrefRangeStart = 106546, XrefRangeEnd = 106591, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void BackToMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackToMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackToMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 106604, RefRangeEnd = 106605, XrefRangeStart = 106593, XrefRangeEnd = 106604, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterChallengeMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterChallengeMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterChallengeMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106605, XrefRangeEnd = 106616, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterClassicTravel()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterClassicTravel_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterClassicTravel_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106616, XrefRangeEnd = 106627, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterTravelAdv()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelAdv_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelAdv_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106627, XrefRangeEnd = 106638, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterTravelGame()
     {
-        nint returnValue;
+        nint exc;
         // This is the parameterless overload. It uses its own method pointer, separate from the
         // overload taking a LevelType and two Int32 values, so the two must not be swapped.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106638, XrefRangeEnd = 106649, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterTravelChallenge()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelChallenge_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTravelChallenge_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 106660, RefRangeEnd = 106661, XrefRangeStart = 106649, XrefRangeEnd = 106660, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterAbyssMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterAbyssMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterAbyssMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106661, XrefRangeEnd = 106672, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterTowerMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTowerMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterTowerMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106672, XrefRangeEnd = 106683, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterIZEMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterIZEMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterIZEMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106683, XrefRangeEnd = 106694, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterSurvivalEMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterSurvivalEMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterSurvivalEMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(12)]
     [CachedScanResults(RefRangeStart = 106711, RefRangeEnd = 106723, XrefRangeStart = 106694, XrefRangeEnd = 106711, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void MenuNormalSettings()
     {
-        nint returnValue;
+        nint exc;
         // The native method is private, but il2cpp_runtime_invoke does not check access, so this
         // wrapper can still call it.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MenuNormalSettings_Private_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MenuNormalSettings_Private_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 106851, RefRangeEnd = 106852, XrefRangeStart = 106825, XrefRangeEnd = 106851, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void BackToGame()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackToGame_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackToGame_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -148,7 +148,7 @@ public partial class UIMgr : MonoBehaviour
     [CachedScanResults(RefRangeStart = 106886, RefRangeEnd = 106893, XrefRangeStart = 106852, XrefRangeEnd = 106886, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterLoseMenu(GameObject obj = null)
     {
-        nint returnValue;
+        nint exc;
         // One slot is allocated because the native method takes one parameter. A GameObject is a
         // reference type, so the slot holds the object pointer itself rather than a pointer to it.
         // A null obj becomes IntPtr.Zero here.
@@ -156,17 +156,17 @@ public partial class UIMgr : MonoBehaviour
         *ptrs = IL2CPP.Il2CppObjectBaseToPtr(obj);
         // ptrs points to stack memory that is released on return, so the native call must finish
         // before this method exits.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLoseMenu_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptrs, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLoseMenu_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptrs, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106893, XrefRangeEnd = 106904, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterHelpMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterHelpMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterHelpMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -177,9 +177,9 @@ public partial class UIMgr : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106904, XrefRangeEnd = 106911, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static OtherMenu EnterOtherMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterOtherMenu_Public_Static_OtherMenu_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterOtherMenu_Public_Static_OtherMenu_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer means the native method returned null. Any other pointer is turned into a
         // managed wrapper through the object pool, so a repeated pointer can map to the same
         // wrapper instance.
@@ -190,45 +190,45 @@ public partial class UIMgr : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106911, XrefRangeEnd = 106916, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterOptionMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterOptionMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterOptionMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106916, XrefRangeEnd = 106927, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterExploreMenu()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterExploreMenu_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterExploreMenu_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106927, XrefRangeEnd = 106938, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterAchievement()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterAchievement_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterAchievement_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 107029, RefRangeEnd = 107030, XrefRangeStart = 106988, XrefRangeEnd = 107029, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterGarden()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 107030, XrefRangeEnd = 107052, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void EnterZuma()
     {
-        nint returnValue;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterZuma_Public_Static_Void_0, IntPtr.Zero, null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        nint exc;
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterZuma_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -239,12 +239,12 @@ public partial class UIMgr : MonoBehaviour
     public unsafe UIMgr()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMgr>.NativeClassPtr))
     {
-        nint returnValue;
+        nint exc;
         // Runs the native parameterless constructor on the object just allocated. The NotNull
         // conversion throws if no native object is bound, rather than invoking a constructor with
         // no instance.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
