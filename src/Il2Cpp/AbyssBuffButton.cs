@@ -106,8 +106,8 @@ public partial class AbyssBuffButton : UIButton
     {
         get
         {
-            IntPtr objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description);
-            IntPtr ptr = *(IntPtr*)objPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description);
+            IntPtr ptr = *(IntPtr*)fieldAddress;
             // A zero field pointer maps to null; otherwise the wrapper comes from the object pool.
             return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(ptr);
         }

@@ -168,8 +168,8 @@ public class AbyssBuffIcon : UIButton
 		{
 			// The buff type is held inline in the object, so it is read by value with no wrapper
 			// and no null case.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBuffType);
-			return *(AbyssBuff*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBuffType);
+			return *(AbyssBuff*)fieldAddress;
 		}
 		// The value is copied straight into the field's bytes, so no write barrier is involved.
 		set

@@ -80,8 +80,8 @@ public partial class AbyssCheckInBag : BaseMenu
     {
         get
         {
-            IntPtr objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icon);
-            IntPtr ptr = *(IntPtr*)objPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icon);
+            IntPtr ptr = *(IntPtr*)fieldAddress;
             // A zero pointer means no icon is assigned and is returned as null.
             return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AbyssBuffIcon>(ptr);
         }

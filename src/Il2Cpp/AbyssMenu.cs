@@ -30,13 +30,13 @@ public partial class AbyssMenu : BaseMenu
 		{
 			// Reads the raw native slot at the offset resolved in the static constructor. A zero
 			// slot means the native field is null, so null is returned instead of a wrapper.
-			IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_entrances));
+			IntPtr fieldAddress = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_entrances));
 			List<AbyssLevelEnter> result;
-			if (!(value == 0))
+			if (!(fieldAddress == 0))
 			{
 				// Non-zero pointers are wrapped through the object pool, so callers receive a
 				// managed view of the same native list, not a copy.
-				return Il2CppObjectPool.Get<List<AbyssLevelEnter>>(value);
+				return Il2CppObjectPool.Get<List<AbyssLevelEnter>>(fieldAddress);
 			}
 			result = null;
 			return result;
@@ -55,11 +55,11 @@ public partial class AbyssMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_levelInfo));
+			IntPtr fieldAddress = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_levelInfo));
 			List<TextMeshProUGUI> result;
-			if (!(value == 0))
+			if (!(fieldAddress == 0))
 			{
-				return Il2CppObjectPool.Get<List<TextMeshProUGUI>>(value);
+				return Il2CppObjectPool.Get<List<TextMeshProUGUI>>(fieldAddress);
 			}
 			result = null;
 			return result;
@@ -75,11 +75,11 @@ public partial class AbyssMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_backgroundSprites));
+			IntPtr fieldAddress = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_backgroundSprites));
 			List<Sprite> result;
-			if (!(value == 0))
+			if (!(fieldAddress == 0))
 			{
-				return Il2CppObjectPool.Get<List<Sprite>>(value);
+				return Il2CppObjectPool.Get<List<Sprite>>(fieldAddress);
 			}
 			result = null;
 			return result;
@@ -95,11 +95,11 @@ public partial class AbyssMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_backgroundImage));
+			IntPtr fieldAddress = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_backgroundImage));
 			Image result;
-			if (!(value == 0))
+			if (!(fieldAddress == 0))
 			{
-				return Il2CppObjectPool.Get<Image>(value);
+				return Il2CppObjectPool.Get<Image>(fieldAddress);
 			}
 			result = null;
 			return result;
@@ -129,11 +129,11 @@ public partial class AbyssMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_SceneName));
+			IntPtr fieldAddress = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_SceneName));
 			Dictionary<SceneType, string> result;
-			if (!(value == 0))
+			if (!(fieldAddress == 0))
 			{
-				return Il2CppObjectPool.Get<Dictionary<SceneType, string>>(value);
+				return Il2CppObjectPool.Get<Dictionary<SceneType, string>>(fieldAddress);
 			}
 			result = null;
 			return result;
@@ -153,11 +153,11 @@ public partial class AbyssMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_BgDic));
+			IntPtr fieldAddress = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbyssMenu.NativeFieldInfoPtr_BgDic));
 			Dictionary<SceneType, int> result;
-			if (!(value == 0))
+			if (!(fieldAddress == 0))
 			{
-				return Il2CppObjectPool.Get<Dictionary<SceneType, int>>(value);
+				return Il2CppObjectPool.Get<Dictionary<SceneType, int>>(fieldAddress);
 			}
 			result = null;
 			return result;

@@ -64,8 +64,8 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr ptr1 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_head));
-                IntPtr ptr2 = *(IntPtr*)ptr1;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_head));
+                IntPtr ptr2 = *(IntPtr*)fieldAddress;
                 Il2Cpp.AchievementClip aClip;
                 // A zero field maps to null rather than to a wrapper around a null pointer.
                 if (ptr2 == IntPtr.Zero)

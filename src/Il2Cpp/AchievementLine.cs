@@ -92,8 +92,8 @@ namespace Il2Cpp
             {
                 // The field offset is queried on every access. The field is then read as a raw
                 // pointer at that byte offset from the start of the native object.
-                IntPtr ptr1 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_left));
-                IntPtr ptr2 = *(IntPtr*)ptr1;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_left));
+                IntPtr ptr2 = *(IntPtr*)fieldAddress;
                 UnityEngine.RectTransform rectTransform;
                 // A zero pointer in the field becomes null, so callers never receive a wrapper
                 // around a null object.
@@ -121,8 +121,8 @@ namespace Il2Cpp
             get
             {
                 // Reads the field in the same way as left, using its own offset.
-                IntPtr ptr1 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_right));
-                IntPtr ptr2 = *(IntPtr*)ptr1;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_right));
+                IntPtr ptr2 = *(IntPtr*)fieldAddress;
                 UnityEngine.RectTransform rectTransform;
                 if (ptr2 == IntPtr.Zero)
                 {
@@ -180,8 +180,8 @@ namespace Il2Cpp
             {
                 // The list is a native collection. The getter wraps the pointer stored in the
                 // field and does not build a managed list.
-                IntPtr ptr1 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransforms));
-                IntPtr ptr2 = *(IntPtr*)ptr1;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransforms));
+                IntPtr ptr2 = *(IntPtr*)fieldAddress;
                 Il2CppSystem.Collections.Generic.List<UnityEngine.RectTransform> rectTransformList;
                 if (ptr2 == IntPtr.Zero)
                 {
@@ -208,8 +208,8 @@ namespace Il2Cpp
             {
                 // This reads the class's own rectTransform field through its field handle and does
                 // not go through any Unity component lookup.
-                IntPtr ptr1 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform));
-                IntPtr ptr2 = *(IntPtr*)ptr1;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform));
+                IntPtr ptr2 = *(IntPtr*)fieldAddress;
                 UnityEngine.RectTransform rectTransform;
                 if (ptr2 == IntPtr.Zero)
                 {

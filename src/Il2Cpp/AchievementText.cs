@@ -111,10 +111,10 @@ public partial class AchievementText : MonoBehaviour
     }
     set
     {
-      nint base0 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // Reference fields go through the GC write barrier so the collector sees the new reference.
       // A raw store would skip it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(base0, base0 + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t1), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t1), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -128,8 +128,8 @@ public partial class AchievementText : MonoBehaviour
     }
     set
     {
-      nint base0 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(base0, base0 + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 

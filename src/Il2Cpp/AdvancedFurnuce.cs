@@ -47,8 +47,8 @@ namespace Il2Cpp
             {
                 // The store must go through the write barrier so the native garbage collector sees
                 // the new reference; a null value stores zero and clears the field.
-                IntPtr destinationPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(destinationPtr, destinationPtr + (int)IL2CPP.il2cpp_field_get_offset(AdvancedFurnuce.NativeFieldInfoPtr_energyText), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AdvancedFurnuce.NativeFieldInfoPtr_energyText), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -75,8 +75,8 @@ namespace Il2Cpp
             [param: In]
             set
             {
-                IntPtr destinationPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(destinationPtr, destinationPtr + (int)IL2CPP.il2cpp_field_get_offset(AdvancedFurnuce.NativeFieldInfoPtr_energyTextShadow), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AdvancedFurnuce.NativeFieldInfoPtr_energyTextShadow), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -154,17 +154,17 @@ public class AlmanacMenu : BaseMenu
         {
             // The field address is the object pointer plus the field's offset, which is fetched
             // from the runtime on every access rather than cached.
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowCtrl);
-            nint ptr = *(nint*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowCtrl);
+            nint ptr = *(nint*)fieldAddress;
             // Zero means the field is unset, which is returned as null rather than as a wrapper.
             return (ptr == 0) ? null : Il2CppObjectPool.Get<AlmanacPlantCtrl>(ptr);
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the garbage collector's write barrier instead of a raw
             // pointer write, so the collector tracks the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -175,14 +175,14 @@ public class AlmanacMenu : BaseMenu
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants);
-            nint ptr = *(nint*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants);
+            nint ptr = *(nint*)fieldAddress;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -190,14 +190,14 @@ public class AlmanacMenu : BaseMenu
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants2);
-            nint ptr = *(nint*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants2);
+            nint ptr = *(nint*)fieldAddress;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants2), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_plants2), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -205,14 +205,14 @@ public class AlmanacMenu : BaseMenu
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_zombies);
-            nint ptr = *(nint*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_zombies);
+            nint ptr = *(nint*)fieldAddress;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -220,14 +220,14 @@ public class AlmanacMenu : BaseMenu
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_help);
-            nint ptr = *(nint*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_help);
+            nint ptr = *(nint*)fieldAddress;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_help), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_help), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -235,14 +235,14 @@ public class AlmanacMenu : BaseMenu
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowObject);
-            nint ptr = *(nint*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowObject);
+            nint ptr = *(nint*)fieldAddress;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<GameObject>(ptr);
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowObject), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_currentShowObject), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -253,14 +253,14 @@ public class AlmanacMenu : BaseMenu
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_cols);
-            nint ptr = *(nint*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_cols);
+            nint ptr = *(nint*)fieldAddress;
             return (ptr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Collider2D>>(ptr);
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_cols), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(AlmanacMenu.NativeFieldInfoPtr_cols), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

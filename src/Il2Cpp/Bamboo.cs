@@ -52,10 +52,10 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The runtime takes an array of argument pointers; its single slot holds the collider,
             // and a null collision passes zero.
-            IntPtr* value = stackalloc IntPtr[1];
-            *value = IL2CPP.Il2CppObjectBaseToPtr(collision);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(collision);
             IntPtr exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Bamboo.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Bamboo.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

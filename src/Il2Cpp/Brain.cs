@@ -196,9 +196,9 @@ public class Brain : UnityEngine.MonoBehaviour
 		get
 		{
 			var ptr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
-			var fieldPtr = *(IntPtr*) (ptr);
+			var fieldValue = *(IntPtr*) (ptr);
 			// A zero field reads as null. Otherwise the native object is wrapped as a Board.
-			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(fieldPtr);
+			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(fieldValue);
 		}
 		set
 		{
@@ -215,8 +215,8 @@ public class Brain : UnityEngine.MonoBehaviour
 		get
 		{
 			var ptr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brainManager));
-			var fieldPtr = *(IntPtr*) (ptr);
-			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BrainManager>(fieldPtr);
+			var fieldValue = *(IntPtr*) (ptr);
+			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<BrainManager>(fieldValue);
 		}
 		set
 		{
@@ -355,8 +355,8 @@ public class Brain : UnityEngine.MonoBehaviour
 			get
 			{
 				var ptr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				var fieldPtr = *(IntPtr*) (ptr);
-				return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldPtr);
+				var fieldValue = *(IntPtr*) (ptr);
+				return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue);
 			}
 			set
 			{
@@ -371,8 +371,8 @@ public class Brain : UnityEngine.MonoBehaviour
 			get
 			{
 				var ptr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mt));
-				var fieldPtr = *(IntPtr*) (ptr);
-				return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Material>(fieldPtr);
+				var fieldValue = *(IntPtr*) (ptr);
+				return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Material>(fieldValue);
 			}
 			set
 			{

@@ -59,9 +59,9 @@ public partial class CameraManager : Il2CppSystem.Object
         get
         {
             var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera);
-            var __fieldPointer = *(System.IntPtr*)__pointer;
+            var __fieldValue = *(System.IntPtr*)__pointer;
             // A zero field reads back as null instead of a wrapper around nothing.
-            return __fieldPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(__fieldPointer);
+            return __fieldValue == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(__fieldValue);
         }
         set
         {

@@ -159,8 +159,8 @@ public class Chunk : Il2CppSystem.Object
 		{
 			// Vector2Int is a value type stored inline in the native object, so it is copied in
 			// and out directly with no write barrier and no null case.
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(UIntPtr)IL2CPP.il2cpp_field_get_offset(Chunk.NativeFieldInfoPtr_position);
-			*(Vector2Int*)value2 = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(UIntPtr)IL2CPP.il2cpp_field_get_offset(Chunk.NativeFieldInfoPtr_position);
+			*(Vector2Int*)fieldAddress = value;
 		}
 	}
 

@@ -204,17 +204,17 @@ public partial class CreateZombie : MonoBehaviour
 		{
 			// The field sits at the native object's address plus an offset looked up at run time,
 			// so this read follows the loaded game's own field layout.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
-			IntPtr intPtr = *(IntPtr*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Board>(intPtr);
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the GC write barrier so the collector sees the new reference; a plain
 			// pointer store would skip it. A null value stores a zero pointer and clears the
 			// field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -149,10 +149,10 @@ public partial class CustomBlockMgr : MonoBehaviour
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value2 = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_block));
-            // The store goes through the GC write barrier rather than a direct write to *value2,
+            var fieldAddress = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_block));
+            // The store goes through the GC write barrier rather than a direct write to *fieldAddress,
             // so the collector registers the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)value2, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -170,8 +170,8 @@ public partial class CustomBlockMgr : MonoBehaviour
         set
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value2 = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_darkBlock));
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)value2, IL2CPP.Il2CppObjectBaseToPtr(value));
+            var fieldAddress = (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_darkBlock));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -120,10 +120,10 @@ public partial class Entitia : Entity
 
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the GC write barrier so the native collector sees the
             // new reference. A null value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stage)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -117,8 +117,8 @@ public partial class GardenBattleManager : MonoBehaviour
 		get
 		{
 			// The field offset is looked up on every access. A stored zero pointer reads as null.
-			IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
-			nint num = *(nint*)val;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			nint num = *(nint*)fieldAddress;
 			return (num != (IntPtr)0) ? Il2CppObjectPool.Get<Board>(num) : null;
 		}
 		set

@@ -53,8 +53,8 @@ public partial class GardenBox : MonoBehaviour
 		{
 			// column and row are plain ints read straight from the native object at their field
 			// offsets. No range is checked here.
-			IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_column));
-			return *(int*)val;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_column));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -67,8 +67,8 @@ public partial class GardenBox : MonoBehaviour
 	{
 		get
 		{
-			IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
-			return *(int*)val;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
+			return *(int*)fieldAddress;
 		}
 		set
 		{

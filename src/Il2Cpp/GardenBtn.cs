@@ -62,10 +62,10 @@ public partial class GardenBtn : UIBtn
 	{
 		get
 		{
-			IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
 			// The value is copied as raw bytes, so GartenBtnType must have the same size as the
 			// native enum field.
-			return *(GartenBtnType*)val;
+			return *(GartenBtnType*)fieldAddress;
 		}
 		set
 		{
@@ -78,8 +78,8 @@ public partial class GardenBtn : UIBtn
 	{
 		get
 		{
-			IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
-			return *(bool*)val;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{

@@ -64,13 +64,13 @@ public partial class GardenUI : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 83792, RefRangeEnd = 83794, XrefRangeStart = 83765, XrefRangeEnd = 83792, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void GetBoxes(GameObject obj)
 	{
-		IntPtr obj2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One stack slot per native parameter. The array only has to live until the invoke
 		// returns.
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoxes_Private_Void_GameObject_0, obj2, (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoxes_Private_Void_GameObject_0, thisPtr, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -60,11 +60,11 @@ public partial class IceDoomGloom : IceGloom
     nint outEx;
     // There is one argument slot holding the native pointer of vectors. A null array is passed on
     // as a zero pointer.
-    nint* num = stackalloc nint[1];
-    *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) vectors);
+    nint* args = stackalloc nint[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) vectors);
     // This private method is called through its own method pointer with no virtual lookup, so
     // subclasses cannot redirect it.
-    nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom.NativeMethodInfoPtr_AttackZombie2_Private_IEnumerator_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+    nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom.NativeMethodInfoPtr_AttackZombie2_Private_IEnumerator_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out outEx);
     Il2CppException.RaiseExceptionIfNecessary(outEx);
     nint num1 = pointer;
     // Null on a zero pointer; otherwise the pooled wrapper for the native enumerator.

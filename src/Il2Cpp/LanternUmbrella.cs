@@ -139,9 +139,9 @@ public partial class LanternUmbrella : CornUmbrella
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0);
 		// The single argument is passed as a one-slot array of object pointers on the stack.
-		IntPtr* intPtr3 = stackalloc IntPtr[1];
-		*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IL2CPP.il2cpp_runtime_invoke(intPtr, Pointer, (void**)intPtr3, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IL2CPP.il2cpp_runtime_invoke(intPtr, Pointer, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -903,10 +903,10 @@ namespace Il2Cpp
                     // The field address is the object pointer plus the field offset, which is
                     // asked for at run time, so it follows the native layout rather than a fixed
                     // number.
-                    IntPtr pointerUnsafe = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass41_0.NativeFieldInfoPtr_excludeTypes);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass41_0.NativeFieldInfoPtr_excludeTypes);
                     Il2CppSystem.Collections.Generic.List<ZombieType> fromIl2CppObject;
                     // A zero stored pointer maps to null.
-                    fromIl2CppObject = *(IntPtr*) pointerUnsafe == IntPtr.Zero ? default : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZombieType>>(*(IntPtr*) pointerUnsafe);
+                    fromIl2CppObject = *(IntPtr*) fieldAddress == IntPtr.Zero ? default : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZombieType>>(*(IntPtr*) fieldAddress);
                     return fromIl2CppObject;
                 }
                 set
@@ -988,16 +988,16 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr pointerUnsafe = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_theSeedType);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_theSeedType);
                     // The enum value is read in place at the field's run-time offset.
-                    return *(PlantType*) pointerUnsafe;
+                    return *(PlantType*) fieldAddress;
                 }
                 set
                 {
                     // The enum holds no reference, so it is written directly with no write
                     // barrier.
-                    IntPtr pointerUnsafe = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_theSeedType);
-                    *(PlantType*) pointerUnsafe = value;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_theSeedType);
+                    *(PlantType*) fieldAddress = value;
                 }
             }
         }
@@ -1074,9 +1074,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr pointerUnsafe = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_centerPlant);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_centerPlant);
                     Plant fromIl2CppObject;
-                    fromIl2CppObject = *(IntPtr*) pointerUnsafe == IntPtr.Zero ? default : Il2CppObjectPool.Get<Plant>(*(IntPtr*) pointerUnsafe);
+                    fromIl2CppObject = *(IntPtr*) fieldAddress == IntPtr.Zero ? default : Il2CppObjectPool.Get<Plant>(*(IntPtr*) fieldAddress);
                     return fromIl2CppObject;
                 }
                 set
@@ -1096,15 +1096,15 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr pointerUnsafe = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_plantType);
-                    return *(PlantType*) pointerUnsafe;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_plantType);
+                    return *(PlantType*) fieldAddress;
                 }
                 set
                 {
                     // The enum value is stored directly because it holds no reference, so no write
                     // barrier is needed.
-                    IntPtr pointerUnsafe = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_plantType);
-                    *(PlantType*) pointerUnsafe = value;
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_plantType);
+                    *(PlantType*) fieldAddress = value;
                 }
             }
         }

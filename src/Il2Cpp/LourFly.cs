@@ -101,8 +101,8 @@ public partial class LourFly : MonoBehaviour
         {
             // Value fields are read and written in place at their native offset, so a write here
             // changes the live game object at once.
-            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPosition));
-            return *(Vector2*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPosition));
+            return *(Vector2*)fieldAddress;
         }
         set
         {
@@ -114,8 +114,8 @@ public partial class LourFly : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootPos));
-            IntPtr intPtr = *(IntPtr*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootPos));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             // A zero pointer becomes null. Otherwise the pooled managed wrapper for that native
             // object is returned.
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Transform>(intPtr);
@@ -134,8 +134,8 @@ public partial class LourFly : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theRow));
-            return *(int*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theRow));
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -147,8 +147,8 @@ public partial class LourFly : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lour));
-            IntPtr intPtr = *(IntPtr*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lour));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             // As with shootPos, an unset link reads back as null, so callers must check before
             // use.
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CattailLour>(intPtr);
@@ -164,9 +164,9 @@ public partial class LourFly : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arrived));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arrived));
             // The native bool is read as one byte at the field offset.
-            return *(bool*)value;
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -178,8 +178,8 @@ public partial class LourFly : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
-            return *(float*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -191,8 +191,8 @@ public partial class LourFly : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount));
-            return *(int*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount));
+            return *(int*)fieldAddress;
         }
         set
         {

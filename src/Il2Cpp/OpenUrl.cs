@@ -45,8 +45,8 @@ public partial class OpenUrl : MonoBehaviour
             {
                 // The field offset is asked of the runtime on every access rather than cached in
                 // the wrapper.
-                IntPtr value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenUrl.NativeFieldInfoPtr_url));
-                string result = IL2CPP.Il2CppStringToManaged(value);
+                IntPtr fieldAddress = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenUrl.NativeFieldInfoPtr_url));
+                string result = IL2CPP.Il2CppStringToManaged(fieldAddress);
                 return result;
             }
         }
@@ -70,8 +70,8 @@ public partial class OpenUrl : MonoBehaviour
         {
             unsafe
             {
-                IntPtr value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenUrl.NativeFieldInfoPtr_url2));
-                string result = IL2CPP.Il2CppStringToManaged(value);
+                IntPtr fieldAddress = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenUrl.NativeFieldInfoPtr_url2));
+                string result = IL2CPP.Il2CppStringToManaged(fieldAddress);
                 return result;
             }
         }
@@ -134,13 +134,13 @@ public partial class OpenUrl : MonoBehaviour
             {
                 unsafe
                 {
-                    IntPtr value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenUrl._OpenURLCoroutine_d__4.NativeFieldInfoPtr___2__current));
+                    IntPtr fieldAddress = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenUrl._OpenURLCoroutine_d__4.NativeFieldInfoPtr___2__current));
                     Il2CppSystem.Object result;
                     // A zero pointer becomes null instead of a wrapper around nothing.
-                    if (!(value == System.IntPtr.Zero))
+                    if (!(fieldAddress == System.IntPtr.Zero))
                     {
                         // The pool hands back a managed wrapper for the native object.
-                        Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
+                        Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldAddress);
                         result = @object;
                     }
                     else
@@ -167,11 +167,11 @@ public partial class OpenUrl : MonoBehaviour
             {
                 unsafe
                 {
-                    IntPtr value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenUrl._OpenURLCoroutine_d__4.NativeFieldInfoPtr___4__this));
+                    IntPtr fieldAddress = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenUrl._OpenURLCoroutine_d__4.NativeFieldInfoPtr___4__this));
                     OpenUrl result;
-                    if (!(value == System.IntPtr.Zero))
+                    if (!(fieldAddress == System.IntPtr.Zero))
                     {
-                        OpenUrl openUrl = Il2CppObjectPool.Get<OpenUrl>(value);
+                        OpenUrl openUrl = Il2CppObjectPool.Get<OpenUrl>(fieldAddress);
                         result = openUrl;
                     }
                     else

@@ -148,8 +148,8 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
         {
             // The field offset comes from the native field info on every access and is added to
             // the object address. The slot holds a reference, so its content is itself a pointer.
-            nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advancedPool));
-            nint num = *(nint*)value;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advancedPool));
+            nint num = *(nint*)fieldAddress;
             global::Il2CppSystem.Collections.Generic.List<int> result;
             // A zero slot means the native field holds no list. This returns null rather than
             // wrapping address zero.
@@ -183,8 +183,8 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         get
         {
-            nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ultimatePool));
-            nint num = *(nint*)value;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ultimatePool));
+            nint num = *(nint*)fieldAddress;
             global::Il2CppSystem.Collections.Generic.List<int> result;
             if (num == 0)
             {
@@ -211,8 +211,8 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         get
         {
-            nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_debuffPool));
-            nint num = *(nint*)value;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_debuffPool));
+            nint num = *(nint*)fieldAddress;
             global::Il2CppSystem.Collections.Generic.List<int> result;
             if (num == 0)
             {
@@ -274,8 +274,8 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         get
         {
-            nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textA_good));
-            nint num = *(nint*)value;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textA_good));
+            nint num = *(nint*)fieldAddress;
             global::Il2CppSystem.Collections.Generic.List<global::Il2CppTMPro.TextMeshProUGUI> result;
             if (num == 0)
             {
@@ -299,8 +299,8 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         get
         {
-            nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textA_bad));
-            nint num = *(nint*)value;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textA_bad));
+            nint num = *(nint*)fieldAddress;
             global::Il2CppSystem.Collections.Generic.List<global::Il2CppTMPro.TextMeshProUGUI> result;
             if (num == 0)
             {
@@ -324,8 +324,8 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         get
         {
-            nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textB_good));
-            nint num = *(nint*)value;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textB_good));
+            nint num = *(nint*)fieldAddress;
             global::Il2CppSystem.Collections.Generic.List<global::Il2CppTMPro.TextMeshProUGUI> result;
             if (num == 0)
             {
@@ -349,8 +349,8 @@ public partial class OppositeBuffManager : global::Il2Cpp.BaseMenu
     {
         get
         {
-            nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textB_bad));
-            nint num = *(nint*)value;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textB_bad));
+            nint num = *(nint*)fieldAddress;
             global::Il2CppSystem.Collections.Generic.List<global::Il2CppTMPro.TextMeshProUGUI> result;
             if (num == 0)
             {

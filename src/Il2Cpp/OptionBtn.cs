@@ -175,8 +175,8 @@ public partial class OptionBtn : UIBtn
 		{
 			// The field offset is queried on every access and added to the object's base address,
 			// and the value is read in place.
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionType));
-			return *(int*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionType));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -188,10 +188,10 @@ public partial class OptionBtn : UIBtn
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_realReset));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_realReset));
 			// The native bool takes one byte. Any non-zero value reads as true, and the setter
 			// writes only 1 or 0.
-			return *(sbyte*)value != 0;
+			return *(sbyte*)fieldAddress != 0;
 		}
 		set
 		{
@@ -203,8 +203,8 @@ public partial class OptionBtn : UIBtn
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resetTime));
-			return *(float*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resetTime));
+			return *(float*)fieldAddress;
 		}
 		set
 		{

@@ -237,10 +237,10 @@ public partial class Plant : Entity
             // Field properties read the native object's memory at the offset the runtime reports
             // for the field, so no native getter or setter runs, and nothing here checks or clamps
             // the value.
-            IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseCollider));
-            IntPtr intPtr = *(IntPtr*)obj;
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseCollider));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             // A zero field value becomes null rather than a wrapper.
-            return (*(IntPtr*)obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Collider2D>(intPtr);
+            return (*(IntPtr*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Collider2D>(intPtr);
         }
         set
         {

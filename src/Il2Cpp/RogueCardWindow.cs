@@ -19,8 +19,7 @@ public partial class RogueCardWindow : BaseWindow
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants));
             // A zero address is passed on as IntPtr.Zero instead of being dereferenced.
             IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
-            Dictionary<PlantType, int> il2CppObjectPool = Il2CppObjectPool.Get<Dictionary<PlantType, int>>(pointer);
-            return il2CppObjectPool;
+            return Il2CppObjectPool.Get<Dictionary<PlantType, int>>(pointer);
         }
         set
         {

@@ -23,8 +23,7 @@ public partial class SaveMenu : BaseMenu
             // address to offset from.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
             IntPtr pointer = value;
-            SaveMenu il2CppObjectPool = Il2CppObjectPool.Get<SaveMenu>(pointer);
-            return il2CppObjectPool;
+            return Il2CppObjectPool.Get<SaveMenu>(pointer);
         }
         set
         {
@@ -44,8 +43,7 @@ public partial class SaveMenu : BaseMenu
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels));
             // A zero address is passed on as IntPtr.Zero instead of being dereferenced.
             IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
-            List<SaveMenuBtn> il2CppObjectPool = Il2CppObjectPool.Get<List<SaveMenuBtn>>(pointer);
-            return il2CppObjectPool;
+            return Il2CppObjectPool.Get<List<SaveMenuBtn>>(pointer);
         }
         set
         {
@@ -83,8 +81,7 @@ public partial class SaveMenu : BaseMenu
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title));
             IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
-            TextMeshProUGUI il2CppObjectPool = Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
-            return il2CppObjectPool;
+            return Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
         }
         set
         {
@@ -100,8 +97,7 @@ public partial class SaveMenu : BaseMenu
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title_shadow));
             IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
-            TextMeshProUGUI il2CppObjectPool = Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
-            return il2CppObjectPool;
+            return Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
         }
         set
         {
@@ -120,8 +116,7 @@ public partial class SaveMenu : BaseMenu
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_close));
             IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
-            List<GameObject> il2CppObjectPool = Il2CppObjectPool.Get<List<GameObject>>(pointer);
-            return il2CppObjectPool;
+            return Il2CppObjectPool.Get<List<GameObject>>(pointer);
         }
         set
         {

@@ -77,13 +77,13 @@ public partial class SelectYourPlants : global::UnityEngine.MonoBehaviour
         {
             // The field offset is queried on every access rather than cached. The slot holds a raw
             // object pointer.
-            var fieldPtr = *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            var fieldValue = *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                       (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
                                           NativeFieldInfoPtr_TextMeshProUGUI));
             // A zero slot means the label is unset, so null is returned instead of a pool wrapper.
-            return fieldPtr == IntPtr.Zero
+            return fieldValue == IntPtr.Zero
                 ? null
-                : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTMPro.TextMeshProUGUI>(fieldPtr);
+                : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTMPro.TextMeshProUGUI>(fieldValue);
         }
         set
         {
@@ -105,12 +105,12 @@ public partial class SelectYourPlants : global::UnityEngine.MonoBehaviour
     {
         get
         {
-            var fieldPtr = *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            var fieldValue = *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                       (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
                                           NativeFieldInfoPtr_TextMeshProUGUI2));
-            return fieldPtr == IntPtr.Zero
+            return fieldValue == IntPtr.Zero
                 ? null
-                : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTMPro.TextMeshProUGUI>(fieldPtr);
+                : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTMPro.TextMeshProUGUI>(fieldValue);
         }
         set
         {

@@ -60,12 +60,12 @@ namespace Il2Cpp
         [CallerCount(1)]
         public static System.Boolean Chess(global::Il2Cpp.CardUI card)
         {
-            IntPtr ret; var cardOffsetted = card;
+            IntPtr ret;
             // One slot per native parameter; a null card becomes a zero pointer, and how the
             // native side handles that is up to the native method.
             IntPtr* __args = stackalloc IntPtr[1]
             {
-                IL2CPP.Il2CppObjectBaseToPtr(cardOffsetted),
+                IL2CPP.Il2CppObjectBaseToPtr(card),
             };
             // A static native method takes no instance, so the target is IntPtr.Zero and the card
             // pointer is the only argument.
@@ -83,10 +83,10 @@ namespace Il2Cpp
         [CallerCount(1)]
         public static System.Boolean Shooting6(global::Il2Cpp.CardUI card)
         {
-            IntPtr ret; var cardOffsetted = card;
+            IntPtr ret;
             IntPtr* __args = stackalloc IntPtr[1]
             {
-                IL2CPP.Il2CppObjectBaseToPtr(cardOffsetted),
+                IL2CPP.Il2CppObjectBaseToPtr(card),
             };
             var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shooting6_Public_Static_Boolean_CardUI_0, IntPtr.Zero, (void**)__args, out ret);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -98,10 +98,10 @@ namespace Il2Cpp
         [CallerCount(2)]
         public static void ResurrectionPlant(global::Il2Cpp.CardUI card)
         {
-            IntPtr ret; var cardOffsetted = card;
+            IntPtr ret;
             IntPtr* __args = stackalloc IntPtr[1]
             {
-                IL2CPP.Il2CppObjectBaseToPtr(cardOffsetted),
+                IL2CPP.Il2CppObjectBaseToPtr(card),
             };
             var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResurrectionPlant_Private_Static_Void_CardUI_0, IntPtr.Zero, (void**)__args, out ret);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -214,10 +214,10 @@ namespace Il2Cpp
             [CallerCount(0)]
             public System.Boolean _Shooting6_b__0(global::Il2Cpp.Plant p)
             {
-                IntPtr ret; var pOffsetted = p;
+                IntPtr ret;
                 IntPtr* __args = stackalloc IntPtr[1]
                 {
-                    IL2CPP.Il2CppObjectBaseToPtr(pOffsetted),
+                    IL2CPP.Il2CppObjectBaseToPtr(p),
                 };
                 // An instance call, so the object's own pointer is the target; the captured
                 // thePlantType therefore affects the predicate's result.

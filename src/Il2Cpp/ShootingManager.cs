@@ -45,8 +45,8 @@ public partial class ShootingManager : MonoBehaviour
         {
             // The field offset is asked of the runtime on every access. It is not fixed here, so
             // it follows whatever layout the loaded class reports.
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_board));
-            var obj = *(nint*)value;
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_board));
+            var obj = *(nint*)fieldAddress;
             Board result;
             // A zero pointer becomes null, so callers must check the board before using it.
             if (obj == 0)
@@ -72,10 +72,10 @@ public partial class ShootingManager : MonoBehaviour
     {
         get
         {
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_refreshCount));
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_refreshCount));
             // Reads the 32-bit value in place. No range check is made on read or write, so any
             // int, including a negative one, is accepted.
-            return *(int*)value;
+            return *(int*)fieldAddress;
         }
         // Value fields hold no reference, so they are written straight into object memory without
         // a write barrier.
@@ -89,8 +89,8 @@ public partial class ShootingManager : MonoBehaviour
     {
         get
         {
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_lastWave));
-            return *(int*)value;
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_lastWave));
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -106,8 +106,8 @@ public partial class ShootingManager : MonoBehaviour
     {
         get
         {
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_YourPlants));
-            var obj = *(nint*)value;
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_YourPlants));
+            var obj = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<PlantType> result;
             if (obj == 0)
             {
@@ -130,8 +130,8 @@ public partial class ShootingManager : MonoBehaviour
     {
         get
         {
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_RestPlants));
-            var obj = *(nint*)value;
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_RestPlants));
+            var obj = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<PlantType> result;
             if (obj == 0)
             {
@@ -154,8 +154,8 @@ public partial class ShootingManager : MonoBehaviour
     {
         get
         {
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_AllPlants));
-            var obj = *(nint*)value;
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_AllPlants));
+            var obj = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<PlantType> result;
             if (obj == 0)
             {
@@ -182,8 +182,8 @@ public partial class ShootingManager : MonoBehaviour
     {
         get
         {
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeRoute));
-            var obj = *(nint*)value;
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeRoute));
+            var obj = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<PlantType>> result;
             if (obj == 0)
             {
@@ -206,8 +206,8 @@ public partial class ShootingManager : MonoBehaviour
     {
         get
         {
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeRoute2));
-            var obj = *(nint*)value;
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeRoute2));
+            var obj = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<PlantType>> result;
             if (obj == 0)
             {
@@ -234,8 +234,8 @@ public partial class ShootingManager : MonoBehaviour
     {
         get
         {
-            var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeDamage));
-            var obj = *(nint*)value;
+            var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.NativeFieldInfoPtr_UpgradeDamage));
+            var obj = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<PlantType, int> result;
             if (obj == 0)
             {
@@ -402,8 +402,8 @@ public partial class ShootingManager : MonoBehaviour
         {
             get
             {
-                var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.__c__DisplayClass5_0.NativeFieldInfoPtr_thePlantType));
-                return *(PlantType*)value;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ShootingManager.__c__DisplayClass5_0.NativeFieldInfoPtr_thePlantType));
+                return *(PlantType*)fieldAddress;
             }
             set
             {

@@ -288,8 +288,8 @@ public partial class SquashKelp : Tanglekelp
 			{
 				// Instance fields are reached at the runtime offset reported for the field, added
 				// to the object's native address.
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -304,8 +304,8 @@ public partial class SquashKelp : Tanglekelp
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IntPtr ptr = *(IntPtr*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				IntPtr ptr = *(IntPtr*)fieldAddress;
 				return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr) : null;
 			}
 			set
@@ -325,8 +325,8 @@ public partial class SquashKelp : Tanglekelp
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr ptr = *(IntPtr*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IntPtr ptr = *(IntPtr*)fieldAddress;
 				return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<SquashKelp>(ptr) : null;
 			}
 			set
@@ -344,8 +344,8 @@ public partial class SquashKelp : Tanglekelp
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__2);
-				return *(float*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__2);
+				return *(float*)fieldAddress;
 			}
 			set
 			{

@@ -169,8 +169,8 @@ public class Stage : MonoBehaviour
 		}
 		set
 		{
-			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_cameraMoveSpeed));
-			*(float*)obj.ToPointer() = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_cameraMoveSpeed));
+			*(float*)fieldAddress.ToPointer() = value;
 		}
 	}
 
@@ -185,8 +185,8 @@ public class Stage : MonoBehaviour
 		}
 		set
 		{
-			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_mousePosition));
-			*(Vector2*)obj.ToPointer() = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_mousePosition));
+			*(Vector2*)fieldAddress.ToPointer() = value;
 		}
 	}
 
@@ -219,8 +219,8 @@ public class Stage : MonoBehaviour
 		}
 		set
 		{
-			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_mouseType));
-			*(MouseType*)obj.ToPointer() = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_mouseType));
+			*(MouseType*)fieldAddress.ToPointer() = value;
 		}
 	}
 
@@ -235,8 +235,8 @@ public class Stage : MonoBehaviour
 		{
 			// Writing sun only changes the stored int. No native method runs, so nothing else is
 			// told the value changed.
-			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_sun));
-			*(int*)obj.ToPointer() = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Stage.NativeFieldInfoPtr_sun));
+			*(int*)fieldAddress.ToPointer() = value;
 		}
 	}
 

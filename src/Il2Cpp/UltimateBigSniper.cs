@@ -19,12 +19,12 @@ public partial class UltimateBigSniper : Shooter
 		{
 			// Reads the raw object pointer at the field's runtime offset. A zero pointer yields
 			// null rather than a wrapper around nothing.
-			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headPos));
+			IntPtr fieldAddress = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headPos));
 			object obj;
-			if (value != (System.IntPtr)0)
+			if (fieldAddress != (System.IntPtr)0)
 			{
 				// The native pointer is turned into a managed Transform through the object pool.
-				obj = Il2CppObjectPool.Get<Transform>(value);
+				obj = Il2CppObjectPool.Get<Transform>(fieldAddress);
 			}
 			else
 			{
@@ -46,11 +46,11 @@ public partial class UltimateBigSniper : Shooter
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserPrefab));
+			IntPtr fieldAddress = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserPrefab));
 			object obj;
-			if (value != (System.IntPtr)0)
+			if (fieldAddress != (System.IntPtr)0)
 			{
-				obj = Il2CppObjectPool.Get<GameObject>(value);
+				obj = Il2CppObjectPool.Get<GameObject>(fieldAddress);
 			}
 			else
 			{
@@ -70,11 +70,11 @@ public partial class UltimateBigSniper : Shooter
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserStart));
+			IntPtr fieldAddress = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserStart));
 			object obj;
-			if (value != (System.IntPtr)0)
+			if (fieldAddress != (System.IntPtr)0)
 			{
-				obj = Il2CppObjectPool.Get<Transform>(value);
+				obj = Il2CppObjectPool.Get<Transform>(fieldAddress);
 			}
 			else
 			{
@@ -93,11 +93,11 @@ public partial class UltimateBigSniper : Shooter
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lasers));
+			IntPtr fieldAddress = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lasers));
 			object obj;
-			if (value != (System.IntPtr)0)
+			if (fieldAddress != (System.IntPtr)0)
 			{
-				obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<LineRenderer>>(value);
+				obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<LineRenderer>>(fieldAddress);
 			}
 			else
 			{

@@ -62,8 +62,8 @@ public partial class UltimateCactus : Cactus
         {
             // A zero pointer means the native field holds no label, and it is returned as null
             // rather than as a wrapper.
-            var __fieldPtr = *(System.IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText));
-            return __fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(__fieldPtr);
+            var __fieldValue = *(System.IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText));
+            return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(__fieldValue);
         }
         set
         {
@@ -79,8 +79,8 @@ public partial class UltimateCactus : Cactus
         get
         {
             // Maps zero to null in the same way as energyText.
-            var __fieldPtr = *(System.IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow));
-            return __fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(__fieldPtr);
+            var __fieldValue = *(System.IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow));
+            return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(__fieldValue);
         }
         set
         {
@@ -114,10 +114,10 @@ public partial class UltimateCactus : Cactus
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
         // System.Void UltimateCactus::KillZombie(Zombie zombie)
-        var __1_arg1 = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        var zombiePtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // Arguments are passed as an array of pointers. A null zombie goes across as a zero
         // pointer, and the native method decides what happens then.
-        var __params = stackalloc IntPtr[] { __1_arg1 };
+        var __params = stackalloc IntPtr[] { zombiePtr };
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_KillZombie_Public_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -127,9 +127,9 @@ public partial class UltimateChomper : SuperChomper
 	{
 		// One slot holds the single argument. A null zombie is passed as a zero pointer, and the
 		// native method gets it as is.
-		IntPtr* value = stackalloc IntPtr[1];
-		*value = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bite_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var ___exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bite_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -286,11 +286,11 @@ public partial class UltimateChomper : SuperChomper
 		[CallerCount(0)]
 		public unsafe bool _get_Legendary_b__4_0(Il2Cpp.Plant p)
 		{
-			IntPtr* value = stackalloc IntPtr[1];
-			*value = IL2CPP.Il2CppObjectBaseToPtr(p);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
 			// The call is made directly rather than through the vtable. The plant is the only
 			// argument.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Legendary_b__4_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var ___exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Legendary_b__4_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// Unboxed only after the exception check, for the same reason as Legendary.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
