@@ -22,7 +22,7 @@ public partial class AbyssDevelopMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageHead));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageHead));
 			IntPtr val = *(IntPtr*)fieldPtr;
 			// A zero pointer maps to null. Any other pointer is handed to the object pool to get
 			// its managed wrapper.
@@ -30,11 +30,11 @@ public partial class AbyssDevelopMenu : BaseMenu
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the native GC write barrier instead of a raw pointer write,
 			// so the collector sees the new reference. A null value writes a zero pointer and
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageHead)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageHead)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -42,14 +42,14 @@ public partial class AbyssDevelopMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab));
 			IntPtr val = *(IntPtr*)fieldPtr;
 			return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(val);
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -57,14 +57,14 @@ public partial class AbyssDevelopMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedType));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedType));
 			// PlantType is a value type stored inline, so it is read and written directly at the
 			// field offset, with no write barrier and no object pool lookup.
 			return *(PlantType*)fieldPtr;
 		}
 		set
 		{
-			*(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedType)) = value;
+			*(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedType)) = value;
 		}
 	}
 
@@ -72,14 +72,14 @@ public partial class AbyssDevelopMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showPlant));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showPlant));
 			IntPtr val = *(IntPtr*)fieldPtr;
 			return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<AbyssDevelopCard>(val);
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showPlant)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showPlant)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -87,14 +87,14 @@ public partial class AbyssDevelopMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeTextInfo));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeTextInfo));
 			IntPtr val = *(IntPtr*)fieldPtr;
 			return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(val);
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeTextInfo)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeTextInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -102,14 +102,14 @@ public partial class AbyssDevelopMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentMoney));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentMoney));
 			IntPtr val = *(IntPtr*)fieldPtr;
 			return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(val);
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentMoney)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentMoney)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -118,11 +118,11 @@ public partial class AbyssDevelopMenu : BaseMenu
 	public unsafe override void Awake()
 	{
 		// This fails early if the wrapper has no native object, before any native call is made.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Awake is resolved through the object's virtual method table, so an override in a native
 		// subclass runs in its place. The other methods call their method pointer directly.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// An exception thrown on the native side comes back through intPtr and is rethrown here as
 		// a managed exception. Without this check the failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -132,9 +132,9 @@ public partial class AbyssDevelopMenu : BaseMenu
 	[CachedScanResults(RefRangeStart = 91895, RefRangeEnd = 91898, XrefRangeStart = 91867, XrefRangeEnd = 91895, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void UpdateInfo()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -142,9 +142,9 @@ public partial class AbyssDevelopMenu : BaseMenu
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91898, XrefRangeEnd = 91908, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void UpgradePlant()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePlant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePlant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -152,9 +152,9 @@ public partial class AbyssDevelopMenu : BaseMenu
 	[CachedScanResults(RefRangeStart = 91972, RefRangeEnd = 91973, XrefRangeStart = 91929, XrefRangeEnd = 91972, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void InitCards()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitCards_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitCards_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -162,9 +162,9 @@ public partial class AbyssDevelopMenu : BaseMenu
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91973, XrefRangeEnd = 91984, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void LastPage()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -172,9 +172,9 @@ public partial class AbyssDevelopMenu : BaseMenu
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91984, XrefRangeEnd = 91995, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void NextPage()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -186,7 +186,7 @@ public partial class AbyssDevelopMenu : BaseMenu
 		// The chained constructor only allocates the native instance. This call then runs the
 		// native constructor on it, and until it does the fields are not initialised.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

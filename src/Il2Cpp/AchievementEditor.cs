@@ -35,11 +35,11 @@ namespace Il2Cpp
         [CallerCount(0)]
         public unsafe void GetChilds()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // A native exception does not cross this call. It comes back in exc, and the next line
             // rethrows it as a managed exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChilds_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChilds_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -48,7 +48,7 @@ namespace Il2Cpp
         public unsafe AchievementEditor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementEditor>.NativeClassPtr))
         {
             IntPtr exc;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -64,7 +64,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_head));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_head));
                 IntPtr ptr2 = *(IntPtr*)fieldAddress;
                 Il2Cpp.AchievementClip aClip;
                 // A zero field maps to null rather than to a wrapper around a null pointer.
@@ -80,11 +80,11 @@ namespace Il2Cpp
             }
             set
             {
-                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier so the collector sees the new
                 // reference. The plain ToPtr form is used, not NotNull, so assigning null is
                 // passed through as a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_head)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_head)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

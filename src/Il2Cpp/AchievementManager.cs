@@ -36,7 +36,7 @@ namespace Il2Cpp
         public unsafe AchievementManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr))
         {
             IntPtr exc;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -76,7 +76,7 @@ namespace Il2Cpp
             set
             {
                 // Replaces the one shared set seen by every instance of the class.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_achievements, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_achievements, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

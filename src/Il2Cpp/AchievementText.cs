@@ -18,9 +18,9 @@ public partial class AchievementText : MonoBehaviour
   {
     // The result is discarded. The call is here only so that a wrapper with no native object fails
     // before the invoke.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
+    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     // A native exception comes back through the out value and is rethrown here as a managed one.
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -29,9 +29,9 @@ public partial class AchievementText : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 12841, XrefRangeEnd = 12846, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void Update()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
+    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -74,7 +74,7 @@ public partial class AchievementText : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementText>.NativeClassPtr))
   {
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
+    IL2CPP.il2cpp_runtime_invoke(AchievementText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -95,7 +95,7 @@ public partial class AchievementText : MonoBehaviour
     }
     set
     {
-      IL2CPP.il2cpp_field_static_set_value(AchievementText.NativeFieldInfoPtr_Instance, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_field_static_set_value(AchievementText.NativeFieldInfoPtr_Instance, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -105,16 +105,16 @@ public partial class AchievementText : MonoBehaviour
     {
       // The field offset is fetched from the runtime on every access and added to the object's
       // address.
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t1);
+      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t1);
       nint local1 = *(nint*) num;
       return local1 != 0 ? Il2CppObjectPool.Get<TextMeshProUGUI>(local1) : (TextMeshProUGUI) null;
     }
     set
     {
-      nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reference fields go through the GC write barrier so the collector sees the new reference.
       // A raw store would skip it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t1), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t1), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -122,14 +122,14 @@ public partial class AchievementText : MonoBehaviour
   {
     get
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t2);
+      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t2);
       nint local1 = *(nint*) num;
       return local1 != 0 ? Il2CppObjectPool.Get<TextMeshProUGUI>(local1) : (TextMeshProUGUI) null;
     }
     set
     {
-      nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t2), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -138,11 +138,11 @@ public partial class AchievementText : MonoBehaviour
     get
     {
       // timer is a plain float, so it is read and written in place with no write barrier.
-      return *(float*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_timer));
+      return *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_timer));
     }
     set
     {
-      *(float*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_timer)) = value;
+      *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_timer)) = value;
     }
   }
 }

@@ -14,11 +14,11 @@ public partial class AlmanacCardZombie : MonoBehaviour
 		{
 			// The value is read and written in place at the field's offset, with no barrier,
 			// unlike the object fields r and _r.
-			return *(ZombieType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieType));
+			return *(ZombieType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieType));
 		}
 		set
 		{
-			*(ZombieType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieType)) = value;
+			*(ZombieType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieType)) = value;
 		}
 	}
 
@@ -26,7 +26,7 @@ public partial class AlmanacCardZombie : MonoBehaviour
 	{
 		get
 		{
-			nint objectPointer = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r));
+			nint objectPointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r));
 			SpriteRenderer result;
 			// A zero pointer means the native field is empty, so null is returned instead of a
 			// wrapper.
@@ -51,7 +51,7 @@ public partial class AlmanacCardZombie : MonoBehaviour
 	{
 		get
 		{
-			nint objectPointer = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__r));
+			nint objectPointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__r));
 			SpriteRenderer result;
 			if (objectPointer != 0)
 			{

@@ -15,11 +15,11 @@ namespace Il2Cpp
 			{
 				// The field offset is looked up on every access from the field handle set in the
 				// static constructor.
-				return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_btnType));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_btnType));
 			}
 			set
 			{
-				*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_btnType)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_btnType)) = value;
 			}
 		}
 
@@ -27,7 +27,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_almanacZombieCtrl));
+				IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_almanacZombieCtrl));
 				// A zero pointer becomes null rather than a wrapper around nothing.
 				return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<AlmanacZombieCtrl>(fieldValue);
 			}
@@ -44,7 +44,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_groupToOpen));
+				IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_groupToOpen));
 				return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(fieldValue);
 			}
 			set
@@ -58,7 +58,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_turnPage));
+				IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacPageBtn.NativeFieldInfoPtr_turnPage));
 				return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(fieldValue);
 			}
 			set

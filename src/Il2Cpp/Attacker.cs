@@ -27,7 +27,7 @@ public class Attacker : Plant
 		// The class must be initialised before the constructor's method info is looked up or any
 		// instance is allocated.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Attacker>.NativeClassPtr);
-		Attacker.NativeMethodInfoPtr__ctor_Public_Void_0 = (nint)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Attacker>.NativeClassPtr, 100665309);
+		Attacker.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Attacker>.NativeClassPtr, 100665309);
 	}
 
 	[CallerCount(89)]
@@ -38,7 +38,7 @@ public class Attacker : Plant
 		nint num;
 		// The native exception pointer comes back in num and is rethrown on the managed side by
 		// the next line.
-		IL2CPP.il2cpp_runtime_invoke(Attacker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
+		IL2CPP.il2cpp_runtime_invoke(Attacker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

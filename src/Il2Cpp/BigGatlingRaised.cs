@@ -31,7 +31,7 @@ public partial class BigGatlingRaised : StateMachineBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BigGatlingRaised>.NativeClassPtr))
   {
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(BigGatlingRaised.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
+    IL2CPP.il2cpp_runtime_invoke(BigGatlingRaised.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

@@ -28,7 +28,7 @@ public class Botania : Entitia
             global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier so the native garbage collector tracks the new
             // reference. A plain pointer store would skip that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_grid))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_grid))), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -14,7 +14,7 @@ namespace Il2Cpp
 
         static BrainManager()
         {
-            Il2CppClassPointerStore<Il2Cpp.BrainManager>.NativeClassPtr = (global::System.IntPtr) IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BrainManager");
+            Il2CppClassPointerStore<Il2Cpp.BrainManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BrainManager");
             // The class must be initialized in the runtime before its field and method handles are
             // looked up or any instance is used, so this runs right after the class pointer is
             // resolved.

@@ -38,11 +38,11 @@ public class BucketDoom : DoomShroom
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40450, XrefRangeEnd = 40457, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void AnimExplode()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// No arguments, so a null argument array is passed.
 		// AnimExplode is virtual, so the method is resolved against the native object's runtime
 		// class. A native override further down the hierarchy runs instead of this one.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), BucketDoom.NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BucketDoom.NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -50,13 +50,13 @@ public class BucketDoom : DoomShroom
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40457, XrefRangeEnd = 40477, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ExplodeAction(Zombie zombie)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Single argument slot for the zombie. A null zombie is passed as a zero pointer.
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zombie);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		// ExplodeAction is private and non-virtual, so its method info is invoked directly with no
 		// lookup.
-		IL2CPP.il2cpp_runtime_invoke(BucketDoom.NativeMethodInfoPtr_ExplodeAction_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(BucketDoom.NativeMethodInfoPtr_ExplodeAction_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -68,7 +68,7 @@ public class BucketDoom : DoomShroom
 		nint num;
 		// Runs the native constructor on the freshly allocated object. Any native exception is
 		// rethrown by the next line.
-		IL2CPP.il2cpp_runtime_invoke(BucketDoom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
+		IL2CPP.il2cpp_runtime_invoke(BucketDoom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

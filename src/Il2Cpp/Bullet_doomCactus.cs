@@ -17,7 +17,7 @@ public partial class Bullet_doomCactus : Bullet_pierce
     [CallerCount(0)]
     public override unsafe void SetPenetrationTime()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         // A non-zero exc means the native method threw, and it is raised here as a managed
         // exception.
         if (exc != IntPtr.Zero)
@@ -34,7 +34,7 @@ public partial class Bullet_doomCactus : Bullet_pierce
         // zombie's native pointer.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)intPtr, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -45,7 +45,7 @@ public partial class Bullet_doomCactus : Bullet_pierce
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26175, XrefRangeEnd = 26185, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void HitLand()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), this.Pointer, null, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,7 +67,7 @@ public partial class Bullet_doomCactus : Bullet_pierce
     {
         // Runs the native constructor on the object that il2cpp_object_new allocated in the
         // chained call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -16,7 +16,7 @@ public partial class Bullet_doom_throw : Bullet
     {
         // Update is resolved virtually, so a native override further down the hierarchy runs
         // instead of this class's own body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -31,7 +31,7 @@ public partial class Bullet_doom_throw : Bullet
         // call expects.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)intPtr, out var exc);
         // When the native side reports an exception, it surfaces here as a managed exception, and
         // the call has no other result.
         if (exc != IntPtr.Zero)
@@ -44,7 +44,7 @@ public partial class Bullet_doom_throw : Bullet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void HitLand()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), this.Pointer, null, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public partial class Bullet_doom_throw : Bullet
     {
         // Explode is invoked through its stored method pointer without a virtual lookup, so the
         // same native body runs whatever the object's runtime class.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Explode_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Explode_Private_Void_0, this.Pointer, null, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ public partial class Bullet_doom_throw : Bullet
     {
         // Allocation happens in the chained constructor, and this call then runs the native
         // constructor on that fresh object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);

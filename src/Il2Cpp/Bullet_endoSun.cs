@@ -21,7 +21,7 @@ public partial class Bullet_endoSun : Bullet
         // The native call reads its arguments from this one-element pointer array.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)intPtr, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -33,7 +33,7 @@ public partial class Bullet_endoSun : Bullet
     public override unsafe void HitLand()
     {
         // HitLand takes no arguments, so the argument array is null.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), this.Pointer, null, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +47,7 @@ public partial class Bullet_endoSun : Bullet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26245, XrefRangeEnd = 26255, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void FixedUpdate()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         // A native exception is turned into a managed one here instead of being ignored.
         if (exc != IntPtr.Zero)
         {
@@ -69,7 +69,7 @@ public partial class Bullet_endoSun : Bullet
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_endoSun>.NativeClassPtr))
     {
         // Runs the native constructor on the object just allocated by the chained constructor.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         if (exc != IntPtr.Zero)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -28,7 +28,7 @@ public partial class Bullet_garlicKernal : Bullet_kernal
     {
         // One slot holds the zombie's native pointer, or zero when zombie is null.
         IntPtr* args = stackalloc IntPtr[1];
-        args[0] = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)zombie)?.Pointer ?? System.IntPtr.Zero;
+        args[0] = zombie?.Pointer ?? System.IntPtr.Zero;
         // Resolved per call against the runtime class, so native overrides of HitZombie take
         // effect.
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)args, out var exc);

@@ -42,7 +42,7 @@ public partial class Bullet_garlicMelon : Bullet_melon
     {
         IntPtr* args = stackalloc IntPtr[1];
         // A null zombie is sent as a zero pointer.
-        args[0] = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)zombie)?.Pointer ?? System.IntPtr.Zero;
+        args[0] = zombie?.Pointer ?? System.IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -31,7 +31,7 @@ public partial class Bullet_hypnoPea : Bullet
     {
         IntPtr* args = stackalloc IntPtr[1];
         // A null zombie becomes a zero pointer in the single argument slot.
-        args[0] = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)zombie)?.Pointer ?? System.IntPtr.Zero;
+        args[0] = zombie?.Pointer ?? System.IntPtr.Zero;
         // Virtual lookup on the native object means a native subclass override is what runs.
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,7 +43,7 @@ public partial class Bullet_hypnoPea : Bullet
     {
         IntPtr* args = stackalloc IntPtr[1];
         // Same convention for plant: null is passed as zero, not rejected.
-        args[0] = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)plant)?.Pointer ?? System.IntPtr.Zero;
+        args[0] = plant?.Pointer ?? System.IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0), this.Pointer, (void**)args, out var exc);
         // Without this call a native exception would go unreported.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -27,7 +27,7 @@ public class ChomperAttackRange : MonoBehaviour
 		{
 			// Address of the field is the object's base plus the field offset in the native
 			// layout, read as a raw pointer.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomper);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomper);
 			nint num2 = *(nint*)num;
 			Chomper result;
 			// An unset field holds zero and maps to null rather than to a wrapper.
@@ -43,11 +43,11 @@ public class ChomperAttackRange : MonoBehaviour
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A null value stores zero, because the non-throwing conversion is used
 			// here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomper), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomper), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -71,11 +71,11 @@ public class ChomperAttackRange : MonoBehaviour
 	public unsafe void OnTriggerStay2D(Collider2D collision)
 	{
 		// Called only for its check on this wrapper, so the result is discarded.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One slot per native parameter. A null collision is passed as a zero pointer.
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
-		IL2CPP.il2cpp_runtime_invoke(ChomperAttackRange.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var exc);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
+		IL2CPP.il2cpp_runtime_invoke(ChomperAttackRange.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -84,7 +84,7 @@ public class ChomperAttackRange : MonoBehaviour
 	public unsafe ChomperAttackRange()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChomperAttackRange>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(ChomperAttackRange.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(ChomperAttackRange.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

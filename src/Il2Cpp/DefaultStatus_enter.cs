@@ -31,7 +31,7 @@ public partial class DefaultStatus_enter : StateMachineBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultStatus_enter>.NativeClassPtr))
   {
     nint exception;
-    IL2CPP.il2cpp_runtime_invoke(DefaultStatus_enter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exception);
+    IL2CPP.il2cpp_runtime_invoke(DefaultStatus_enter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

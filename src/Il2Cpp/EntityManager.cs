@@ -61,7 +61,7 @@ namespace Il2Cpp
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityManager>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(EntityManager.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(EntityManager.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -81,7 +81,7 @@ namespace Il2Cpp
         return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(num) : (EntityManager) null;
       }
       // A null value stores a zero pointer, which clears the static field.
-      set => IL2CPP.il2cpp_field_static_set_value(EntityManager.NativeFieldInfoPtr__instance, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      set => IL2CPP.il2cpp_field_static_set_value(EntityManager.NativeFieldInfoPtr__instance, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     public unsafe Dictionary<BotaniaType, GameObject> BotaniaPrefabs
@@ -90,16 +90,16 @@ namespace Il2Cpp
       {
         // The field address is the object's native pointer plus the field's byte offset; reading
         // it requires a non-null native object.
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_BotaniaPrefabs));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_BotaniaPrefabs));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return !(num2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Dictionary<BotaniaType, GameObject>>(num2) : (Dictionary<BotaniaType, GameObject>) null;
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The store goes through the GC write barrier so the collector sees the new reference; a
         // raw pointer write would skip it.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_BotaniaPrefabs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_BotaniaPrefabs)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -109,16 +109,16 @@ namespace Il2Cpp
       {
         // Same layout as BotaniaPrefabs: object pointer plus field offset, with a zero field value
         // returned as null.
-        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_ZombiniaPrefabs));
+        IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_ZombiniaPrefabs));
         IntPtr num2 = *(IntPtr*) (void*) num1;
         return !(num2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Dictionary<ZombiniaType, GameObject>>(num2) : (Dictionary<ZombiniaType, GameObject>) null;
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Setting null writes a zero pointer through the write barrier, leaving the lookup table
         // unset.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_ZombiniaPrefabs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_ZombiniaPrefabs)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }

@@ -78,9 +78,9 @@ namespace Il2Cpp
         {
             // Throws before the native call if this wrapper has no native object, instead of
             // invoking with a zero instance.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr_GetZombieType_Private_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr_GetZombieType_Private_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns value types boxed, so the enum is read out of the unboxed
             // object; this assumes the call succeeded and returned a non-null box.
@@ -91,11 +91,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37270, XrefRangeEnd = 37274, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void OnTriggerEnter2D(global::UnityEngine.Collider2D collision)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)collision);
-            IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
+            IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -103,11 +103,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37274, XrefRangeEnd = 37276, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void HitBullet(global::Il2Cpp.Bullet bullet)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bullet);
-            IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr_HitBullet_Private_Void_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(bullet);
+            IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr_HitBullet_Private_Void_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -115,11 +115,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37276, XrefRangeEnd = 37277, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void FixedUpdate()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             // The returned pointer is ignored because the native method returns void; only the
             // exception slot matters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -129,7 +129,7 @@ namespace Il2Cpp
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FreezedPlant>.NativeClassPtr))
         {
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FreezedPlant.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -147,14 +147,14 @@ namespace Il2Cpp
             {
                 // Reads the float in place from native memory, at the field's offset from the
                 // object's start.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_health));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_health));
                 return *(float*)intPtr;
             }
             // Stored as given, with no clamping against maxHealth or zero; a negative value or one
             // above maxHealth is kept as is.
             set
             {
-                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_health)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_health)) = value;
             }
         }
 
@@ -162,14 +162,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_maxHealth));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_maxHealth));
                 return *(float*)intPtr;
             }
             // Independent of health: lowering it does not reduce a current health that is already
             // higher.
             set
             {
-                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_maxHealth)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_maxHealth)) = value;
             }
         }
 
@@ -177,12 +177,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_dying));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_dying));
                 return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_dying)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_dying)) = value;
             }
         }
 
@@ -193,12 +193,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_set));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_set));
                 return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_set)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_set)) = value;
             }
         }
 
@@ -206,12 +206,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_thePlantType));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_thePlantType));
                 return *(Il2Cpp.PlantType*)intPtr;
             }
             set
             {
-                *(Il2Cpp.PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_thePlantType)) = value;
+                *(Il2Cpp.PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_thePlantType)) = value;
             }
         }
 
@@ -219,7 +219,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_g));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_g));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // A zero field maps to null; otherwise the pool returns a managed wrapper for the
                 // native GameObject.
@@ -227,10 +227,10 @@ namespace Il2Cpp
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields go through the GC write barrier so the collector sees the new
                 // reference; assigning null stores zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_g)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_g)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -238,15 +238,15 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(intPtr2);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same barrier rule as g: writes to object fields must not bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -254,14 +254,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap2));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap2));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(intPtr2);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_iceTrap2)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -269,7 +269,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_savedData));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_savedData));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // Null when the native field is zero, so callers must check before reading saved
                 // plant data.
@@ -277,8 +277,8 @@ namespace Il2Cpp
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_savedData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_savedData)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -290,12 +290,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_saved));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_saved));
                 return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_saved)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FreezedPlant.NativeFieldInfoPtr_saved)) = value;
             }
         }
 
@@ -315,7 +315,7 @@ namespace Il2Cpp
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(FreezedPlant.NativeFieldInfoPtr_TurnDic, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(FreezedPlant.NativeFieldInfoPtr_TurnDic, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -17,13 +17,13 @@ public partial class IceDoomGloom : IceGloom
   {
     // The discarded result is the point of this line: a null wrapper fails here, before any native
     // call is made.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     nint outEx;
     // FirstMeet takes no arguments, so a null argument array is passed.
     nint* num = (nint*) 0;
     // The method is looked up on the object's native class at call time, so a subclass override
     // runs rather than always this class's version.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IceDoomGloom.NativeMethodInfoPtr_FirstMeet_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IceDoomGloom.NativeMethodInfoPtr_FirstMeet_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
     // A native exception is turned into a managed one here. It has to come straight after the
     // invoke, before any result is used.
     Il2CppException.RaiseExceptionIfNecessary(outEx);
@@ -34,11 +34,11 @@ public partial class IceDoomGloom : IceGloom
   public override unsafe Bullet Shoot1()
   {
     // Same up-front null check as in FirstMeet.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     nint outEx;
     nint* num = (nint*) 0;
     // Shoot1 is also dispatched virtually through the object's own class.
-    nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IceDoomGloom.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+    nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IceDoomGloom.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
     Il2CppException.RaiseExceptionIfNecessary(outEx);
     nint num1 = pointer;
     // A zero pointer from native code becomes null. Otherwise the pooled managed wrapper for that
@@ -56,15 +56,15 @@ public partial class IceDoomGloom : IceGloom
   public unsafe Il2CppSystem.Collections.IEnumerator AttackZombie2(
     Il2CppStructArray<UnityEngine.Vector2> vectors)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     nint outEx;
     // There is one argument slot holding the native pointer of vectors. A null array is passed on
     // as a zero pointer.
     nint* args = stackalloc nint[1];
-    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) vectors);
+    *args = IL2CPP.Il2CppObjectBaseToPtr(vectors);
     // This private method is called through its own method pointer with no virtual lookup, so
     // subclasses cannot redirect it.
-    nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom.NativeMethodInfoPtr_AttackZombie2_Private_IEnumerator_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out outEx);
+    nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom.NativeMethodInfoPtr_AttackZombie2_Private_IEnumerator_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out outEx);
     Il2CppException.RaiseExceptionIfNecessary(outEx);
     nint num1 = pointer;
     // Null on a zero pointer; otherwise the pooled wrapper for the native enumerator.
@@ -78,7 +78,7 @@ public partial class IceDoomGloom : IceGloom
   {
     nint outEx;
     nint* num = (nint*) 0;
-    IL2CPP.il2cpp_runtime_invoke(IceDoomGloom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+    IL2CPP.il2cpp_runtime_invoke(IceDoomGloom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
     Il2CppException.RaiseExceptionIfNecessary(outEx);
   }
 
@@ -93,10 +93,10 @@ public partial class IceDoomGloom : IceGloom
   {
     // Reads the int directly at the field's offset inside the native object. A plain value type
     // needs no write barrier, and the offset is looked up again on each access.
-    get => *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom.NativeFieldInfoPtr_power)));
+    get => *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom.NativeFieldInfoPtr_power)));
     set
     {
-      *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom.NativeFieldInfoPtr_power))) = value;
+      *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom.NativeFieldInfoPtr_power))) = value;
     }
   }
 
@@ -169,10 +169,10 @@ public partial class IceDoomGloom : IceGloom
     [CachedScanResults(RefRangeStart = 167, RefRangeEnd = 6915, XrefRangeStart = 167, XrefRangeEnd = 6915, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void System_IDisposable_Dispose()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint outEx;
       nint* num = (nint*) 0;
-      IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+      IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
       Il2CppException.RaiseExceptionIfNecessary(outEx);
     }
 
@@ -180,10 +180,10 @@ public partial class IceDoomGloom : IceGloom
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 54956, XrefRangeEnd = 54976, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe bool MoveNext()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint outEx;
       nint* num = (nint*) 0;
-      nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+      nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
       Il2CppException.RaiseExceptionIfNecessary(outEx);
       // The native call returns a boxed bool, and the value is read from its unboxed payload.
       return *(bool*) IL2CPP.il2cpp_object_unbox(pointer);
@@ -195,12 +195,12 @@ public partial class IceDoomGloom : IceGloom
       [CachedScanResults(RefRangeStart = 6919, RefRangeEnd = 6924, XrefRangeStart = 6919, XrefRangeEnd = 6924, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint outEx;
         nint* num = (nint*) 0;
         // This getter and the non-generic Current below call different native methods but both
         // return the current yielded object.
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
         Il2CppException.RaiseExceptionIfNecessary(outEx);
         nint num1 = pointer;
         // Null on a zero pointer; otherwise the pooled wrapper.
@@ -212,10 +212,10 @@ public partial class IceDoomGloom : IceGloom
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 54976, XrefRangeEnd = 54981, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void System_Collections_IEnumerator_Reset()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint outEx;
       nint* num = (nint*) 0;
-      IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+      IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
       Il2CppException.RaiseExceptionIfNecessary(outEx);
     }
 
@@ -225,10 +225,10 @@ public partial class IceDoomGloom : IceGloom
       [CachedScanResults(RefRangeStart = 6919, RefRangeEnd = 6924, XrefRangeStart = 6919, XrefRangeEnd = 6924, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint outEx;
         nint* num = (nint*) 0;
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out outEx);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
         Il2CppException.RaiseExceptionIfNecessary(outEx);
         nint num1 = pointer;
         return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
@@ -244,10 +244,10 @@ public partial class IceDoomGloom : IceGloom
     /// </summary>
     public unsafe int __1__state
     {
-      get => *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___1__state)));
+      get => *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___1__state)));
       set
       {
-        *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___1__state))) = value;
+        *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___1__state))) = value;
       }
     }
 
@@ -256,15 +256,15 @@ public partial class IceDoomGloom : IceGloom
       get
       {
         // Reads the raw reference stored in the field. Zero maps to null.
-        nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___2__current)));
+        nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___2__current)));
         return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
       }
       set
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Reference fields are written through the GC write barrier so the collector notices the
         // new reference. A null value stores zero.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -275,13 +275,13 @@ public partial class IceDoomGloom : IceGloom
     {
       get
       {
-        nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr_vectors)));
+        nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr_vectors)));
         return pointer == nint.Zero ? (Il2CppStructArray<UnityEngine.Vector2>) null : Il2CppObjectPool.Get<Il2CppStructArray<UnityEngine.Vector2>>(pointer);
       }
       set
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr_vectors)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr_vectors)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -292,13 +292,13 @@ public partial class IceDoomGloom : IceGloom
     {
       get
       {
-        nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___4__this)));
+        nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___4__this)));
         return pointer == nint.Zero ? (IceDoomGloom) null : Il2CppObjectPool.Get<IceDoomGloom>(pointer);
       }
       set
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -307,10 +307,10 @@ public partial class IceDoomGloom : IceGloom
     /// </summary>
     public unsafe float _time_5__2
     {
-      get => *(float*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr__time_5__2)));
+      get => *(float*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr__time_5__2)));
       set
       {
-        *(float*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr__time_5__2))) = value;
+        *(float*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr__time_5__2))) = value;
       }
     }
   }

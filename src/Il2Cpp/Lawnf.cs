@@ -320,7 +320,7 @@ namespace Il2Cpp
             // The argument array is stack memory that lasts only for this call. Each slot holds
             // one native pointer, in the order of the native parameters.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) travel);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(travel);
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_FastBuffs_Public_Static_Void_TravelMgr_0, IntPtr.Zero, (void**) args, out exc);
             // The result of the invoke is ignored because the method returns nothing, but a native
@@ -338,7 +338,7 @@ namespace Il2Cpp
         {
             // The single slot carries the GameObject pointer.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) gameObject);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetSprites_Public_Static_List_1_SpriteRenderer_GameObject_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -355,7 +355,7 @@ namespace Il2Cpp
         public static unsafe Il2CppSystem.Collections.Generic.List<GameObject> GetChilds(Transform transform)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) transform);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(transform);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetChilds_Public_Static_List_1_GameObject_Transform_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -371,7 +371,7 @@ namespace Il2Cpp
         public static unsafe bool ZombieWithIron(Zombie zombie)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zombie);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_ZombieWithIron_Public_Static_Boolean_Zombie_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -386,7 +386,7 @@ namespace Il2Cpp
         public static unsafe void SetMusic(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_SetMusic_Public_Static_Void_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -416,7 +416,7 @@ namespace Il2Cpp
         public static unsafe Vector2 GetRandomBox(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomBox_Public_Static_Vector2_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -436,10 +436,10 @@ namespace Il2Cpp
             // Two slots are used, and their order has to follow the native signature: excludeTypes
             // first, then extraTypes.
             IntPtr* args = stackalloc IntPtr[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) excludeTypes);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(excludeTypes);
             // Swapping this slot with the first would hand each list to the other native parameter
             // without any error.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraTypes);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(extraTypes);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomUltimateZombie_Public_Static_ZombieType_List_1_ZombieType_List_1_ZombieType_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -457,7 +457,7 @@ namespace Il2Cpp
           Plant plant)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) plant);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(plant);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetBejeweledConnect_Public_Static_List_1_Plant_Plant_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -475,9 +475,9 @@ namespace Il2Cpp
             // The slots follow the native parameter order: plant1, plant2, board. Reordering the
             // plants silently changes which one the native method sees first.
             IntPtr* args = stackalloc IntPtr[3];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) plant1);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) plant2);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(plant1);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(plant2);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_ExchangePlant_Public_Static_Void_Plant_Plant_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -491,7 +491,7 @@ namespace Il2Cpp
         public static unsafe int GetScaryPotNum(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetScaryPotNum_Public_Static_Int32_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -520,7 +520,7 @@ namespace Il2Cpp
         public static unsafe PlantType GetHappyRandomPlantType(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetHappyRandomPlantType_Public_Static_PlantType_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -549,7 +549,7 @@ namespace Il2Cpp
         public static unsafe AbyssStatistic GetAbyssStatistic(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAbyssStatistic_Public_Static_AbyssStatistic_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -564,7 +564,7 @@ namespace Il2Cpp
         public static unsafe int GetSuperPlantCount(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetSuperPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -580,7 +580,7 @@ namespace Il2Cpp
         public static unsafe int GetPlantCount(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -596,7 +596,7 @@ namespace Il2Cpp
         public static unsafe int GetUltiPlantCount(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltiPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -705,7 +705,7 @@ namespace Il2Cpp
         public static unsafe int GetMowerCount(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetMowerCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -720,7 +720,7 @@ namespace Il2Cpp
         public static unsafe bool UnlockRandomTravelBuff(Board board)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_UnlockRandomTravelBuff_Public_Static_Boolean_Board_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -740,7 +740,7 @@ namespace Il2Cpp
             IntPtr exc;
             // This is an instance call, so the object's own pointer is passed, and the NotNull
             // conversion throws instead of passing a zero instance.
-            IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -793,7 +793,7 @@ namespace Il2Cpp
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -824,7 +824,7 @@ namespace Il2Cpp
                 set
                 {
                     // The setter writes the value's native pointer straight into the static field.
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -845,7 +845,7 @@ namespace Il2Cpp
                 set
                 {
                     // The setter stores the delegate's native pointer in the static field.
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__50_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__50_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -881,7 +881,7 @@ namespace Il2Cpp
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass41_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass41_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -903,7 +903,7 @@ namespace Il2Cpp
                     // The field address is the object pointer plus the field offset, which is
                     // asked for at run time, so it follows the native layout rather than a fixed
                     // number.
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass41_0.NativeFieldInfoPtr_excludeTypes);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass41_0.NativeFieldInfoPtr_excludeTypes);
                     Il2CppSystem.Collections.Generic.List<ZombieType> fromIl2CppObject;
                     // A zero stored pointer maps to null.
                     fromIl2CppObject = *(IntPtr*) fieldAddress == IntPtr.Zero ? default : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZombieType>>(*(IntPtr*) fieldAddress);
@@ -911,11 +911,11 @@ namespace Il2Cpp
                 }
                 set
                 {
-                    IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                    IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference stores go through the runtime's write barrier so the native
                     // garbage collector sees the new reference. A plain pointer write would skip
                     // it.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass41_0.NativeFieldInfoPtr_excludeTypes), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass41_0.NativeFieldInfoPtr_excludeTypes), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -950,7 +950,7 @@ namespace Il2Cpp
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -962,13 +962,13 @@ namespace Il2Cpp
             public unsafe bool _GetPlantCount_b__0(Plant p)
             {
                 // This throws if the wrapper has no native object, before any argument is built.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
-                *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) p);
+                *args = IL2CPP.Il2CppObjectBaseToPtr(p);
                 IntPtr exc;
                 // The instance pointer is passed because this is an instance method, unlike the
                 // static wrappers on Lawnf.
-                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass6_0.NativeMethodInfoPtr__GetPlantCount_b__0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass6_0.NativeMethodInfoPtr__GetPlantCount_b__0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(resultPtr);
             }
@@ -988,7 +988,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_theSeedType);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_theSeedType);
                     // The enum value is read in place at the field's run-time offset.
                     return *(PlantType*) fieldAddress;
                 }
@@ -996,7 +996,7 @@ namespace Il2Cpp
                 {
                     // The enum holds no reference, so it is written directly with no write
                     // barrier.
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_theSeedType);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass6_0.NativeFieldInfoPtr_theSeedType);
                     *(PlantType*) fieldAddress = value;
                 }
             }
@@ -1035,7 +1035,7 @@ namespace Il2Cpp
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass93_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass93_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass93_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1049,11 +1049,11 @@ namespace Il2Cpp
             {
                 // This throws if the wrapper has no native object, before the argument slot is
                 // filled.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[1];
-                *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) plant);
+                *args = IL2CPP.Il2CppObjectBaseToPtr(plant);
                 IntPtr exc;
-                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass93_0.NativeMethodInfoPtr__NearPlant3x3_b__0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass93_0.NativeMethodInfoPtr__NearPlant3x3_b__0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(resultPtr);
             }
@@ -1074,17 +1074,17 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_centerPlant);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_centerPlant);
                     Plant fromIl2CppObject;
                     fromIl2CppObject = *(IntPtr*) fieldAddress == IntPtr.Zero ? default : Il2CppObjectPool.Get<Plant>(*(IntPtr*) fieldAddress);
                     return fromIl2CppObject;
                 }
                 set
                 {
-                    IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                    IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The store goes through the write barrier so the native collector tracks the
                     // new plant reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_centerPlant), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_centerPlant), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -1096,14 +1096,14 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_plantType);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_plantType);
                     return *(PlantType*) fieldAddress;
                 }
                 set
                 {
                     // The enum value is stored directly because it holds no reference, so no write
                     // barrier is needed.
-                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_plantType);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass93_0.NativeFieldInfoPtr_plantType);
                     *(PlantType*) fieldAddress = value;
                 }
             }
@@ -1122,7 +1122,7 @@ namespace Il2Cpp
                 // This takes the reflection object for the open TryGetType, instantiates it with
                 // EnumType's native type, and turns the result back into a callable method
                 // pointer. EnumType must therefore have a native class pointer registered.
-                Lawnf.MethodInfoStoreGeneric_TryGetType_Public_Static_Boolean_Int32_byref_EnumType_0<EnumType>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Lawnf.NativeMethodInfoPtr_TryGetType_Public_Static_Boolean_Int32_byref_EnumType_0, Il2CppClassPointerStore<Lawnf>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                Lawnf.MethodInfoStoreGeneric_TryGetType_Public_Static_Boolean_Int32_byref_EnumType_0<EnumType>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Lawnf.NativeMethodInfoPtr_TryGetType_Public_Static_Boolean_Int32_byref_EnumType_0, Il2CppClassPointerStore<Lawnf>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                 {
                     Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<EnumType>.NativeClassPtr))
                 }))));
@@ -1141,7 +1141,7 @@ namespace Il2Cpp
             {
                 // The type arguments go in as TKey then Tvalue, the order of the generic
                 // parameters. Swapping them would instantiate the wrong dictionary type.
-                Lawnf.MethodInfoStoreGeneric_GetDict_Public_Static_Dictionary_2_TKey_Tvalue_String_0<TKey, Tvalue>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Lawnf.NativeMethodInfoPtr_GetDict_Public_Static_Dictionary_2_TKey_Tvalue_String_0, Il2CppClassPointerStore<Lawnf>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
+                Lawnf.MethodInfoStoreGeneric_GetDict_Public_Static_Dictionary_2_TKey_Tvalue_String_0<TKey, Tvalue>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Lawnf.NativeMethodInfoPtr_GetDict_Public_Static_Dictionary_2_TKey_Tvalue_String_0, Il2CppClassPointerStore<Lawnf>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
                 {
                     Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)),
                     Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Tvalue>.NativeClassPtr))

@@ -58,7 +58,7 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -84,7 +84,7 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -95,7 +95,7 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 		{
 			nint num = default(nint);
 			// The native constructor takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			// Any exception thrown natively is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
@@ -106,11 +106,11 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 		{
 			// Fails early when this wrapper has no native object, before the argument is
 			// marshalled.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)item);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CountNearbyGatlings_b__1_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CountNearbyGatlings_b__1_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native method returns its bool boxed, so the result is unboxed here; a null
 			// return would fault on the read.

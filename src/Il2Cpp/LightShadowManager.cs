@@ -31,7 +31,7 @@ public class LightShadowManager : MonoBehaviour
         {
             // The byte offset comes from the field info resolved at class load, not from a
             // constant.
-            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board));
             IntPtr value = *(IntPtr*)fieldPtr;
             // A zero pointer means the native field is empty and maps to null. Otherwise the pool
             // supplies a wrapper for that native object.
@@ -41,10 +41,10 @@ public class LightShadowManager : MonoBehaviour
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A reference store must go through the write barrier so the native garbage collector
             // sees the new reference. A null value is written as zero, which empties the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -54,11 +54,11 @@ public class LightShadowManager : MonoBehaviour
         {
             // timer is a plain float held inline in the object, so it is read and written directly
             // without a barrier.
-            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer));
         }
         set
         {
-            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer)) = value;
         }
     }
 
@@ -80,11 +80,11 @@ public class LightShadowManager : MonoBehaviour
     public unsafe void Update()
     {
         // Throws before any native call if this wrapper has no native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // The call takes no arguments. A native exception is returned through intPtr instead of
         // being thrown.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         // Turns a non-zero native exception into a managed throw. The return value is ignored
         // because the method returns void.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -94,9 +94,9 @@ public class LightShadowManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 21767, XrefRangeEnd = 21769, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void SwitchWorld()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr_SwitchWorld_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr_SwitchWorld_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -109,7 +109,7 @@ public class LightShadowManager : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LightShadowManager>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LightShadowManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -39,7 +39,7 @@ public class LoonManager : Il2CppSystem.Object
         set
         {
             // Assigning null stores zero and clears the shared map for all callers.
-            IL2CPP.il2cpp_field_static_set_value(LoonManager.NativeFieldInfoPtr_LoonNutDic, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(LoonManager.NativeFieldInfoPtr_LoonNutDic, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -61,7 +61,7 @@ public class LoonManager : Il2CppSystem.Object
         // Allocates the native object, then runs its native constructor. A native exception is
         // rethrown here.
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LoonManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LoonManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -53,7 +53,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 			// A zero pointer in the field comes back as null, so callers must check before
 			// indexing. Otherwise the pool returns a wrapper around the native array the field
 			// points at, and element writes through it change the stored data.
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2) : null;
 		}
 		set
 		{
@@ -76,7 +76,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_clgLevelCompleted));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2) : null;
 		}
 		set
 		{
@@ -95,7 +95,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_gameLevelCompleted));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2) : null;
 		}
 		set
 		{
@@ -176,7 +176,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_survivalLevelCompleted));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2) : null;
 		}
 		set
 		{
@@ -267,7 +267,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_tutorLevelCompleted));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<int>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2) : null;
 		}
 		set
 		{
@@ -285,7 +285,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_travelLevelCompleted));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<int>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2) : null;
 		}
 		set
 		{
@@ -303,7 +303,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_skinLevelCompleted));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<int>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<int>>(intPtr2) : null;
 		}
 		set
 		{
@@ -321,7 +321,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_nameLevelCompleted));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<string>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<string>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<string>>(intPtr2) : null;
 		}
 		set
 		{
@@ -354,7 +354,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_achievements));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<Achievement>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Achievement>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Achievement>>(intPtr2) : null;
 		}
 		set
 		{
@@ -401,7 +401,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_randomPlantInZhouMu));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<PlantType>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2) : null;
 		}
 		set
 		{
@@ -478,7 +478,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_plantSkinData));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<PlantSkinData>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantSkinData>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantSkinData>>(intPtr2) : null;
 		}
 		set
 		{
@@ -496,7 +496,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_bannedInPVPScaryPot));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<PlantType>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2) : null;
 		}
 		set
 		{
@@ -559,7 +559,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssDatas));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<AbyssData>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssData>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssData>>(intPtr2) : null;
 		}
 		set
 		{
@@ -574,7 +574,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssBagDatas));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<AbyssData>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssData>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssData>>(intPtr2) : null;
 		}
 		set
 		{
@@ -592,7 +592,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_abyssPlantLevels));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<AbyssPlantLevel>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssPlantLevel>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssPlantLevel>>(intPtr2) : null;
 		}
 		set
 		{
@@ -611,7 +611,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_sbyssBuffs));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppSystem.Collections.Generic.List<AbyssBuff>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssBuff>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<AbyssBuff>>(intPtr2) : null;
 		}
 		set
 		{
@@ -630,7 +630,7 @@ public partial class PlatyerSettings : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlatyerSettings.NativeFieldInfoPtr_buffsSold));
-			return (!(intPtr2 == IntPtr.Zero)) ? ((global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>)Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2)) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(intPtr2) : null;
 		}
 		set
 		{

@@ -83,7 +83,7 @@ public class Tower_electricOnion : TowerPlant
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The native boolean comes back boxed, so it is unboxed and its first byte is read, with
 		// any nonzero value counting as true.
-		return *(sbyte*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
+		return *(sbyte*)(IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
 	}
 
 	[CallerCount(0)]
@@ -173,7 +173,7 @@ public class Tower_electricOnion : TowerPlant
 		IntPtr exception;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Tower_electricOnion.NativeMethodInfoPtr__GetOtherPrismflowers_b__10_0_Private_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(sbyte*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
+		return *(sbyte*)(IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
 	}
 
 	/// <summary>

@@ -55,11 +55,11 @@ namespace Il2Cpp
         {
             // The result is discarded. The call is made to throw on a null or dead wrapper before
             // any native code runs.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception_ptr;
             // Awake is looked up through the object's virtual table, so a native override in a
             // subclass is the one invoked. The other methods call their method pointer directly.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
             // A native exception is only reported through the out pointer. It is rethrown here as
             // a managed exception, after the call has already returned.
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
@@ -69,11 +69,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 95543, XrefRangeEnd = 95548, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Collections.IEnumerator Start()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception_ptr;
             // The native call yields the coroutine object that drives the menu's startup. Unity
             // only runs it if it is passed to StartCoroutine.
-            nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+            nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             // A zero pointer becomes null rather than a wrapper around nothing. Callers must check
             // for null before iterating.
@@ -84,9 +84,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 95548, XrefRangeEnd = 95551, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Refresh()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception_ptr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -94,9 +94,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 95580, RefRangeEnd = 95582, XrefRangeStart = 95551, XrefRangeEnd = 95580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void InitBuff()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception_ptr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitBuff_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitBuff_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -104,9 +104,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 95582, XrefRangeEnd = 95587, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void EnterCurseMenu()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception_ptr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterCurseMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterCurseMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -117,7 +117,7 @@ namespace Il2Cpp
             // The native constructor runs after the wrapper is bound by the pointer constructor,
             // so a failure here leaves a wrapper over a half-built object.
             nint ___exception_ptr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -146,7 +146,7 @@ namespace Il2Cpp
             {
                 // A null value stores a zero pointer, which clears the shared instance for every
                 // reader.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -156,16 +156,16 @@ namespace Il2Cpp
             {
                 // The field offset is asked of the runtime on each access, not cached. The
                 // reference is then read straight from the object's memory.
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelBuffs));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelBuffs));
                 nint num2 = *(nint*)num;
                 return (nint)num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2Cpp.TravelBuff>>(num2);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The reference is stored through the runtime's write barrier so the garbage
                 // collector sees the new value. A plain pointer store would skip that.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelBuffs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelBuffs)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -173,14 +173,14 @@ namespace Il2Cpp
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsSelected));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsSelected));
                 nint num2 = *(nint*)num;
                 return (nint)num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2Cpp.PlantType>>(num2);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsSelected)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsSelected)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -188,14 +188,14 @@ namespace Il2Cpp
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconPrefab));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconPrefab));
                 nint num2 = *(nint*)num;
                 return (nint)num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(num2);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -203,14 +203,14 @@ namespace Il2Cpp
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curseButton));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curseButton));
                 nint num2 = *(nint*)num;
                 return (nint)num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(num2);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curseButton)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curseButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -258,9 +258,9 @@ namespace Il2Cpp
             [CachedScanResults(RefRangeStart = 167, RefRangeEnd = 6915, XrefRangeStart = 167, XrefRangeEnd = 6915, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ___exception_ptr;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             }
 
@@ -268,9 +268,9 @@ namespace Il2Cpp
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 95529, XrefRangeEnd = 95530, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ___exception_ptr;
-                nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+                nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                 // The native result is a boxed bool and is unboxed in place. It is true while the
                 // coroutine has further steps.
@@ -285,9 +285,9 @@ namespace Il2Cpp
                 [CachedScanResults(RefRangeStart = 6919, RefRangeEnd = 6924, XrefRangeStart = 6919, XrefRangeEnd = 6924, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint ___exception_ptr;
-                    nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+                    nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
                     Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                     return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(val);
                 }
@@ -301,9 +301,9 @@ namespace Il2Cpp
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 95530, XrefRangeEnd = 95535, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ___exception_ptr;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             }
             public unsafe global::Il2CppSystem.Object System_Collections_IEnumerator_Current {
@@ -311,9 +311,9 @@ namespace Il2Cpp
                 [CachedScanResults(RefRangeStart = 6919, RefRangeEnd = 6924, XrefRangeStart = 6919, XrefRangeEnd = 6924, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint ___exception_ptr;
-                    nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ___exception_ptr);
+                    nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
                     Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                     return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(val);
                 }
@@ -331,14 +331,14 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*)num;
                 }
                 // No write barrier is needed here because the field holds a plain int, not a
                 // reference.
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -350,14 +350,14 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     nint num2 = *(nint*)num;
                     return (nint)num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(num2);
                 }
                 set
                 {
-                    nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -368,14 +368,14 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     nint num2 = *(nint*)num;
                     return (nint)num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2Cpp.TravelStart>(num2);
                 }
                 set
                 {
-                    nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

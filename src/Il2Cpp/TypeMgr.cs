@@ -132,7 +132,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		// One pointer-sized slot holds the single argument, which is 1 * 8 = 8 bytes on a 64-bit
 		// process. The checked arithmetic would throw rather than allocate a wrapped size.
 		void** ptr2 = stackalloc void*[(int)checked(unchecked((ulong)1)*(ulong)sizeof(void*))];
-		*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)plant);
+		*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(plant);
 		// The instance pointer is zero because the target method is static. Any exception the game
 		// throws comes back through ptr and is not thrown here.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TypeMgr.NativeMethodInfoPtr_GetPlantTag_Public_Static_Void_Plant_0, IntPtr.Zero, (void**)ptr2, out ptr);
@@ -147,7 +147,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 	{
 		IntPtr ptr = default(IntPtr);
 		void** ptr2 = stackalloc void*[(int)checked(unchecked((ulong)1)*(ulong)sizeof(void*))];
-		*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)plant);
+		*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(plant);
 		// The plant is passed by its native pointer, so the game judges the live object rather
 		// than a copy of its state.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TypeMgr.NativeMethodInfoPtr_UncrashablePlant_Public_Static_Boolean_Plant_0, IntPtr.Zero, (void**)ptr2, out ptr);

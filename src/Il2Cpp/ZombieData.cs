@@ -94,7 +94,7 @@ public partial class ZombieData : Il2CppSystem.Object
 		set
 		{
 			// Assigning null stores a zero pointer in the native static field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_zombieData, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_zombieData, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -130,7 +130,7 @@ public partial class ZombieData : Il2CppSystem.Object
 	{
 		// Runs the native constructor on the freshly allocated object. Without it, every field
 		// stays zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
