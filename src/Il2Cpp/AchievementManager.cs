@@ -60,16 +60,15 @@ namespace Il2Cpp
                 // Static storage is not at an offset inside an object, so the value is copied out
                 // through the static field API into a local pointer.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_achievements, &field);
-                IntPtr ptr = field;
                 Il2CppSystem.Collections.Generic.HashSet<Il2Cpp.Achievement> hashSet;
                 // A zero pointer means no set is stored, and the getter returns null.
-                if (ptr == IntPtr.Zero)
+                if (field == IntPtr.Zero)
                 {
                     hashSet = (Il2CppSystem.Collections.Generic.HashSet<Il2Cpp.Achievement>)null;
                 }
                 else
                 {
-                    hashSet = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<Il2Cpp.Achievement>>(ptr);
+                    hashSet = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<Il2Cpp.Achievement>>(field);
                 }
                 return hashSet;
             }

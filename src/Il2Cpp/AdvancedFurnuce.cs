@@ -131,7 +131,6 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AdvancedFurnuce.NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             GameObject result;
             // A null native result maps to null; otherwise a managed wrapper for the returned
             // object is handed back.
@@ -141,7 +140,7 @@ namespace Il2Cpp
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+                result = Il2CppObjectPool.Get<GameObject>(intPtr);
             }
             return result;
         }

@@ -118,11 +118,10 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
                 System.IntPtr num;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &num);
                 
-                System.IntPtr intPtr = num;
                 __c obj;
-                if (intPtr != System.IntPtr.Zero)
+                if (num != System.IntPtr.Zero)
                 {
-                    obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<__c>(intPtr);
+                    obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<__c>(num);
                 }
                 else
                 {
@@ -146,11 +145,10 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
                 System.IntPtr num;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &num);
                 
-                System.IntPtr intPtr = num;
                 Predicate<ZombieType> obj;
-                if (intPtr != System.IntPtr.Zero)
+                if (num != System.IntPtr.Zero)
                 {
-                    obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Predicate<ZombieType>>(intPtr);
+                    obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Predicate<ZombieType>>(num);
                 }
                 else
                 {
@@ -237,11 +235,10 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
                 System.IntPtr exc;
                 System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                System.IntPtr intPtr2 = num;
                 Object obj;
                 if (num != System.IntPtr.Zero)
                 {
-                    obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Object>(intPtr2);
+                    obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Object>(num);
                 }
                 else
                 {
@@ -279,11 +276,10 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
                 System.IntPtr exc;
                 System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                System.IntPtr intPtr2 = num;
                 Object obj;
                 if (num != System.IntPtr.Zero)
                 {
-                    obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Object>(intPtr2);
+                    obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Object>(num);
                 }
                 else
                 {
@@ -430,13 +426,12 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
         System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetZombieIcon_Private_IEnumerator_List_1_AlmanacCardZombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         
-        System.IntPtr intPtr3 = intPtr2;
         IEnumerator obj;
         // A zero return maps to null, so a caller that starts the result as a coroutine must check
         // for null first.
         if (intPtr2 != System.IntPtr.Zero)
         {
-            obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(intPtr3);
+            obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(intPtr2);
         }
         else
         {
@@ -505,11 +500,10 @@ public partial class AlmanacZombieCtrl : MonoBehaviour
             System.IntPtr num;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &num);
             
-            System.IntPtr intPtr = num;
             AlmanacZombieCtrl obj;
-            if (intPtr != System.IntPtr.Zero)
+            if (num != System.IntPtr.Zero)
             {
-                obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AlmanacZombieCtrl>(intPtr);
+                obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AlmanacZombieCtrl>(num);
             }
             else
             {

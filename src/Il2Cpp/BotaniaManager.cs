@@ -57,7 +57,6 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
             // A native exception is rethrown as a managed one before the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
-            var intPtr5 = intPtr4;
             BotaniaManager result;
             // A zero pointer becomes null instead of a wrapper around nothing.
             if (intPtr4 == 0)
@@ -66,7 +65,7 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
             }
             else
             {
-                result = Il2CppObjectPool.Get<BotaniaManager>(intPtr5);
+                result = Il2CppObjectPool.Get<BotaniaManager>(intPtr4);
             }
 
             return result;
@@ -81,15 +80,14 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
             // This reads the static field directly, so the native Instance getter's code does not
             // run.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__instance, &intPtr);
-            var intPtr2 = intPtr;
             BotaniaManager result;
-            if (intPtr2 == 0)
+            if (intPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<BotaniaManager>(intPtr2);
+                result = Il2CppObjectPool.Get<BotaniaManager>(intPtr);
             }
 
             return result;

@@ -44,7 +44,6 @@ public class Chunk : Il2CppSystem.Object
 		// The native method takes no arguments, so a null argument array is passed.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Chunk.NativeMethodInfoPtr_GetRandomChunk_Private_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
 		Il2CppObjectBase result;
 		// A zero return means the native method returned null.
 		if (intPtr3 == IntPtr.Zero)
@@ -53,7 +52,7 @@ public class Chunk : Il2CppSystem.Object
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppObjectBase>(intPtr4);
+			result = Il2CppObjectPool.Get<Il2CppObjectBase>(intPtr3);
 		}
 		return result;
 	}

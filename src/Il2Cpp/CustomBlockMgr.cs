@@ -60,10 +60,9 @@ public partial class CustomBlockMgr : MonoBehaviour
         // CustomBlockMgr object is needed to call it.
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlockData_Public_Static_CustomBlockData_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        var intPtr = ptr;
         // A zero result becomes null, so callers must handle missing block data. Any other pointer
         // is wrapped as CustomBlockData.
-        return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomBlockData>(intPtr);
+        return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomBlockData>(ptr);
     }
 
     [CallerCount(1)]
@@ -127,8 +126,7 @@ public partial class CustomBlockMgr : MonoBehaviour
             // The static field's value is copied into a local. A zero pointer means no instance is
             // assigned, and the getter returns null.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
-            var intPtr = value;
-            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomBlockMgr>(intPtr);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<CustomBlockMgr>(value);
         }
         // Uses the plain conversion rather than the NotNull form used on this, so the value passed
         // in may be null.

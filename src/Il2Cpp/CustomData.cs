@@ -114,10 +114,9 @@ namespace Il2Cpp
 			{
 				nint zero;
 				IL2CPP.il2cpp_field_static_get_value(CustomData.NativeFieldInfoPtr_Instance, &zero);
-				nint intPtr = zero;
 				// A zero static field means no instance is set yet; callers get null and must
 				// check for it.
-				return (intPtr != 0) ? Il2CppObjectPool.Get<CustomData>(intPtr) : null;
+				return (zero != 0) ? Il2CppObjectPool.Get<CustomData>(zero) : null;
 			}
 			set
 			{

@@ -93,9 +93,8 @@ public class EmeraldUmbrella : SuperUmbrella
         IntPtr* intPtr = stackalloc IntPtr[0];
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmeraldUmbrella_Private_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr3 = intPtr2;
         // A zero native result becomes null instead of a wrapper around a zero pointer.
-        Plant result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<Plant>(intPtr3);
+        Plant result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<Plant>(intPtr2);
         return result;
     }
 
@@ -114,9 +113,8 @@ public class EmeraldUmbrella : SuperUmbrella
         IntPtr* intPtr = stackalloc IntPtr[0];
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UmbrellaSearchZombie_Protected_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr3 = intPtr2;
         // Null whenever the native method returns no object; callers must check before use.
-        Zombie result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<Zombie>(intPtr3);
+        Zombie result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<Zombie>(intPtr2);
         return result;
     }
 

@@ -109,9 +109,8 @@ public class EndoFlame : Plant
         IntPtr* intPtr = stackalloc IntPtr[0];
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr3 = intPtr2;
         // Null when the native method returns no object, so callers must check the result.
-        GameObject result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<GameObject>(intPtr3);
+        GameObject result = (IntPtr.Zero == intPtr2) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
         return result;
     }
 

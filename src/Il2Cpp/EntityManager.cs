@@ -48,10 +48,9 @@ namespace Il2Cpp
         // A managed exception raised by the native getter is rethrown here before the result
         // pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr num = obj;
         // A zero pointer becomes null rather than a wrapper; any other pointer is resolved through
         // the object pool.
-        return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(num) : (EntityManager) null;
+        return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(obj) : (EntityManager) null;
       }
     }
 
@@ -77,8 +76,7 @@ namespace Il2Cpp
         IntPtr obj;
         // Reads the static field directly, without running the Instance getter's logic.
         IL2CPP.il2cpp_field_static_get_value(EntityManager.NativeFieldInfoPtr__instance, &obj);
-        IntPtr num = obj;
-        return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(num) : (EntityManager) null;
+        return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(obj) : (EntityManager) null;
       }
       // A null value stores a zero pointer, which clears the static field.
       set => IL2CPP.il2cpp_field_static_set_value(EntityManager.NativeFieldInfoPtr__instance, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));

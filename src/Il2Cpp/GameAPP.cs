@@ -500,11 +500,10 @@ namespace Il2Cpp
 				// The static field's pointer value is copied into intPtr. The local must be
 				// pointer-sized because the field holds a reference.
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_gameAPP, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				GameObject result;
 				// A zero pointer gives null instead of a wrapper around nothing, so callers can
 				// test the result with == null.
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -512,7 +511,7 @@ namespace Il2Cpp
 				{
 					// A nonzero pointer is turned into a managed wrapper of the requested type.
 					// The type must match the native field's declared type.
-					result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+					result = Il2CppObjectPool.Get<GameObject>(intPtr);
 				}
 				return result;
 			}
@@ -536,15 +535,14 @@ namespace Il2Cpp
 				// This uses the same copy-then-wrap pattern as gameAPP. Only the field pointer and
 				// the wrapper type differ.
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				GameAPP result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<GameAPP>(intPtr2);
+					result = Il2CppObjectPool.Get<GameAPP>(intPtr);
 				}
 				return result;
 			}
@@ -564,15 +562,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_canvas, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Transform result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Transform>(intPtr2);
+					result = Il2CppObjectPool.Get<Transform>(intPtr);
 				}
 				return result;
 			}
@@ -588,15 +585,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_canvasUp, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Transform result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Transform>(intPtr2);
+					result = Il2CppObjectPool.Get<Transform>(intPtr);
 				}
 				return result;
 			}
@@ -612,15 +608,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_miniCanvas, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				GameObject result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+					result = Il2CppObjectPool.Get<GameObject>(intPtr);
 				}
 				return result;
 			}
@@ -636,15 +631,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_mainMenuCanvas, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				GameObject result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+					result = Il2CppObjectPool.Get<GameObject>(intPtr);
 				}
 				return result;
 			}
@@ -660,15 +654,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_board, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				GameObject result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+					result = Il2CppObjectPool.Get<GameObject>(intPtr);
 				}
 				return result;
 			}
@@ -688,15 +681,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_boardTransform, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Transform result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Transform>(intPtr2);
+					result = Il2CppObjectPool.Get<Transform>(intPtr);
 				}
 				return result;
 			}
@@ -712,15 +704,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_miniCamera, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Camera result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Camera>(intPtr2);
+					result = Il2CppObjectPool.Get<Camera>(intPtr);
 				}
 				return result;
 			}
@@ -740,15 +731,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_audioPrefab, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppReferenceArray<AudioClip> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppReferenceArray<AudioClip>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppReferenceArray<AudioClip>>(intPtr);
 				}
 				return result;
 			}
@@ -768,15 +758,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_particlePrefab, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppReferenceArray<GameObject> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(intPtr);
 				}
 				return result;
 			}
@@ -792,15 +781,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_itemPrefab, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppReferenceArray<GameObject> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(intPtr);
 				}
 				return result;
 			}
@@ -816,15 +804,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_spritePrefab, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppReferenceArray<Sprite> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppReferenceArray<Sprite>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppReferenceArray<Sprite>>(intPtr);
 				}
 				return result;
 			}
@@ -844,15 +831,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_lastCards, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				List<GameAPP.LastCards> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<List<GameAPP.LastCards>>(intPtr2);
+					result = Il2CppObjectPool.Get<List<GameAPP.LastCards>>(intPtr);
 				}
 				return result;
 			}
@@ -872,15 +858,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_materials, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				List<Material> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<List<Material>>(intPtr2);
+					result = Il2CppObjectPool.Get<List<Material>>(intPtr);
 				}
 				return result;
 			}
@@ -896,15 +881,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_flashMaterial, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Material result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Material>(intPtr2);
+					result = Il2CppObjectPool.Get<Material>(intPtr);
 				}
 				return result;
 			}
@@ -1084,15 +1068,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_advLevelCompleted, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppStructArray<bool> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr);
 				}
 				return result;
 			}
@@ -1108,15 +1091,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_clgLevelCompleted, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppStructArray<bool> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr);
 				}
 				return result;
 			}
@@ -1132,15 +1114,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_gameLevelCompleted, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppStructArray<bool> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr);
 				}
 				return result;
 			}
@@ -1156,15 +1137,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_survivalLevelCompleted, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppStructArray<bool> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr);
 				}
 				return result;
 			}
@@ -1184,15 +1164,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_exploreLevelCompleted, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				HashSet<int> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<HashSet<int>>(intPtr2);
+					result = Il2CppObjectPool.Get<HashSet<int>>(intPtr);
 				}
 				return result;
 			}
@@ -1208,15 +1187,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_travelLevelCompleted, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				HashSet<int> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<HashSet<int>>(intPtr2);
+					result = Il2CppObjectPool.Get<HashSet<int>>(intPtr);
 				}
 				return result;
 			}
@@ -1232,15 +1210,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_skinLevelCompleted, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				HashSet<int> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<HashSet<int>>(intPtr2);
+					result = Il2CppObjectPool.Get<HashSet<int>>(intPtr);
 				}
 				return result;
 			}
@@ -1280,15 +1257,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_nameLevelCompleted, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				HashSet<string> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<HashSet<string>>(intPtr2);
+					result = Il2CppObjectPool.Get<HashSet<string>>(intPtr);
 				}
 				return result;
 			}
@@ -1488,15 +1464,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_sound, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				List<SoundCtrl> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<List<SoundCtrl>>(intPtr2);
+					result = Il2CppObjectPool.Get<List<SoundCtrl>>(intPtr);
 				}
 				return result;
 			}
@@ -1516,15 +1491,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_plantEVE, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				List<GameAPP.EVEPlant> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<List<GameAPP.EVEPlant>>(intPtr2);
+					result = Il2CppObjectPool.Get<List<GameAPP.EVEPlant>>(intPtr);
 				}
 				return result;
 			}
@@ -1622,15 +1596,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_randomPlantInZhouMu, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				List<PlantType> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<List<PlantType>>(intPtr2);
+					result = Il2CppObjectPool.Get<List<PlantType>>(intPtr);
 				}
 				return result;
 			}
@@ -1650,15 +1623,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_bannedInPVPScaryPot, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				List<PlantType> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<List<PlantType>>(intPtr2);
+					result = Il2CppObjectPool.Get<List<PlantType>>(intPtr);
 				}
 				return result;
 			}
@@ -1690,15 +1662,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_resourcesManager, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				ResourcesManager result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<ResourcesManager>(intPtr2);
+					result = Il2CppObjectPool.Get<ResourcesManager>(intPtr);
 				}
 				return result;
 			}
@@ -1714,15 +1685,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_customIZManager, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				CustomIZManager result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<CustomIZManager>(intPtr2);
+					result = Il2CppObjectPool.Get<CustomIZManager>(intPtr);
 				}
 				return result;
 			}
@@ -1738,15 +1708,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_soundManager, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				SoundManager result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<SoundManager>(intPtr2);
+					result = Il2CppObjectPool.Get<SoundManager>(intPtr);
 				}
 				return result;
 			}
@@ -1762,15 +1731,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_itemManager, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				ItemManager result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<ItemManager>(intPtr2);
+					result = Il2CppObjectPool.Get<ItemManager>(intPtr);
 				}
 				return result;
 			}
@@ -1790,15 +1758,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_UIManager, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				UIResourcesLoader result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<UIResourcesLoader>(intPtr2);
+					result = Il2CppObjectPool.Get<UIResourcesLoader>(intPtr);
 				}
 				return result;
 			}
@@ -1942,15 +1909,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_music, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				AudioSource result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<AudioSource>(intPtr2);
+					result = Il2CppObjectPool.Get<AudioSource>(intPtr);
 				}
 				return result;
 			}
@@ -1966,15 +1932,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_musicDrum, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				AudioSource result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<AudioSource>(intPtr2);
+					result = Il2CppObjectPool.Get<AudioSource>(intPtr);
 				}
 				return result;
 			}
@@ -1993,15 +1958,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_prelude, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				PreludeMusic result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<PreludeMusic>(intPtr2);
+					result = Il2CppObjectPool.Get<PreludeMusic>(intPtr);
 				}
 				return result;
 			}
@@ -2017,15 +1981,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_delayAction, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				DelayAction result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<DelayAction>(intPtr2);
+					result = Il2CppObjectPool.Get<DelayAction>(intPtr);
 				}
 				return result;
 			}
@@ -2045,15 +2008,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_font, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				TMP_FontAsset result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<TMP_FontAsset>(intPtr2);
+					result = Il2CppObjectPool.Get<TMP_FontAsset>(intPtr);
 				}
 				return result;
 			}
@@ -2069,15 +2031,14 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(GameAPP.NativeFieldInfoPtr_font_col, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				TMP_FontAsset result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<TMP_FontAsset>(intPtr2);
+					result = Il2CppObjectPool.Get<TMP_FontAsset>(intPtr);
 				}
 				return result;
 			}

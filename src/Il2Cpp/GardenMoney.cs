@@ -138,8 +138,7 @@ namespace Il2Cpp
                 // Copies the static field's pointer into the local, where zero means no instance
                 // is set.
                 IL2CPP.il2cpp_field_static_get_value(GardenMoney.NativeFieldInfoPtr_Instance, &intPtr);
-                IntPtr intPtr2 = intPtr;
-                bool flag = intPtr2 == IntPtr.Zero;
+                bool flag = intPtr == IntPtr.Zero;
                 global::Il2Cpp.GardenMoney gardenMoney;
                 if (flag)
                 {
@@ -147,7 +146,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    gardenMoney = Il2CppObjectPool.Get<global::Il2Cpp.GardenMoney>(intPtr2);
+                    gardenMoney = Il2CppObjectPool.Get<global::Il2Cpp.GardenMoney>(intPtr);
                 }
                 return gardenMoney;
             }

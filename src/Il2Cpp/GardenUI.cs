@@ -369,10 +369,9 @@ public partial class GardenUI : MonoBehaviour
 		{
 			IntPtr static_field_value = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &static_field_value);
-			IntPtr intPtr = static_field_value;
 			// A zero native pointer becomes null. Otherwise the pool returns a wrapper for that
 			// native object.
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenUI>(intPtr);
+			return (static_field_value == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenUI>(static_field_value);
 		}
 		set
 		{

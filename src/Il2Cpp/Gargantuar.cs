@@ -77,7 +77,6 @@ public partial class Gargantuar : Zombie
 		// The thrown zombie comes back as a raw native pointer and is wrapped below.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Gargantuar.NativeMethodInfoPtr_AnimThrow_Protected_Virtual_New_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		IntPtr intPtr2 = intPtr;
 		Zombie result;
 		// A zero pointer means no zombie, and the method returns null. Otherwise the pool returns
 		// a wrapper for the existing native object.
@@ -87,7 +86,7 @@ public partial class Gargantuar : Zombie
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Zombie>(intPtr2);
+			result = Il2CppObjectPool.Get<Zombie>(intPtr);
 		}
 		return result;
 	}
@@ -146,7 +145,6 @@ public partial class Gargantuar : Zombie
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Gargantuar.NativeMethodInfoPtr_GetCols_Protected_Virtual_New_Il2CppReferenceArray_1_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		IntPtr intPtr2 = intPtr;
 		Il2CppReferenceArray<global::UnityEngine.Collider2D> result;
 		// A zero pointer means no array, and the method returns null rather than an empty array.
 		if (intPtr == IntPtr.Zero)
@@ -155,7 +153,7 @@ public partial class Gargantuar : Zombie
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppReferenceArray<global::UnityEngine.Collider2D>>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppReferenceArray<global::UnityEngine.Collider2D>>(intPtr);
 		}
 		return result;
 	}

@@ -219,10 +219,9 @@ public partial class HammerMgr : MonoBehaviour
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
-			IntPtr intPtr = value;
 			// Same zero-to-null rule for the static field; otherwise the object pool returns the
 			// wrapper for that pointer.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HammerMgr>(intPtr) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<HammerMgr>(value) : null;
 		}
 		set
 		{

@@ -20,15 +20,14 @@ public partial class IceCherry : Plant
 				// The static field is read on each access. Zero comes back as null, and any other
 				// value as the pooled wrapper for that object.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				nint intPtr = value;
 				__c result;
-				if (intPtr == 0)
+				if (value == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<__c>(intPtr);
+					result = Il2CppObjectPool.Get<__c>(value);
 				}
 				return result;
 			}
@@ -46,15 +45,14 @@ public partial class IceCherry : Plant
 				nint value;
 				// Follows the same zero-means-null rule as the getter above.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_0, &value);
-				nint intPtr = value;
 				Il2CppSystem.Action<Zombie> result;
-				if (intPtr == 0)
+				if (value == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<Zombie>>(intPtr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Action<Zombie>>(value);
 				}
 				return result;
 			}
@@ -212,10 +210,9 @@ public partial class IceCherry : Plant
 		// class is used.
 		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint value2 = value;
 		// A zero return means no GameObject and maps to null. Any native exception has already
 		// been rethrown above.
-		return (value2 != 0) ? Il2CppObjectPool.Get<GameObject>(value2) : null;
+		return (value != 0) ? Il2CppObjectPool.Get<GameObject>(value) : null;
 	}
 
 	[CallerCount(0)]

@@ -40,10 +40,9 @@ public partial class IceDoomGloom : IceGloom
     // Shoot1 is also dispatched virtually through the object's own class.
     nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IceDoomGloom.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
     Il2CppException.RaiseExceptionIfNecessary(outEx);
-    nint num1 = pointer;
     // A zero pointer from native code becomes null. Otherwise the pooled managed wrapper for that
     // native object is returned.
-    Bullet bullet = pointer == nint.Zero ? (Bullet) null : Il2CppObjectPool.Get<Bullet>(num1);
+    Bullet bullet = pointer == nint.Zero ? (Bullet) null : Il2CppObjectPool.Get<Bullet>(pointer);
     return bullet;
   }
 
@@ -66,9 +65,8 @@ public partial class IceDoomGloom : IceGloom
     // subclasses cannot redirect it.
     nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom.NativeMethodInfoPtr_AttackZombie2_Private_IEnumerator_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out outEx);
     Il2CppException.RaiseExceptionIfNecessary(outEx);
-    nint num1 = pointer;
     // Null on a zero pointer; otherwise the pooled wrapper for the native enumerator.
-    Il2CppSystem.Collections.IEnumerator enumerator = pointer == nint.Zero ? (Il2CppSystem.Collections.IEnumerator) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num1);
+    Il2CppSystem.Collections.IEnumerator enumerator = pointer == nint.Zero ? (Il2CppSystem.Collections.IEnumerator) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(pointer);
     return enumerator;
   }
 
@@ -202,9 +200,8 @@ public partial class IceDoomGloom : IceGloom
         // return the current yielded object.
         nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
         Il2CppException.RaiseExceptionIfNecessary(outEx);
-        nint num1 = pointer;
         // Null on a zero pointer; otherwise the pooled wrapper.
-        return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
+        return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
       }
     }
 
@@ -230,8 +227,7 @@ public partial class IceDoomGloom : IceGloom
         nint* num = (nint*) 0;
         nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
         Il2CppException.RaiseExceptionIfNecessary(outEx);
-        nint num1 = pointer;
-        return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
+        return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
       }
     }
 

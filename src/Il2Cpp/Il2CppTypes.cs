@@ -95,15 +95,14 @@ public partial class GardenWorld : MonoBehaviour
             // The static field's pointer is copied into the local; zero means no instance has been
             // set.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-			nint intPtr2 = intPtr;
 			GardenWorld result;
-			if (intPtr2 == 0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GardenWorld>(intPtr2);
+				result = Il2CppObjectPool.Get<GardenWorld>(intPtr);
 			}
 			return result;
 		}
@@ -270,7 +269,6 @@ public partial class GardenWorld : MonoBehaviour
 		nint ptr = 0;
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGardenData_Private_GardenWorldData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		nint intPtr2 = intPtr;
 		GardenWorldData result;
 		if (intPtr == 0)
 		{
@@ -278,7 +276,7 @@ public partial class GardenWorld : MonoBehaviour
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<GardenWorldData>(intPtr2);
+			result = Il2CppObjectPool.Get<GardenWorldData>(intPtr);
 		}
 		return result;
 	}

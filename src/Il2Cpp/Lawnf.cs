@@ -259,10 +259,9 @@ namespace Il2Cpp
             // Any native exception is raised here, before the result is touched. When a native
             // exception occurred, the result pointer is not a usable return value.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
             // A zero result becomes null rather than a wrapper around a zero pointer. A non-zero
             // result is wrapped through the object pool.
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Plant>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Plant>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(resultPtr);
         }
 
         /// <summary>
@@ -277,9 +276,8 @@ namespace Il2Cpp
             // The exception check must stay ahead of the result read, for the same reason as in
             // GetAllPlants.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
             // A zero pointer maps to null, so callers must handle a null list.
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Zombie>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Zombie>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(resultPtr);
         }
 
         /// <summary>
@@ -342,8 +340,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetSprites_Public_Static_List_1_SpriteRenderer_GameObject_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<SpriteRenderer>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpriteRenderer>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<SpriteRenderer>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpriteRenderer>>(resultPtr);
         }
 
         /// <summary>
@@ -359,8 +356,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetChilds_Public_Static_List_1_GameObject_Transform_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<GameObject>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<GameObject>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(resultPtr);
         }
 
         /// <summary>
@@ -461,8 +457,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetBejeweledConnect_Public_Static_List_1_Plant_Plant_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Plant>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Plant>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(resultPtr);
         }
 
         /// <summary>
@@ -508,8 +503,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlant_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
         }
 
         /// <summary>
@@ -652,8 +646,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltimatePlants_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
         }
 
         /// <summary>
@@ -666,8 +659,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlantTypes_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
         }
 
         /// <summary>
@@ -691,10 +683,9 @@ namespace Il2Cpp
             // generic store, not the open pointer from the static constructor.
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.MethodInfoStoreGeneric_GetDict_Public_Static_Dictionary_2_TKey_Tvalue_String_0<TKey, Tvalue>.Pointer, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = resultPtr;
             // A zero result becomes null. Otherwise the native dictionary is wrapped with the
             // requested key and value types.
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<TKey, Tvalue>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<TKey, Tvalue>>(objectPtr);
+            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<TKey, Tvalue>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<TKey, Tvalue>>(resultPtr);
         }
 
         /// <summary>

@@ -44,13 +44,12 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 			{
 				nint val = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &val);
-				nint num = val;
 				Leader_UltimateGatling.__c result;
 				// A zero pointer means the native static is unset, which maps to null rather than
 				// a pooled wrapper.
-				if (num != 0)
+				if (val != 0)
 				{
-					result = Il2CppObjectPool.Get<Leader_UltimateGatling.__c>(num);
+					result = Il2CppObjectPool.Get<Leader_UltimateGatling.__c>(val);
 					return result;
 				}
 				result = null;
@@ -72,11 +71,10 @@ public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 			{
 				nint val = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &val);
-				nint num = val;
 				Il2CppSystem.Func<Plant, bool> result;
-				if (num != 0)
+				if (val != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(num);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(val);
 					return result;
 				}
 				result = null;

@@ -131,10 +131,9 @@ public class LotusSpruce : Plant
 		// conversion.
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
 		// A zero return means the native side returned null. Any other pointer is wrapped through
 		// the object pool.
-		return (num2 != 0) ? Il2CppObjectPool.Get<GameObject>(num2) : null;
+		return (num != 0) ? Il2CppObjectPool.Get<GameObject>(num) : null;
 	}
 
 	[CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 47602, XrefRangeStart = 47591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -88,7 +88,6 @@ public partial class MelonNut : WallNut
 				nint intPtr;
 				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				nint intPtr3 = intPtr2;
 				Il2CppSystem.Object @object;
 				// A zero native pointer becomes null. Any other pointer is wrapped through the
 				// object pool.
@@ -98,7 +97,7 @@ public partial class MelonNut : WallNut
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return @object;
 			}
@@ -124,7 +123,6 @@ public partial class MelonNut : WallNut
 				nint intPtr;
 				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				nint intPtr3 = intPtr2;
 				Il2CppSystem.Object @object;
 				if (intPtr2 == 0)
 				{
@@ -132,7 +130,7 @@ public partial class MelonNut : WallNut
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return @object;
 			}
@@ -324,7 +322,6 @@ public partial class MelonNut : WallNut
 		nint intPtr;
 		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTargetZombie_Private_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint intPtr3 = intPtr2;
 		Zombie zombie;
 		if (intPtr2 == 0)
 		{
@@ -332,7 +329,7 @@ public partial class MelonNut : WallNut
 		}
 		else
 		{
-			zombie = Il2CppObjectPool.Get<Zombie>(intPtr3);
+			zombie = Il2CppObjectPool.Get<Zombie>(intPtr2);
 		}
 		return zombie;
 	}
@@ -366,7 +363,6 @@ public partial class MelonNut : WallNut
 		nint intPtr;
 		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint intPtr3 = intPtr2;
 		GameObject gameObject;
 		if (intPtr2 == 0)
 		{
@@ -374,7 +370,7 @@ public partial class MelonNut : WallNut
 		}
 		else
 		{
-			gameObject = Il2CppObjectPool.Get<GameObject>(intPtr3);
+			gameObject = Il2CppObjectPool.Get<GameObject>(intPtr2);
 		}
 		return gameObject;
 	}

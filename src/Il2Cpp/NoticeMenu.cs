@@ -36,10 +36,9 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NoticeMenu.NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				NoticeMenu noticeMenu;
 				// A zero pointer means no instance is set, and it maps to null.
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					noticeMenu = null;
 				}
@@ -47,7 +46,7 @@ namespace Il2Cpp
 				{
 					// The managed wrapper comes from Il2CppObjectPool rather than being built
 					// here.
-					noticeMenu = Il2CppObjectPool.Get<NoticeMenu>(intPtr2);
+					noticeMenu = Il2CppObjectPool.Get<NoticeMenu>(intPtr);
 				}
 				return noticeMenu;
 			}

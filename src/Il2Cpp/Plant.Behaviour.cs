@@ -47,11 +47,10 @@ namespace Il2Cpp
             IntPtr il2cppException;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_New_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-            var result = intPtr;
             // A zero pointer means the native method returned null, so null is returned instead of
             // a wrapper. Otherwise the pool gives back a GameObject wrapper for that native
             // pointer.
-            return result == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(result);
+            return intPtr == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
         }
 
         [CallerCount(18)]
@@ -107,10 +106,9 @@ namespace Il2Cpp
             IntPtr il2cppException;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-            var result = intPtr;
             // Null here means the native search returned no object; callers must check for null
             // before use.
-            return result == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(result);
+            return intPtr == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
         }
 
         [CallerCount(2)]
@@ -274,10 +272,9 @@ namespace Il2Cpp
             IntPtr il2cppException;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchBoss_Protected_Virtual_New_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-            var result = intPtr;
             // Returns null when no boss object was found natively. Otherwise it returns the pooled
             // wrapper for the native GameObject.
-            return result == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(result);
+            return intPtr == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
         }
 
     }

@@ -55,10 +55,9 @@ public partial class Plant : Entity
             IntPtr exc;
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pumpkin_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = obj;
             // A zero pointer means no pumpkin and becomes null; otherwise the pool supplies the
             // managed wrapper for that native object.
-            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(intPtr);
+            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(obj);
         }
     }
 
@@ -86,9 +85,8 @@ public partial class Plant : Entity
             IntPtr exc;
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ladder_Public_get_GridItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = obj;
             // A zero pointer becomes null, so callers must handle a plant with no ladder.
-            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GridItem>(intPtr);
+            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GridItem>(obj);
         }
     }
 
@@ -157,9 +155,8 @@ public partial class Plant : Entity
             IntPtr exc;
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SameUpper_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = obj;
             // Null whenever the native getter returns no object.
-            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(intPtr);
+            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(obj);
         }
     }
 
@@ -173,8 +170,7 @@ public partial class Plant : Entity
             IntPtr exc;
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SameLower_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = obj;
-            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(intPtr);
+            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(obj);
         }
     }
 
@@ -188,8 +184,7 @@ public partial class Plant : Entity
             IntPtr exc;
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SameLeft_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = obj;
-            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(intPtr);
+            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(obj);
         }
     }
 
@@ -203,8 +198,7 @@ public partial class Plant : Entity
             IntPtr exc;
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SameRight_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = obj;
-            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(intPtr);
+            return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(obj);
         }
     }
 

@@ -22,8 +22,7 @@ public partial class SaveMenu : BaseMenu
             // The pointer is copied out into a local, because a static field has no instance
             // address to offset from.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
-            IntPtr pointer = value;
-            return Il2CppObjectPool.Get<SaveMenu>(pointer);
+            return Il2CppObjectPool.Get<SaveMenu>(value);
         }
         set
         {

@@ -64,15 +64,14 @@ public partial class ScaryPotManager : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				__c @object;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					@object = null;
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<__c>(intPtr2);
+					@object = Il2CppObjectPool.Get<__c>(intPtr);
 				}
 				return @object;
 			}
@@ -92,15 +91,14 @@ public partial class ScaryPotManager : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_0, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Predicate<ZombieType> @object;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					@object = null;
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Predicate<ZombieType>>(intPtr2);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Predicate<ZombieType>>(intPtr);
 				}
 				return @object;
 			}

@@ -20,15 +20,14 @@ public partial class ShootingManager : MonoBehaviour
             // Copies the raw object pointer into a local. Zero means no instance is stored, and
             // the getter then returns null instead of wrapping a zero pointer.
             IL2CPP.il2cpp_field_static_get_value(ShootingManager.NativeFieldInfoPtr_Instance, &num);
-            var num2 = num;
             ShootingManager result;
-            if (num2 == 0)
+            if (num == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<ShootingManager>(num2);
+                result = Il2CppObjectPool.Get<ShootingManager>(num);
             }
             return result;
         }
@@ -470,7 +469,6 @@ public partial class ShootingManager : MonoBehaviour
         IntPtr intPtr;
         nint obj = IL2CPP.il2cpp_runtime_invoke(ShootingManager.NativeMethodInfoPtr_GetRandomUpgrades_Public_List_1_ShootingBuff_0, pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var intPtr2 = obj;
         Il2CppSystem.Collections.Generic.List<ShootingBuff> result;
         // A zero result maps to null, so callers must handle null as well as an empty list.
         if (obj == 0)
@@ -479,7 +477,7 @@ public partial class ShootingManager : MonoBehaviour
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ShootingBuff>>(intPtr2);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ShootingBuff>>(obj);
         }
         return result;
     }

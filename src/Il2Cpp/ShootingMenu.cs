@@ -61,7 +61,6 @@ namespace Il2Cpp
 			// Start takes no arguments, so the argument array is null.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr objectPointer = intPtr;
 			Il2CppSystem.Collections.IEnumerator result;
 			// A zero pointer means the native coroutine was not created; callers get null rather
 			// than a wrapper around nothing.
@@ -73,7 +72,7 @@ namespace Il2Cpp
 			{
 				// The pool can hand back an existing wrapper for the same native object instead of
 				// a new one.
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(objectPointer);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
 			return result;
 		}
@@ -272,7 +271,6 @@ namespace Il2Cpp
 					IntPtr exception;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -280,7 +278,7 @@ namespace Il2Cpp
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 					}
 					return result;
 				}
@@ -304,7 +302,6 @@ namespace Il2Cpp
 					IntPtr exception;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShootingMenu._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -312,7 +309,7 @@ namespace Il2Cpp
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 					}
 					return result;
 				}

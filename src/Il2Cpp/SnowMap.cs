@@ -27,13 +27,12 @@ public unsafe partial class SnowMap : MonoBehaviour
 				// rethrown as a managed one on the next line.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				IntPtr intPtr2 = intPtr;
 				// A zero pointer gives null instead of a wrapper around nothing.
 				if (intPtr == (IntPtr)0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 
@@ -48,12 +47,11 @@ public unsafe partial class SnowMap : MonoBehaviour
 				// Same read as hk, but through the non-generic enumerator interface.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				IntPtr intPtr2 = intPtr;
 				if (intPtr == (IntPtr)0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 
@@ -244,12 +242,11 @@ public unsafe partial class SnowMap : MonoBehaviour
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				IntPtr intPtr = value;
-				if (intPtr == (IntPtr)0)
+				if (value == (IntPtr)0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2Cpp.SnowMap.__c>(intPtr);
+				return Il2CppObjectPool.Get<Il2Cpp.SnowMap.__c>(value);
 			}
 			set
 			{
@@ -268,12 +265,11 @@ public unsafe partial class SnowMap : MonoBehaviour
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &value);
-				IntPtr intPtr = value;
-				if (intPtr == (IntPtr)0)
+				if (value == (IntPtr)0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2CppSystem.Predicate<Il2Cpp.Plant>>(intPtr);
+				return Il2CppObjectPool.Get<Il2CppSystem.Predicate<Il2Cpp.Plant>>(value);
 			}
 			set
 			{
@@ -287,12 +283,11 @@ public unsafe partial class SnowMap : MonoBehaviour
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, &value);
-				IntPtr intPtr = value;
-				if (intPtr == (IntPtr)0)
+				if (value == (IntPtr)0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2CppSystem.Func<Il2Cpp.Plant, bool>>(intPtr);
+				return Il2CppObjectPool.Get<Il2CppSystem.Func<Il2Cpp.Plant, bool>>(value);
 			}
 			set
 			{
@@ -381,12 +376,11 @@ public unsafe partial class SnowMap : MonoBehaviour
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
-			IntPtr intPtr = value;
-			if (intPtr == (IntPtr)0)
+			if (value == (IntPtr)0)
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<Il2Cpp.SnowMap>(intPtr);
+			return Il2CppObjectPool.Get<Il2Cpp.SnowMap>(value);
 		}
 		set
 		{
@@ -599,12 +593,11 @@ public unsafe partial class SnowMap : MonoBehaviour
 		IntPtr exceptionPtr;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BigSnow_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-		IntPtr intPtr2 = intPtr;
 		if (intPtr == (IntPtr)0)
 		{
 			return null;
 		}
-		return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+		return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -23,13 +23,12 @@ public partial class SnowPresent : Present
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				IntPtr value2 = value;
 				__c result;
 				// A zero native pointer comes back as null, not as an empty wrapper. The two
 				// predicate fields stay zero until native code first stores them.
-				if (!(value2 == IntPtr.Zero))
+				if (!(value == IntPtr.Zero))
 				{
-					result = Il2CppObjectPool.Get<__c>(value2);
+					result = Il2CppObjectPool.Get<__c>(value);
 				}
 				else
 				{
@@ -49,11 +48,10 @@ public partial class SnowPresent : Present
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_0, &value);
-				IntPtr value2 = value;
 				Il2CppSystem.Predicate<PlantType> result;
-				if (!(value2 == IntPtr.Zero))
+				if (!(value == IntPtr.Zero))
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(value2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(value);
 				}
 				else
 				{
@@ -73,11 +71,10 @@ public partial class SnowPresent : Present
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_1, &value);
-				IntPtr value2 = value;
 				Il2CppSystem.Predicate<PlantType> result;
-				if (!(value2 == IntPtr.Zero))
+				if (!(value == IntPtr.Zero))
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(value2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(value);
 				}
 				else
 				{

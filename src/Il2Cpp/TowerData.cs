@@ -94,8 +94,7 @@ public class TowerData : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UnlockPlantLevel, &ptr);
-			IntPtr intPtr = ptr;
-			Dictionary<PlantType, int> result = ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<PlantType, int>>(intPtr) : null);
+			Dictionary<PlantType, int> result = ((!(ptr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<PlantType, int>>(ptr) : null);
 			return result;
 		}
 		set
@@ -111,8 +110,7 @@ public class TowerData : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TowerUpgradeDescription, &ptr);
-			IntPtr intPtr = ptr;
-			Dictionary<PlantType, Il2CppSystem.ValueTuple<string, string>> result = ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<PlantType, Il2CppSystem.ValueTuple<string, string>>>(intPtr) : null);
+			Dictionary<PlantType, Il2CppSystem.ValueTuple<string, string>> result = ((!(ptr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<PlantType, Il2CppSystem.ValueTuple<string, string>>>(ptr) : null);
 			return result;
 		}
 		set
@@ -131,8 +129,7 @@ public class TowerData : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mapData, &ptr);
-			IntPtr intPtr = ptr;
-			Dictionary<int, string> result = ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<int, string>>(intPtr) : null);
+			Dictionary<int, string> result = ((!(ptr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<int, string>>(ptr) : null);
 			return result;
 		}
 		set
@@ -151,8 +148,7 @@ public class TowerData : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TowerBuffDescriptions, &ptr);
-			IntPtr intPtr = ptr;
-			Dictionary<TowerBuff, string> result = ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<TowerBuff, string>>(intPtr) : null);
+			Dictionary<TowerBuff, string> result = ((!(ptr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<TowerBuff, string>>(ptr) : null);
 			return result;
 		}
 		set

@@ -135,7 +135,6 @@ public class Tower_electricOnion : TowerPlant
 		IntPtr intPtr;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tower_electricOnion.NativeMethodInfoPtr_GetOtherPrismflowers_Private_List_1_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		List<Plant> result;
 		// A zero result is returned as null, so callers must handle the case where no list comes
 		// back.
@@ -145,7 +144,7 @@ public class Tower_electricOnion : TowerPlant
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<List<Plant>>(intPtr3);
+			result = Il2CppObjectPool.Get<List<Plant>>(intPtr2);
 		}
 		return result;
 	}

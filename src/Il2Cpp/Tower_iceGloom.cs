@@ -100,7 +100,6 @@ public class Tower_iceGloom : TowerPlant
 		// Dispatch is virtual, so the zombie search of the most derived native class is used.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Tower_iceGloom.NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		GameObject result;
 		// A zero pointer means no zombie was found, and null is returned in that case.
 		if (intPtr2 == IntPtr.Zero)
@@ -109,7 +108,7 @@ public class Tower_iceGloom : TowerPlant
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<GameObject>(intPtr3);
+			result = Il2CppObjectPool.Get<GameObject>(intPtr2);
 		}
 		return result;
 	}

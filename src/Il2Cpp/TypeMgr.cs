@@ -188,11 +188,10 @@ public partial class TypeMgr : Il2CppSystem.Object
 			// The static field holds a reference, so ptr receives the address of the game's set
 			// rather than a copy of its contents.
 			IL2CPP.il2cpp_field_static_get_value(TypeMgr.NativeFieldInfoPtr_SnowPlants, &ptr);
-			IntPtr intPtr = ptr;
 			// A zero pointer means the field holds no set, and it is returned as null instead of
 			// being wrapped. Otherwise the wrapper points at the game's own set, so Add or Remove
 			// through it changes what the game sees.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<PlantType>>(intPtr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<PlantType>>(ptr) : null;
 		}
 		set
 		{
@@ -211,8 +210,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(TypeMgr.NativeFieldInfoPtr_BossZombies, &ptr);
-			IntPtr intPtr = ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(intPtr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(ptr) : null;
 		}
 		set
 		{
@@ -229,8 +227,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(TypeMgr.NativeFieldInfoPtr_UncrashablePlants, &ptr);
-			IntPtr intPtr = ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<PlantType>>(intPtr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<PlantType>>(ptr) : null;
 		}
 		set
 		{
@@ -248,8 +245,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(TypeMgr.NativeFieldInfoPtr_UltiZombie_level_a, &ptr);
-			IntPtr intPtr = ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(intPtr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(ptr) : null;
 		}
 		set
 		{
@@ -263,8 +259,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(TypeMgr.NativeFieldInfoPtr_UltiZombie_level_b, &ptr);
-			IntPtr intPtr = ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(intPtr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(ptr) : null;
 		}
 		set
 		{
@@ -278,8 +273,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(TypeMgr.NativeFieldInfoPtr_UltiZombie_level_c, &ptr);
-			IntPtr intPtr = ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(intPtr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(ptr) : null;
 		}
 		set
 		{
@@ -297,8 +291,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(TypeMgr.NativeFieldInfoPtr_UltieZombie_level_water, &ptr);
-			IntPtr intPtr = ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(intPtr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<ZombieType>>(ptr) : null;
 		}
 		set
 		{
@@ -315,8 +308,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			IL2CPP.il2cpp_field_static_get_value(TypeMgr.NativeFieldInfoPtr_ClassicPlant, &ptr);
-			IntPtr intPtr = ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<PlantType>>(intPtr) : null;
+			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<HashSet<PlantType>>(ptr) : null;
 		}
 		set
 		{

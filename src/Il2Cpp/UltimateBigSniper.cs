@@ -241,7 +241,6 @@ public partial class UltimateBigSniper : Shooter
 		IntPtr exc = default(IntPtr);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr = obj;
 		object obj2;
 		// A zero result means no Bullet came back, and the caller receives null.
 		if (obj == (System.IntPtr)0)
@@ -250,7 +249,7 @@ public partial class UltimateBigSniper : Shooter
 		}
 		else
 		{
-			obj2 = Il2CppObjectPool.Get<Bullet>(intPtr);
+			obj2 = Il2CppObjectPool.Get<Bullet>(obj);
 		}
 		return (Bullet)obj2;
 	}
@@ -293,7 +292,6 @@ public partial class UltimateBigSniper : Shooter
 		IntPtr exc = default(IntPtr);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr = obj;
 		object obj2;
 		// A zero result comes back as null rather than as a wrapped GameObject.
 		if (obj == (System.IntPtr)0)
@@ -302,7 +300,7 @@ public partial class UltimateBigSniper : Shooter
 		}
 		else
 		{
-			obj2 = Il2CppObjectPool.Get<GameObject>(intPtr);
+			obj2 = Il2CppObjectPool.Get<GameObject>(obj);
 		}
 		return (GameObject)obj2;
 	}

@@ -141,10 +141,9 @@ public partial class UltimateChomper : SuperChomper
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			IntPtr value = intPtr;
 			// A zero pointer maps to null. Any other pointer goes through the object pool, so one
 			// native object is wrapped consistently.
-			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(value) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null;
 		}
 	}
 
@@ -309,8 +308,7 @@ public partial class UltimateChomper : SuperChomper
 				// Static fields are copied into a local through their field handle. There is no
 				// instance to take an offset from.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				IntPtr intPtr = value;
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<UltimateChomper.__c>(intPtr) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<UltimateChomper.__c>(value) : null;
 			}
 			set
 			{
@@ -325,10 +323,9 @@ public partial class UltimateChomper : SuperChomper
 			{
 				IntPtr value = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_0, &value);
-				IntPtr intPtr = value;
 				// Returns the stored Func<Plant, bool>, or null while the static field is still
 				// zero.
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Il2Cpp.Plant, bool>>(intPtr) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Il2Cpp.Plant, bool>>(value) : null;
 			}
 			set
 			{

@@ -112,12 +112,11 @@ namespace Il2Cpp
                     IntPtr num;
                     // Copies the static field's raw object pointer into num.
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &num);
-                    IntPtr num2 = num;
                     __c result;
                     if (num == IntPtr.Zero)
                         result = null;
                     else
-                        result = Il2CppObjectPool.Get<__c>(num2);
+                        result = Il2CppObjectPool.Get<__c>(num);
                     return result;
                 }
                 set
@@ -132,12 +131,11 @@ namespace Il2Cpp
                 {
                     IntPtr num;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__1_0, &num);
-                    IntPtr num2 = num;
                     global::Il2CppSystem.Predicate<Plant> result;
                     if (num == IntPtr.Zero)
                         result = null;
                     else
-                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Predicate<Plant>>(num2);
+                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Predicate<Plant>>(num);
                     return result;
                 }
                 set

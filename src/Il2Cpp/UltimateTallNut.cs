@@ -207,9 +207,8 @@ public partial class UltimateTallNut : TallNutFootball
         // This is a direct, non-virtual call with no arguments, so no argument array is built.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUltimateTallNuts_Private_List_1_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr3 = intPtr2;
         // A zero result maps to null, not to an empty list, so callers must check for null.
-        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(intPtr3);
+        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(intPtr2);
     }
 
     [CallerCount(7)]

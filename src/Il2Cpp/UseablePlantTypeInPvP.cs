@@ -44,14 +44,13 @@ public abstract partial class UseablePlantTypeInPvP : Il2CppSystem.Object
 		// A managed exception thrown inside the game is surfaced here as an Il2CppException;
 		// without this check the failure would be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr = result;
 		// A null native list maps to a null managed result rather than a wrapper around a zero
 		// pointer.
 		if (result == IntPtr.Zero)
 		{
 			return null;
 		}
-		return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr);
+		return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(result);
 	}
 
 	public static unsafe Il2CppSystem.Collections.Generic.List<PlantType> plantTypes
@@ -60,12 +59,11 @@ public abstract partial class UseablePlantTypeInPvP : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_plantTypes, &value);
-			IntPtr intPtr = value;
-			if (intPtr == IntPtr.Zero)
+			if (value == IntPtr.Zero)
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr);
+			return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(value);
 		}
 		set
 		{
@@ -135,12 +133,11 @@ public abstract partial class UseablePlantTypeInPvP : Il2CppSystem.Object
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(UseablePlantTypeInPvP.__c.NativeFieldInfoPtr___9, &value);
-				IntPtr intPtr = value;
-				if (intPtr == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<UseablePlantTypeInPvP.__c>(intPtr);
+				return Il2CppObjectPool.Get<UseablePlantTypeInPvP.__c>(value);
 			}
 			set
 			{
@@ -154,12 +151,11 @@ public abstract partial class UseablePlantTypeInPvP : Il2CppSystem.Object
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(UseablePlantTypeInPvP.__c.NativeFieldInfoPtr___9__2_0, &value);
-				IntPtr intPtr = value;
-				if (intPtr == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(intPtr);
+				return Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(value);
 			}
 			set
 			{

@@ -98,9 +98,8 @@ namespace Il2Cpp
             IntPtr intPtr;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WaterAloes.NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr pointer = intPtr3;
             // A null native result stays null rather than being wrapped.
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(pointer);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr3);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 52892, XrefRangeEnd = 52903, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
