@@ -135,7 +135,7 @@ namespace Il2Cpp
                 Rigidbody2D result;
                 // A zero native reference maps to null rather than to a wrapper around a zero
                 // pointer.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -177,7 +177,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BilliardBall.NativeFieldInfoPtr_axis));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Transform result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -201,7 +201,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BilliardBall.NativeFieldInfoPtr_r));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 SpriteRenderer result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }

@@ -26,7 +26,7 @@ namespace Il2Cpp
                 List<JigSawData> result;
                 // A zero pointer means the native field is unset. Returning null here avoids
                 // creating a wrapper around address zero.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }

@@ -53,7 +53,7 @@ public partial class BotaniaManager : global::Il2CppSystem.Object
             // This is a static getter, so it is invoked with a zero instance and no argument
             // array.
             var intPtr4 = IL2CPP.il2cpp_runtime_invoke(
-                intPtr, (nint)0, null, out intPtr2);
+                intPtr, IntPtr.Zero, null, out intPtr2);
             // A native exception is rethrown as a managed one before the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 

@@ -68,7 +68,7 @@ public partial class ConfrimBtn : global::Il2Cpp.UIBtn
             global::Il2Cpp.GardenPlant @object;
             // An unset plant reads as null. Otherwise the pooled wrapper for that native pointer
             // is returned.
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 @object = null;
             }
@@ -94,7 +94,7 @@ public partial class ConfrimBtn : global::Il2Cpp.UIBtn
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConfrimBtn.NativeFieldInfoPtr_gardenTool);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             global::Il2Cpp.GardenTool @object;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 @object = null;
             }

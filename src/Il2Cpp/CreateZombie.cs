@@ -75,11 +75,11 @@ public partial class CreateZombie : MonoBehaviour
 		{
 			get
 			{
-				IntPtr zero = IntPtr.Zero;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &zero);
+				IntPtr fieldValue = IntPtr.Zero;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
 				// A zero pointer means the static field is unset and maps to null. Otherwise the
 				// pool hands back a wrapper for that native object.
-				return (zero == (IntPtr)0) ? null : Il2CppObjectPool.Get<__c>(zero);
+				return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c>(fieldValue);
 			}
 			set
 			{
@@ -91,9 +91,9 @@ public partial class CreateZombie : MonoBehaviour
 		{
 			get
 			{
-				IntPtr zero = IntPtr.Zero;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_0, &zero);
-				return (zero == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<SpriteRenderer, int>>(zero);
+				IntPtr fieldValue = IntPtr.Zero;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_0, &fieldValue);
+				return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<SpriteRenderer, int>>(fieldValue);
 			}
 			set
 			{
@@ -188,9 +188,9 @@ public partial class CreateZombie : MonoBehaviour
 	{
 		get
 		{
-			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &zero);
-			return (zero == (IntPtr)0) ? null : Il2CppObjectPool.Get<CreateZombie>(zero);
+			IntPtr fieldValue = IntPtr.Zero;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &fieldValue);
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CreateZombie>(fieldValue);
 		}
 		set
 		{
@@ -206,7 +206,7 @@ public partial class CreateZombie : MonoBehaviour
 			// so this read follows the loaded game's own field layout.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
 			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Board>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Board>(intPtr);
 		}
 		set
 		{
@@ -226,9 +226,9 @@ public partial class CreateZombie : MonoBehaviour
 	{
 		get
 		{
-			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DuckZombies, &zero);
-			return (zero == (IntPtr)0) ? null : Il2CppObjectPool.Get<Dictionary<ZombieType, ZombieType>>(zero);
+			IntPtr fieldValue = IntPtr.Zero;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DuckZombies, &fieldValue);
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Dictionary<ZombieType, ZombieType>>(fieldValue);
 		}
 		set
 		{

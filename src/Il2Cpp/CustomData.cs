@@ -112,11 +112,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint zero;
-				IL2CPP.il2cpp_field_static_get_value(CustomData.NativeFieldInfoPtr_Instance, &zero);
+				nint fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(CustomData.NativeFieldInfoPtr_Instance, &fieldValue);
 				// A zero static field means no instance is set yet; callers get null and must
 				// check for it.
-				return (zero != 0) ? Il2CppObjectPool.Get<CustomData>(zero) : null;
+				return (fieldValue != 0) ? Il2CppObjectPool.Get<CustomData>(fieldValue) : null;
 			}
 			set
 			{

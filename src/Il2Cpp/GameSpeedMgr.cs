@@ -73,7 +73,7 @@ public partial class GameSpeedMgr : global::UnityEngine.MonoBehaviour
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             global::UnityEngine.UI.Slider @object;
             // A zero pointer maps to null, not to a wrapper around nothing.
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 @object = null;
             }

@@ -62,7 +62,7 @@ public partial class GardenBattleManager : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer from the game becomes null. Otherwise the pool returns a wrapper for that
 		// native queue.
-		return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<Queue<GardenPlantData>>(intPtr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Queue<GardenPlantData>>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -119,7 +119,7 @@ public partial class GardenBattleManager : MonoBehaviour
 			// The field offset is looked up on every access. A stored zero pointer reads as null.
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
 			nint num = *(nint*)fieldAddress;
-			return (num != (IntPtr)0) ? Il2CppObjectPool.Get<Board>(num) : null;
+			return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Board>(num) : null;
 		}
 		set
 		{

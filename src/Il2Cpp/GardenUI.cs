@@ -371,7 +371,7 @@ public partial class GardenUI : MonoBehaviour
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &static_field_value);
 			// A zero native pointer becomes null. Otherwise the pool returns a wrapper for that
 			// native object.
-			return (static_field_value == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenUI>(static_field_value);
+			return (static_field_value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenUI>(static_field_value);
 		}
 		set
 		{
@@ -447,7 +447,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
@@ -469,7 +469,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenTool>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenTool>(intPtr);
 		}
 		set
 		{
@@ -488,7 +488,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenPlant>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenPlant>(intPtr);
 		}
 		set
 		{
@@ -503,7 +503,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenPlant>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenPlant>(intPtr);
 		}
 		set
 		{
@@ -518,7 +518,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
@@ -533,7 +533,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
@@ -552,7 +552,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GardenPlant>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GardenPlant>>(intPtr);
 		}
 		set
 		{
@@ -570,7 +570,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GardenBox>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GardenBox>>(intPtr);
 		}
 		set
 		{
@@ -588,7 +588,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenBox>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenBox>(intPtr);
 		}
 		set
 		{
@@ -603,7 +603,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuitStore));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
@@ -640,7 +640,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 		}
 		set
 		{
@@ -655,7 +655,7 @@ public partial class GardenUI : MonoBehaviour
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 		}
 		set
 		{

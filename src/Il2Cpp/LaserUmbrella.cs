@@ -348,7 +348,7 @@ public partial class LaserUmbrella : LanternUmbrella
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero pointer means the native field holds null. Null is returned instead of
 			// wrapping address zero.
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Zombie>>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Zombie>>(intPtr2) : null;
 		}
 		set
 		{
@@ -367,7 +367,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_targetPlants));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Plant>>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Plant>>(intPtr2) : null;
 		}
 		set
 		{
@@ -386,7 +386,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_theLight));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<LineRenderer>>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<LineRenderer>>(intPtr2) : null;
 		}
 		set
 		{
@@ -401,7 +401,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_particleSystems));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<ParticleSystem>>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<ParticleSystem>>(intPtr2) : null;
 		}
 		set
 		{
@@ -416,7 +416,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_sortingGroups));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<SortingGroup>>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<SortingGroup>>(intPtr2) : null;
 		}
 		set
 		{
@@ -431,7 +431,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_theLightPrefab));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
 		}
 		set
 		{
@@ -446,7 +446,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_ballPrefab));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
 		}
 		set
 		{
@@ -461,7 +461,7 @@ public partial class LaserUmbrella : LanternUmbrella
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.LaserUmbrella.NativeFieldInfoPtr_lightBall));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
 		}
 		set
 		{

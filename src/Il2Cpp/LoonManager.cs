@@ -34,7 +34,7 @@ public class LoonManager : Il2CppSystem.Object
             // The static value is copied into a local pointer. Zero means the field is unset, and
             // the getter returns null.
             IL2CPP.il2cpp_field_static_get_value(LoonManager.NativeFieldInfoPtr_LoonNutDic, &value);
-            return value == (IntPtr)0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<PlantType, string>>(value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<PlantType, string>>(value);
         }
         set
         {

@@ -166,7 +166,7 @@ namespace Il2Cpp
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LoonNut.NativeFieldInfoPtr_sortingGroup));
 				// A zero native pointer maps to null. Otherwise the pool hands back a wrapper for
 				// the same native object.
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<SortingGroup>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SortingGroup>(intPtr);
 			}
 			set
 			{
@@ -196,7 +196,7 @@ namespace Il2Cpp
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LoonNut.NativeFieldInfoPtr_anim));
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Animator>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Animator>(intPtr);
 			}
 			set
 			{
@@ -209,7 +209,7 @@ namespace Il2Cpp
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LoonNut.NativeFieldInfoPtr_board));
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Board>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Board>(intPtr);
 			}
 			set
 			{
@@ -251,7 +251,7 @@ namespace Il2Cpp
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LoonNut.NativeFieldInfoPtr_ys));
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<float>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<float>>(intPtr);
 			}
 			set
 			{

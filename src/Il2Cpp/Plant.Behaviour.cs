@@ -50,7 +50,7 @@ namespace Il2Cpp
             // A zero pointer means the native method returned null, so null is returned instead of
             // a wrapper. Otherwise the pool gives back a GameObject wrapper for that native
             // pointer.
-            return intPtr == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
         }
 
         [CallerCount(18)]
@@ -108,7 +108,7 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // Null here means the native search returned no object; callers must check for null
             // before use.
-            return intPtr == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
         }
 
         [CallerCount(2)]
@@ -274,7 +274,7 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // Returns null when no boss object was found natively. Otherwise it returns the pooled
             // wrapper for the native GameObject.
-            return intPtr == (IntPtr) 0 ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
         }
 
     }

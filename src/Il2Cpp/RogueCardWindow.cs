@@ -18,7 +18,7 @@ public partial class RogueCardWindow : BaseWindow
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants));
             // A zero address is passed on as IntPtr.Zero instead of being dereferenced.
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
+            IntPtr pointer = ((intPtr == IntPtr.Zero) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             return Il2CppObjectPool.Get<Dictionary<PlantType, int>>(pointer);
         }
         set

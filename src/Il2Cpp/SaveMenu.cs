@@ -41,7 +41,7 @@ public partial class SaveMenu : BaseMenu
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels));
             // A zero address is passed on as IntPtr.Zero instead of being dereferenced.
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
+            IntPtr pointer = ((intPtr == IntPtr.Zero) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             return Il2CppObjectPool.Get<List<SaveMenuBtn>>(pointer);
         }
         set
@@ -79,7 +79,7 @@ public partial class SaveMenu : BaseMenu
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title));
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
+            IntPtr pointer = ((intPtr == IntPtr.Zero) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             return Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
         }
         set
@@ -95,7 +95,7 @@ public partial class SaveMenu : BaseMenu
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title_shadow));
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
+            IntPtr pointer = ((intPtr == IntPtr.Zero) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             return Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
         }
         set
@@ -114,7 +114,7 @@ public partial class SaveMenu : BaseMenu
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_close));
-            IntPtr pointer = ((intPtr == (IntPtr)0) ? IntPtr.Zero : (*(IntPtr*)intPtr));
+            IntPtr pointer = ((intPtr == IntPtr.Zero) ? IntPtr.Zero : (*(IntPtr*)intPtr));
             return Il2CppObjectPool.Get<List<GameObject>>(pointer);
         }
         set

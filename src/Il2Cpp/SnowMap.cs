@@ -28,7 +28,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// A zero pointer gives null instead of a wrapper around nothing.
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -47,7 +47,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 				// Same read as hk, but through the non-generic enumerator interface.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -79,7 +79,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -105,7 +105,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			{
 				IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -242,7 +242,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				if (value == (IntPtr)0)
+				if (value == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -265,7 +265,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &value);
-				if (value == (IntPtr)0)
+				if (value == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -283,7 +283,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, &value);
-				if (value == (IntPtr)0)
+				if (value == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -376,7 +376,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
-			if (value == (IntPtr)0)
+			if (value == IntPtr.Zero)
 			{
 				return null;
 			}
@@ -397,7 +397,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 		{
 			IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_particle);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				return null;
 			}
@@ -447,7 +447,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 		{
 			IntPtr intPtr = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				return null;
 			}
@@ -593,7 +593,7 @@ public unsafe partial class SnowMap : MonoBehaviour
 		IntPtr exceptionPtr;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BigSnow_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-		if (intPtr == (IntPtr)0)
+		if (intPtr == IntPtr.Zero)
 		{
 			return null;
 		}

@@ -29,7 +29,7 @@ namespace Il2Cpp
 			// to a wrapper.
 			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
-			return __result == (IntPtr) 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
+			return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
 		}
 
 		[CallerCount(0)]
@@ -204,7 +204,7 @@ namespace Il2Cpp
 				var __fieldPtr =
 					(nint) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brightMaterial));
 				var __fieldValue = *(nint*) __fieldPtr;
-				return __fieldValue == (IntPtr) 0 ? null : Il2CppObjectPool.Get<Material>(__fieldValue);
+				return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(__fieldValue);
 			}
 			set
 			{
@@ -229,7 +229,7 @@ namespace Il2Cpp
 				var __fieldPtr =
 					(nint) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalMaterial));
 				var __fieldValue = *(nint*) __fieldPtr;
-				return __fieldValue == (IntPtr) 0 ? null : Il2CppObjectPool.Get<Material>(__fieldValue);
+				return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(__fieldValue);
 			}
 			set
 			{
@@ -249,7 +249,7 @@ namespace Il2Cpp
 				var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var __fieldPtr = (nint) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
 				var __fieldValue = *(nint*) __fieldPtr;
-				return __fieldValue == (IntPtr) 0 ? null : Il2CppObjectPool.Get<Image>(__fieldValue);
+				return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Image>(__fieldValue);
 			}
 			set
 			{
@@ -303,7 +303,7 @@ namespace Il2Cpp
 						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0,
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
 					Il2CppException.RaiseExceptionIfNecessary(__exception);
-					return __result == (IntPtr) 0 ? null : Il2CppObjectPool.Get<Object>(__result);
+					return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Object>(__result);
 				}
 			}
 
@@ -329,7 +329,7 @@ namespace Il2Cpp
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
 					Il2CppException.RaiseExceptionIfNecessary(__exception);
-					return __result == (IntPtr) 0 ? null : Il2CppObjectPool.Get<Object>(__result);
+					return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Object>(__result);
 				}
 			}
 
@@ -360,7 +360,7 @@ namespace Il2Cpp
 					var __fieldPtr = (nint) ((byte*) __this +
 					                         (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 					var __fieldValue = *(nint*) __fieldPtr;
-					return __fieldValue == (IntPtr) 0 ? null : Il2CppObjectPool.Get<Object>(__fieldValue);
+					return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Object>(__fieldValue);
 				}
 				set
 				{
@@ -384,7 +384,7 @@ namespace Il2Cpp
 					var __fieldPtr =
 						(nint) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 					var __fieldValue = *(nint*) __fieldPtr;
-					return __fieldValue == (IntPtr) 0 ? null : Il2CppObjectPool.Get<TravelBuff>(__fieldValue);
+					return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<TravelBuff>(__fieldValue);
 				}
 				set
 				{

@@ -21,7 +21,7 @@ public partial class UltimateBigSniper : Shooter
 			// null rather than a wrapper around nothing.
 			IntPtr fieldAddress = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headPos));
 			object obj;
-			if (fieldAddress != (System.IntPtr)0)
+			if (fieldAddress != IntPtr.Zero)
 			{
 				// The native pointer is turned into a managed Transform through the object pool.
 				obj = Il2CppObjectPool.Get<Transform>(fieldAddress);
@@ -48,7 +48,7 @@ public partial class UltimateBigSniper : Shooter
 		{
 			IntPtr fieldAddress = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserPrefab));
 			object obj;
-			if (fieldAddress != (System.IntPtr)0)
+			if (fieldAddress != IntPtr.Zero)
 			{
 				obj = Il2CppObjectPool.Get<GameObject>(fieldAddress);
 			}
@@ -72,7 +72,7 @@ public partial class UltimateBigSniper : Shooter
 		{
 			IntPtr fieldAddress = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laserStart));
 			object obj;
-			if (fieldAddress != (System.IntPtr)0)
+			if (fieldAddress != IntPtr.Zero)
 			{
 				obj = Il2CppObjectPool.Get<Transform>(fieldAddress);
 			}
@@ -95,7 +95,7 @@ public partial class UltimateBigSniper : Shooter
 		{
 			IntPtr fieldAddress = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lasers));
 			object obj;
-			if (fieldAddress != (System.IntPtr)0)
+			if (fieldAddress != IntPtr.Zero)
 			{
 				obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<LineRenderer>>(fieldAddress);
 			}
@@ -243,7 +243,7 @@ public partial class UltimateBigSniper : Shooter
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		object obj2;
 		// A zero result means no Bullet came back, and the caller receives null.
-		if (obj == (System.IntPtr)0)
+		if (obj == IntPtr.Zero)
 		{
 			obj2 = null;
 		}
@@ -294,7 +294,7 @@ public partial class UltimateBigSniper : Shooter
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		object obj2;
 		// A zero result comes back as null rather than as a wrapped GameObject.
-		if (obj == (System.IntPtr)0)
+		if (obj == IntPtr.Zero)
 		{
 			obj2 = null;
 		}
