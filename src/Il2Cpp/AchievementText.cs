@@ -91,7 +91,7 @@ public partial class AchievementText : MonoBehaviour
       IL2CPP.il2cpp_field_static_get_value(AchievementText.NativeFieldInfoPtr_Instance, &num);
       // A zero pointer maps to null. Otherwise the object pool hands back a wrapper for that
       // pointer.
-      return num != 0 ? Il2CppObjectPool.Get<AchievementText>(num) : (AchievementText) null;
+      return num != 0 ? Il2CppObjectPool.Get<AchievementText>(num) : null;
     }
     set
     {
@@ -106,8 +106,8 @@ public partial class AchievementText : MonoBehaviour
       // The field offset is fetched from the runtime on every access and added to the object's
       // address.
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t1);
-      nint local1 = *(nint*) num;
-      return local1 != 0 ? Il2CppObjectPool.Get<TextMeshProUGUI>(local1) : (TextMeshProUGUI) null;
+      nint objectPointer = *(nint*) num;
+      return objectPointer != 0 ? Il2CppObjectPool.Get<TextMeshProUGUI>(objectPointer) : null;
     }
     set
     {
@@ -123,8 +123,8 @@ public partial class AchievementText : MonoBehaviour
     get
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(AchievementText.NativeFieldInfoPtr_t2);
-      nint local1 = *(nint*) num;
-      return local1 != 0 ? Il2CppObjectPool.Get<TextMeshProUGUI>(local1) : (TextMeshProUGUI) null;
+      nint objectPointer = *(nint*) num;
+      return objectPointer != 0 ? Il2CppObjectPool.Get<TextMeshProUGUI>(objectPointer) : null;
     }
     set
     {

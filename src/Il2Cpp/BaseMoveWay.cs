@@ -19,7 +19,7 @@ public partial class BaseMoveWay : MonoBehaviour
 			IntPtr num2 = *(IntPtr*)num;
 			// A zero pointer in the field reads back as null. Otherwise the pooled managed wrapper
 			// for that native object is returned.
-			return (num2 != 0) ? Il2CppObjectPool.Get<Bullet>(num2) : ((Bullet)null);
+			return (num2 != 0) ? Il2CppObjectPool.Get<Bullet>(num2) : null;
 		}
 		set
 		{
@@ -50,7 +50,7 @@ public partial class BaseMoveWay : MonoBehaviour
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shadow);
 			IntPtr num2 = *(IntPtr*)num;
-			return (num2 != 0) ? Il2CppObjectPool.Get<Transform>(num2) : ((Transform)null);
+			return (num2 != 0) ? Il2CppObjectPool.Get<Transform>(num2) : null;
 		}
 		set
 		{

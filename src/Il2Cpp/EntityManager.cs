@@ -50,7 +50,7 @@ namespace Il2Cpp
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer becomes null rather than a wrapper; any other pointer is resolved through
         // the object pool.
-        return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(obj) : (EntityManager) null;
+        return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(obj) : null;
       }
     }
 
@@ -76,7 +76,7 @@ namespace Il2Cpp
         IntPtr obj;
         // Reads the static field directly, without running the Instance getter's logic.
         IL2CPP.il2cpp_field_static_get_value(EntityManager.NativeFieldInfoPtr__instance, &obj);
-        return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(obj) : (EntityManager) null;
+        return !(obj == IntPtr.Zero) ? Il2CppObjectPool.Get<EntityManager>(obj) : null;
       }
       // A null value stores a zero pointer, which clears the static field.
       set => IL2CPP.il2cpp_field_static_set_value(EntityManager.NativeFieldInfoPtr__instance, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -90,7 +90,7 @@ namespace Il2Cpp
         // it requires a non-null native object.
         IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_BotaniaPrefabs));
         IntPtr num2 = *(IntPtr*) (void*) num1;
-        return !(num2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Dictionary<BotaniaType, GameObject>>(num2) : (Dictionary<BotaniaType, GameObject>) null;
+        return !(num2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Dictionary<BotaniaType, GameObject>>(num2) : null;
       }
       set
       {
@@ -109,7 +109,7 @@ namespace Il2Cpp
         // returned as null.
         IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EntityManager.NativeFieldInfoPtr_ZombiniaPrefabs));
         IntPtr num2 = *(IntPtr*) (void*) num1;
-        return !(num2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Dictionary<ZombiniaType, GameObject>>(num2) : (Dictionary<ZombiniaType, GameObject>) null;
+        return !(num2 == IntPtr.Zero) ? Il2CppObjectPool.Get<Dictionary<ZombiniaType, GameObject>>(num2) : null;
       }
       set
       {

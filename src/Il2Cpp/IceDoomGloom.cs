@@ -42,7 +42,7 @@ public partial class IceDoomGloom : IceGloom
     Il2CppException.RaiseExceptionIfNecessary(outEx);
     // A zero pointer from native code becomes null. Otherwise the pooled managed wrapper for that
     // native object is returned.
-    Bullet bullet = pointer == nint.Zero ? (Bullet) null : Il2CppObjectPool.Get<Bullet>(pointer);
+    Bullet bullet = pointer == nint.Zero ? null : Il2CppObjectPool.Get<Bullet>(pointer);
     return bullet;
   }
 
@@ -66,7 +66,7 @@ public partial class IceDoomGloom : IceGloom
     nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom.NativeMethodInfoPtr_AttackZombie2_Private_IEnumerator_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out outEx);
     Il2CppException.RaiseExceptionIfNecessary(outEx);
     // Null on a zero pointer; otherwise the pooled wrapper for the native enumerator.
-    Il2CppSystem.Collections.IEnumerator enumerator = pointer == nint.Zero ? (Il2CppSystem.Collections.IEnumerator) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(pointer);
+    Il2CppSystem.Collections.IEnumerator enumerator = pointer == nint.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(pointer);
     return enumerator;
   }
 
@@ -201,7 +201,7 @@ public partial class IceDoomGloom : IceGloom
         nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
         Il2CppException.RaiseExceptionIfNecessary(outEx);
         // Null on a zero pointer; otherwise the pooled wrapper.
-        return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+        return pointer == nint.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
       }
     }
 
@@ -227,7 +227,7 @@ public partial class IceDoomGloom : IceGloom
         nint* num = (nint*) 0;
         nint pointer = IL2CPP.il2cpp_runtime_invoke(IceDoomGloom._AttackZombie2_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out outEx);
         Il2CppException.RaiseExceptionIfNecessary(outEx);
-        return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+        return pointer == nint.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
       }
     }
 
@@ -253,7 +253,7 @@ public partial class IceDoomGloom : IceGloom
       {
         // Reads the raw reference stored in the field. Zero maps to null.
         nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___2__current)));
-        return pointer == nint.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+        return pointer == nint.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
       }
       set
       {
@@ -272,7 +272,7 @@ public partial class IceDoomGloom : IceGloom
       get
       {
         nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr_vectors)));
-        return pointer == nint.Zero ? (Il2CppStructArray<UnityEngine.Vector2>) null : Il2CppObjectPool.Get<Il2CppStructArray<UnityEngine.Vector2>>(pointer);
+        return pointer == nint.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<UnityEngine.Vector2>>(pointer);
       }
       set
       {
@@ -289,7 +289,7 @@ public partial class IceDoomGloom : IceGloom
       get
       {
         nint pointer = *(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(IceDoomGloom._AttackZombie2_d__3.NativeFieldInfoPtr___4__this)));
-        return pointer == nint.Zero ? (IceDoomGloom) null : Il2CppObjectPool.Get<IceDoomGloom>(pointer);
+        return pointer == nint.Zero ? null : Il2CppObjectPool.Get<IceDoomGloom>(pointer);
       }
       set
       {

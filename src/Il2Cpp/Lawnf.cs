@@ -261,7 +261,7 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result becomes null rather than a wrapper around a zero pointer. A non-zero
             // result is wrapped through the object pool.
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Plant>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(resultPtr);
         }
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace Il2Cpp
             // GetAllPlants.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer maps to null, so callers must handle a null list.
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Zombie>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(resultPtr);
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetSprites_Public_Static_List_1_SpriteRenderer_GameObject_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<SpriteRenderer>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpriteRenderer>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpriteRenderer>>(resultPtr);
         }
 
         /// <summary>
@@ -356,7 +356,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetChilds_Public_Static_List_1_GameObject_Transform_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<GameObject>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(resultPtr);
         }
 
         /// <summary>
@@ -457,7 +457,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetBejeweledConnect_Public_Static_List_1_Plant_Plant_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Plant>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(resultPtr);
         }
 
         /// <summary>
@@ -503,7 +503,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlant_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
         }
 
         /// <summary>
@@ -646,7 +646,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltimatePlants_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
         }
 
         /// <summary>
@@ -659,7 +659,7 @@ namespace Il2Cpp
             IntPtr exc;
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlantTypes_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(resultPtr);
         }
 
         /// <summary>
@@ -685,7 +685,7 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result becomes null. Otherwise the native dictionary is wrapped with the
             // requested key and value types.
-            return resultPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<TKey, Tvalue>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<TKey, Tvalue>>(resultPtr);
+            return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<TKey, Tvalue>>(resultPtr);
         }
 
         /// <summary>
@@ -830,7 +830,7 @@ namespace Il2Cpp
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__50_0, &objectPointer);
                     Il2CppSystem.Predicate<PlantType> fromIl2CppObject;
                     // A zero field value maps to null; otherwise the stored delegate is wrapped.
-                    fromIl2CppObject = objectPointer == IntPtr.Zero ? (Il2CppSystem.Predicate<PlantType>) null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(objectPointer);
+                    fromIl2CppObject = objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<PlantType>>(objectPointer);
                     return fromIl2CppObject;
                 }
                 set

@@ -134,7 +134,7 @@ public partial class PVPPotBtn : NormalBtn
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __value = *(System.IntPtr*)((long)__pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text1));
-            return __value == System.IntPtr.Zero ? (UnityEngine.GameObject) null : Il2CppObjectPool.Get<UnityEngine.GameObject>(__value);
+            return __value == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(__value);
         }
         // The store goes through the GC write barrier so the collector sees the new reference.
         // Assigning null stores a zero pointer.
@@ -155,7 +155,7 @@ public partial class PVPPotBtn : NormalBtn
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __value = *(System.IntPtr*)((long)__pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text2));
-            return __value == System.IntPtr.Zero ? (UnityEngine.GameObject) null : Il2CppObjectPool.Get<UnityEngine.GameObject>(__value);
+            return __value == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(__value);
         }
         set
         {
@@ -173,7 +173,7 @@ public partial class PVPPotBtn : NormalBtn
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __value = *(System.IntPtr*)((long)__pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col));
-            return __value == System.IntPtr.Zero ? (UnityEngine.Collider2D) null : Il2CppObjectPool.Get<UnityEngine.Collider2D>(__value);
+            return __value == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Collider2D>(__value);
         }
         set
         {

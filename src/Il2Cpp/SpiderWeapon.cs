@@ -9,7 +9,7 @@ using UnityEngine;
 namespace Il2Cpp;
 
 /// <summary>
-/// Same pattern: all state lives in the native object and all behaviour runs in native code.
+/// All state lives in the native object and all behaviour runs in native code.
 /// </summary>
 public class SpiderWeapon : AirProjectile
 {

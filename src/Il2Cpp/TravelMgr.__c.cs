@@ -16,7 +16,7 @@ public partial class TravelMgr
             {
                 nint value = default(nint);
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9, &value);
-                return (global::Il2Cpp.TravelMgr.__c?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.TravelMgr.__c>(value));
+                return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.TravelMgr.__c>(value);
             }
             set
             {
@@ -33,7 +33,7 @@ public partial class TravelMgr
             {
                 nint value = default(nint);
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9__15_0, &value);
-                return (global::Il2CppSystem.Predicate<global::Il2Cpp.Plant>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Predicate<global::Il2Cpp.Plant>>(value));
+                return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Predicate<global::Il2Cpp.Plant>>(value);
             }
             set
             {

@@ -66,7 +66,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer becomes null rather than a wrapper around address zero, so callers must
         // check for null.
-        return (global::Il2CppSystem.Collections.Generic.HashSet<int>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<int>>(num));
+        return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<int>>(num);
     }
 
     /// <summary>
@@ -80,7 +80,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetUnlockedNormalUltimatePlantBuffID_Private_HashSet_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (global::Il2CppSystem.Collections.Generic.HashSet<int>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<int>>(num));
+        return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<int>>(num);
     }
 
     /// <summary>
@@ -223,7 +223,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_Instance, &value);
             // Zero means no instance is stored natively. Callers get null and must check before
             // use.
-            return (global::Il2Cpp.TravelMgr?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.TravelMgr>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.TravelMgr>(value);
         }
         set
         {
@@ -244,7 +244,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
             // The offset comes from the field handle on every access rather than being fixed, so
             // it always follows the native layout.
             nint num = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlockPlant));
-            return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(num));
+            return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(num);
         }
         set
         {
@@ -260,7 +260,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         get
         {
             nint num = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUpgrades));
-            return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(num));
+            return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(num);
         }
         set
         {
@@ -278,7 +278,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         get
         {
             nint num = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUnlockRound));
-            return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(num));
+            return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(num);
         }
         set
         {
@@ -292,7 +292,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         get
         {
             nint num = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateUpgrades));
-            return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(num));
+            return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(num);
         }
         set
         {
@@ -306,7 +306,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         get
         {
             nint num = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuff));
-            return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(num));
+            return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>>(num);
         }
         set
         {
@@ -340,7 +340,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         get
         {
             nint num = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ulockTemp));
-            return (global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.PlantType>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.PlantType>>(num));
+            return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.PlantType>>(num);
         }
         set
         {
@@ -354,7 +354,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         get
         {
             nint num = *(nint*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_weakUltimates));
-            return (global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>?)(object)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>>(num));
+            return (num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>>(num);
         }
         set
         {
@@ -373,7 +373,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_normalUltimatePlant, &value);
-            return (global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.PlantType, global::Il2CppSystem.ValueTuple<int, int>>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.PlantType, global::Il2CppSystem.ValueTuple<int, int>>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.PlantType, global::Il2CppSystem.ValueTuple<int, int>>>(value);
         }
         set
         {
@@ -387,7 +387,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_allWeakUltimatePlants, &value);
-            return (global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>>(value);
         }
         set
         {
@@ -401,7 +401,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_allStrongUltimtePlant, &value);
-            return (global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>>(value);
         }
         set
         {
@@ -419,7 +419,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_CurseBuffs, &value);
-            return (global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.AdvBuff>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.AdvBuff>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.AdvBuff>>(value);
         }
         set
         {
@@ -433,7 +433,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_RogueBuffs, &value);
-            return (global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.AdvBuff>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.AdvBuff>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<global::Il2Cpp.AdvBuff>>(value);
         }
         set
         {
@@ -452,7 +452,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedBuffs, &value);
-            return (global::Il2CppSystem.Collections.Generic.Dictionary<int, string>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, string>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, string>>(value);
         }
         set
         {
@@ -466,7 +466,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateBuffs, &value);
-            return (global::Il2CppSystem.Collections.Generic.Dictionary<int, string>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, string>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, string>>(value);
         }
         set
         {
@@ -480,7 +480,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlocks, &value);
-            return (global::Il2CppSystem.Collections.Generic.Dictionary<int, string>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, string>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, string>>(value);
         }
         set
         {
@@ -494,7 +494,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuffs, &value);
-            return (global::Il2CppSystem.Collections.Generic.Dictionary<int, string>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, string>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, string>>(value);
         }
         set
         {
@@ -512,7 +512,7 @@ public partial class TravelMgr : global::UnityEngine.MonoBehaviour
         {
             nint value = default(nint);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuffIconPairs, &value);
-            return (global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.ZombieType>?)(object)((value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.ZombieType>>(value));
+            return (value == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.ZombieType>>(value);
         }
         set
         {

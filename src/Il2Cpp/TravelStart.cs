@@ -140,7 +140,7 @@ namespace Il2Cpp
                 // The static value is copied into a local pointer-sized slot, and the wrapper is
                 // then taken from the object pool.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &___field_value_ptr);
-                return ___field_value_ptr == IntPtr.Zero ? (TravelStart)null : Il2CppObjectPool.Get<TravelStart>(___field_value_ptr);
+                return ___field_value_ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TravelStart>(___field_value_ptr);
             }
             set
             {

@@ -129,8 +129,8 @@ public partial class TypeMgr : Il2CppSystem.Object
 	public unsafe static void GetPlantTag(Plant plant)
 	{
 		IntPtr ptr = default(IntPtr);
-		// One pointer-sized slot holds the single argument, which is 1 * 8 = 8 bytes on a 64-bit
-		// process. The checked arithmetic would throw rather than allocate a wrapped size.
+		// The first slot holds the single argument. The size counts the argument's bytes (1 * 8 on a
+		// 64-bit process) but allocates that many pointer slots, more than the one the call reads.
 		void** ptr2 = stackalloc void*[(int)checked(unchecked((ulong)1)*(ulong)sizeof(void*))];
 		*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(plant);
 		// The instance pointer is zero because the target method is static. Any exception the game
