@@ -40,7 +40,7 @@ public class Bullet_bigButter : Bullet_sunCabbage
 		void* value = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Bullet_bigButter.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 		// Any native exception comes back through ex and is rethrown here as a managed one. On
 		// success nothing happens.
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)ex);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -54,7 +54,7 @@ public class Bullet_bigButter : Bullet_sunCabbage
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
 		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		void* value = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Bullet_bigButter.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)ex);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -63,7 +63,7 @@ public class Bullet_bigButter : Bullet_sunCabbage
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* value = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Bullet_bigButter.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)ex);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	/// <summary>
@@ -78,7 +78,7 @@ public class Bullet_bigButter : Bullet_sunCabbage
 		// Called directly rather than through a virtual lookup, because it is the constructor of
 		// exactly this class.
 		void* value = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Bullet_bigButter.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)ex);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	/// <summary>

@@ -201,7 +201,7 @@ public unsafe partial class Corner : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -216,7 +216,7 @@ public unsafe partial class Corner : MonoBehaviour
 		void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Public_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		// An exception raised by the native method comes back in exc and is rethrown here as a
 		// managed exception.
-		Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(105)]
@@ -227,7 +227,7 @@ public unsafe partial class Corner : MonoBehaviour
 		// The native object is allocated first by the chained constructor, and only then is its
 		// native constructor run on it.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -93,7 +93,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            *(IntPtr*)(&intPtr) = IntPtr.Zero;
+            intPtr = IntPtr.Zero;
             // Runs the native method with no arguments, and any native exception comes back
             // through the out pointer.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GardenMoney.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
@@ -108,7 +108,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            *(IntPtr*)(&intPtr) = IntPtr.Zero;
+            intPtr = IntPtr.Zero;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GardenMoney.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -118,7 +118,7 @@ namespace Il2Cpp
         public unsafe GardenMoney() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2Cpp.GardenMoney>.NativeClassPtr))
         {
             IntPtr intPtr;
-            *(IntPtr*)(&intPtr) = IntPtr.Zero;
+            intPtr = IntPtr.Zero;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GardenMoney.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
