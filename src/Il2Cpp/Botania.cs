@@ -17,7 +17,7 @@ public class Botania : Entitia
     {
         get
         {
-            global::System.IntPtr intPtr = (global::System.IntPtr)((void*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_grid)));
+            global::System.IntPtr intPtr = (global::System.IntPtr)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_grid));
             // The field holds an object reference, so this reads a raw pointer. A zero pointer
             // yields null rather than a wrapper around nothing.
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)intPtr;
@@ -28,7 +28,7 @@ public class Botania : Entitia
             global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier so the native garbage collector tracks the new
             // reference. A plain pointer store would skip that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_grid))), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_grid)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -38,11 +38,11 @@ public class Botania : Entitia
         {
             // The kind is stored inline as a value, so it is read and written in place with no
             // barrier.
-            return *(global::Il2Cpp.BotaniaType*)((void*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_botaniaType)));
+            return *(global::Il2Cpp.BotaniaType*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_botaniaType));
         }
         set
         {
-            *(global::Il2Cpp.BotaniaType*)((void*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_botaniaType))) = value;
+            *(global::Il2Cpp.BotaniaType*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.Botania.NativeFieldInfoPtr_botaniaType)) = value;
         }
     }
 

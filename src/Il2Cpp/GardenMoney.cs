@@ -153,7 +153,7 @@ namespace Il2Cpp
             set
             {
                 // Null is stored as a zero pointer, which clears the shared instance.
-                IL2CPP.il2cpp_field_static_set_value(GardenMoney.NativeFieldInfoPtr_Instance, (void*)(IntPtr)((value != null) ? value.Pointer : IntPtr.Zero));
+                IL2CPP.il2cpp_field_static_set_value(GardenMoney.NativeFieldInfoPtr_Instance, (void*)((value != null) ? value.Pointer : IntPtr.Zero));
             }
         }
 
